@@ -1,0 +1,15 @@
+namespace LaudoSpHtml.Dominio
+{
+    /// <summary>
+    /// Values start at 1, so a default 0 matches no case and leaves the status placeholders
+    /// unfilled.
+    /// </summary>
+    public enum SituacaoLaudo
+    {
+        Aprovado = 1,
+
+        AprovadoComApontamentos = 2,
+
+        Reprovado = 3
+    }
+}

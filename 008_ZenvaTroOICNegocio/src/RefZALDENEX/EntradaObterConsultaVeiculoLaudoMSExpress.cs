@@ -1,0 +1,45 @@
+namespace ZenvaTro.OIC.Negocio.RefZALDENEX {
+    using System.Xml.Serialization;
+    
+    
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Xml", "4.8.4161.0")]
+    [System.SerializableAttribute()]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.DesignerCategoryAttribute("code")]
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://www.zenvatro.com.br/wsoic")]
+    public partial class EntradaObterConsultaVeiculoLaudoMSExpress : BaseEntrada {
+        
+        private string placaField;
+
+        private string rENAVAMField;
+
+        private int codigoUsuarioField;
+
+        public string Placa {
+            get {
+                return this.placaField;
+            }
+            set {
+                this.placaField = value;
+            }
+        }
+
+        public string RENAVAM {
+            get {
+                return this.rENAVAMField;
+            }
+            set {
+                this.rENAVAMField = value;
+            }
+        }
+
+        public int CodigoUsuario {
+            get {
+                return this.codigoUsuarioField;
+            }
+            set {
+                this.codigoUsuarioField = value;
+            }
+        }
+    }
+}

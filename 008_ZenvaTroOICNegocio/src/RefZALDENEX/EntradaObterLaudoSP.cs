@@ -1,0 +1,23 @@
+namespace ZenvaTro.OIC.Negocio.RefZALDENEX {
+    using System.Xml.Serialization;
+    
+    
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Xml", "4.8.4161.0")]
+    [System.SerializableAttribute()]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.DesignerCategoryAttribute("code")]
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://www.zenvatro.com.br/wsoic")]
+    public partial class EntradaObterLaudoSP : BaseEntrada {
+        
+        private int codigoInspecaoField;
+        
+        public int CodigoInspecao {
+            get {
+                return this.codigoInspecaoField;
+            }
+            set {
+                this.codigoInspecaoField = value;
+            }
+        }
+    }
+}

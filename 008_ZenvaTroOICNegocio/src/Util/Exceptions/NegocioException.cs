@@ -1,0 +1,11 @@
+using System;
+
+namespace ZenvaTro.OIC.Negocio.Util.Exceptions
+{
+    public class NegocioException : Exception
+    {
+        public NegocioException(string msg) : base(msg)
+        {
+        }
+    }
+}
