@@ -84,7 +84,7 @@ namespace ZALDENEX.Comum.Negocio.Dominio
                 || renavam == new string(renavam[0], 11)
                 || (renavam.Contains(" "))
                 || (renavam.Length != 9 && renavam.Length != 11)
-                || (!Regex.IsMatch(renavam, @"((\d{9})$)") && !Regex.IsMatch(renavam, @"((\d{11})$)")))
+                || (!Regex.IsMatch(renavam, @"^((\d{9})$)") && !Regex.IsMatch(renavam, @"^((\d{11})$)")))
             {
                 return false;
             }
