@@ -61,4 +61,22 @@ namespace Calnonex.Biometria {
         public ushort FormatOwner = 0;
         public ushort FormatID = 0;
     }
+
+    /// <summary>
+    /// Versão da BioAPI suportada pelo BIR.
+    /// </summary>
+    enum BioAPI_BIR_VERSION : byte {
+    }
+
+    /// <summary>
+    /// Qualidade do dado biométrico, de 0 a 100.
+    /// </summary>
+    enum BioAPI_QUALITY : sbyte {
+    }
+
+    /// <summary>
+    /// Estrutura do BDB (dado biométrico) do BIR.
+    /// </summary>
+    class BioAPI_BIR_BIOMETRIC_DATA {
+    }
 }
