@@ -769,5 +769,79 @@ namespace ZenvaTro.OIC.Controles.Properties {
                 return ((System.Drawing.Bitmap)(obj));
             }
         }
+        
+        /// <summary>
+        ///   Looks up a localized string.
+        /// </summary>
+        internal static string FormCadastrarLaudoES_VistoriaFixa {
+            get {
+                return ResourceManager.GetString("FormCadastrarLaudoES_VistoriaFixa", resourceCulture);
+            }
+        }
+        
+        /// <summary>
+        ///   Looks up a localized string.
+        /// </summary>
+        internal static string FormCadastrarLaudoES_VistoriaMovel {
+            get {
+                return ResourceManager.GetString("FormCadastrarLaudoES_VistoriaMovel", resourceCulture);
+            }
+        }
+        
+        /// <summary>
+        ///   Looks up a localized string.
+        /// </summary>
+        internal static string FormCadastrarLaudoMG_VistoriaFixa {
+            get {
+                return ResourceManager.GetString("FormCadastrarLaudoMG_VistoriaFixa", resourceCulture);
+            }
+        }
+        
+        /// <summary>
+        ///   Looks up a localized string.
+        /// </summary>
+        internal static string FormCadastrarLaudoMG_VistoriaMovel {
+            get {
+                return ResourceManager.GetString("FormCadastrarLaudoMG_VistoriaMovel", resourceCulture);
+            }
+        }
+        
+        /// <summary>
+        ///   Looks up a localized string.
+        /// </summary>
+        internal static string FormCadastrarLaudoMS_VistoriaFixa {
+            get {
+                return ResourceManager.GetString("FormCadastrarLaudoMS_VistoriaFixa", resourceCulture);
+            }
+        }
+        
+        /// <summary>
+        ///   Looks up a localized string.
+        /// </summary>
+        internal static string FormCadastrarLaudoMS_VistoriaMovel {
+            get {
+                return ResourceManager.GetString("FormCadastrarLaudoMS_VistoriaMovel", resourceCulture);
+            }
+        }
+        
+        /// <summary>
+        ///   Looks up a localized resource of type System.Drawing.Bitmap.
+        /// </summary>
+        internal static System.Drawing.Bitmap busca {
+            get {
+                object obj = ResourceManager.GetObject("busca", resourceCulture);
+                return ((System.Drawing.Bitmap)(obj));
+            }
+        }
+        
+        /// <summary>
+        ///   Looks up a localized resource of type System.Drawing.Bitmap.
+        /// </summary>
+        internal static System.Drawing.Bitmap zenvatro_login_bg {
+            get {
+                object obj = ResourceManager.GetObject("zenvatro_login_bg", resourceCulture);
+                return ((System.Drawing.Bitmap)(obj));
+            }
+        }
     }
 }

@@ -169,5 +169,14 @@ namespace ZenvaTro.OIC.Controles.Properties {
                 this["MsgRetornoDetranConsulta"] = value;
             }
         }
+        
+        [global::System.Configuration.ApplicationScopedSettingAttribute()]
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        [global::System.Configuration.DefaultSettingValueAttribute("2500")]
+        public int TempoBuscarMesaAnalise {
+            get {
+                return ((int)(this["TempoBuscarMesaAnalise"]));
+            }
+        }
     }
 }
