@@ -5,48 +5,8 @@ using System.Xml.Serialization;
 using System.ComponentModel;
 
 namespace ZenvaTro.OIC.Negocio.RefZALDENEX {
-[System.CodeDom.Compiler.GeneratedCodeAttribute("System.Web.Services", "4.8.4161.0")]
-[System.Diagnostics.DebuggerStepThroughAttribute()]
-[System.ComponentModel.DesignerCategoryAttribute("code")]
-[System.Web.Services.WebServiceBindingAttribute(Name="WSOICSoap", Namespace="http://www.zenvatro.com.br/wsoic")]
-[System.Xml.Serialization.XmlIncludeAttribute(typeof(PessoaES))]
-[System.Xml.Serialization.XmlIncludeAttribute(typeof(BaseTipoOfModalidade))]
-[System.Xml.Serialization.XmlIncludeAttribute(typeof(DadosVeiculo))]
-[System.Xml.Serialization.XmlIncludeAttribute(typeof(WSResult))]
-[System.Xml.Serialization.XmlIncludeAttribute(typeof(wsEnvio))]
 public partial class WSOIC : System.Web.Services.Protocols.SoapHttpClientProtocol {
     
-    private System.Threading.SendOrPostCallback ObterInspecaoMovelVideoOperationCompleted;
-    
-    private System.Threading.SendOrPostCallback ObterListaInspecaoMovelVideoOperationCompleted;
-    
-    private System.Threading.SendOrPostCallback ObterInspecaoMovelVideoPorCategoriaOperationCompleted;
-    
-    private System.Threading.SendOrPostCallback GravarInspecaoMovelFotosOperationCompleted;
-    
-    private System.Threading.SendOrPostCallback GravarInspecaoMovelCompletaOperationCompleted;
-    
-    private System.Threading.SendOrPostCallback BuscaSituacaoInspecaoMovelOperationCompleted;
-    
-    private System.Threading.SendOrPostCallback ListarInspecaoMovelFotoItemAnaliseOperationCompleted;
-    
-    private System.Threading.SendOrPostCallback ObterBinarioOperationCompleted;
-    
-    private System.Threading.SendOrPostCallback ConsultarAvariaOperationCompleted;
-    
-    private System.Threading.SendOrPostCallback ListarItensAvariaOperationCompleted;
-    
-    private System.Threading.SendOrPostCallback GravarAvariaSPOperationCompleted;
-    
-    private System.Threading.SendOrPostCallback VerificaPermissaoAvariasOICOperationCompleted;
-    
-    private System.Threading.SendOrPostCallback ListarInspecaoAvariaOperationCompleted;
-    
-    private System.Threading.SendOrPostCallback ListarInspecaoAvariaNaoEmitidoOperationCompleted;
-    
-    private System.Threading.SendOrPostCallback ObterLaudoAvariaOperationCompleted;
-
-    private System.Threading.SendOrPostCallback ObterInspecaoAvariaOperationCompleted;
 
     [System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://www.zenvatro.com.br/wsoic/ObterInspecaoMovelVideo", RequestNamespace="http://www.zenvatro.com.br/wsoic", ResponseNamespace="http://www.zenvatro.com.br/wsoic", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
     public SaidaOfArrayOfByte ObterInspecaoMovelVideo(EntradaOfInt32 entrada) {
@@ -473,6 +433,21 @@ public partial class WSOIC : System.Web.Services.Protocols.SoapHttpClientProtoco
     
     public void ObterInspecaoAvariaPorCodigoInspecaoAsync(EntradaOfInt32 entrada) {
         this.ObterInspecaoAvariaPorCodigoInspecaoAsync(entrada, null);
+    }
+    
+    public void ObterInspecaoAvariaPorCodigoInspecaoAsync(EntradaOfInt32 entrada, object userState) {
+        if ((this.ObterInspecaoAvariaPorCodigoInspecaoOperationCompleted == null)) {
+            this.ObterInspecaoAvariaPorCodigoInspecaoOperationCompleted = new System.Threading.SendOrPostCallback(this.OnObterInspecaoAvariaPorCodigoInspecaoOperationCompleted);
+        }
+        this.InvokeAsync("ObterInspecaoAvariaPorCodigoInspecao", new object[] {
+                    entrada}, this.ObterInspecaoAvariaPorCodigoInspecaoOperationCompleted, userState);
+    }
+    
+    private void OnObterInspecaoAvariaPorCodigoInspecaoOperationCompleted(object arg) {
+        if ((this.ObterInspecaoAvariaPorCodigoInspecaoCompleted != null)) {
+            System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
+            this.ObterInspecaoAvariaPorCodigoInspecaoCompleted(this, new ObterInspecaoAvariaPorCodigoInspecaoCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+        }
     }
 }
 }

@@ -559,5 +559,12 @@ namespace ZenvaTro.OIC.Negocio.RefZALDENEX {
             this.InvokeAsync("ObterParametro", new object[] {
                         entrada}, this.ObterParametroOperationCompleted, userState);
         }
+        
+        private void OnObterParametroOperationCompleted(object arg) {
+            if ((this.ObterParametroCompleted != null)) {
+                System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
+                this.ObterParametroCompleted(this, new ObterParametroCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+            }
+        }
     }
 }

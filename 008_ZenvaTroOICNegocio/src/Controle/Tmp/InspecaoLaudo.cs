@@ -11,6 +11,7 @@ using ZenvaTro.OIC.Negocio.Servicos;
 using ZenvaTro.OIC.Negocio.Util;
 using ZenvaTro.OIC.Negocio.Util.Exceptions;
 using ZenvaTro.ZALDENEX.Negocio.Dominio.NumeroPlaca;
+using NumeroPlaca = ZenvaTro.ZALDENEX.Negocio.Dominio.NumeroPlaca.NumeroPlaca;
 using ImagemHelper = ZenvaTro.OIC.Negocio.Util.ImagemHelper;
 
 namespace ZenvaTro.OIC.Negocio.Controle.Tmp
@@ -820,6 +821,7 @@ namespace ZenvaTro.OIC.Negocio.Controle.Tmp
 			{
 				MovimentoPainel movimentoPainel = new MovimentoPainel();
 				movimentoPainel.Codigo = Codigo;
+				new TratadorMovimentosPainel().Excluir(movimentoPainel);
 			}
 			catch
 			{

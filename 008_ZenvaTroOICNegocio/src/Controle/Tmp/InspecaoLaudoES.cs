@@ -6,8 +6,6 @@ namespace ZenvaTro.OIC.Negocio.Controle.Tmp
     using System.Linq;
     using System.Windows.Forms;
     using ZALDENEX.Comum.Negocio.Dominio;
-    using ZenvaTro.OIC.Negocio.Controle.Configuracao;
-    using ZenvaTro.OIC.Negocio.Controle.Seguranca;
     using ZenvaTro.OIC.Negocio.Dominio.Consultas;
     using ZenvaTro.OIC.Negocio.Dominio.InspecoesMoveis;
     using ZenvaTro.OIC.Negocio.RefZALDENEX;

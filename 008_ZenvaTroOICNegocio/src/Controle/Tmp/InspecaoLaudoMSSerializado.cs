@@ -1,6 +1,5 @@
 using System;
 using ZenvaTro.OIC.Negocio.RefZALDENEX;
-using ZenvaTro.ZALDENEX.Negocio.Controle.Compartilhado;
 
 namespace ZenvaTro.OIC.Negocio.Controle.Tmp
 {

@@ -1,4 +1,4 @@
-namespace ZenvaTro.PELSATRA.Negocio.RefZALDENEX {
+namespace ZenvaTro.OIC.Negocio.RefZALDENEX {
     using System.CodeDom.Compiler;
     using System.Diagnostics;
     using System.Xml.Serialization;
