@@ -1,15 +1,33 @@
 #!/usr/bin/env bash
 # bash build.sh        builds the solution
-# bash build.sh test   builds it and runs the xunit tests under Mono (under Xvfb where there is no display)
+# bash build.sh test   builds it and runs the xunit tests under Mono (under Xvfb where there is no display),
+#                      against the stand-in server started here
+# bash build.sh start  builds it and starts the stand-in server (stubs/), seeding the device access key
 set -euo pipefail
 cd "$(dirname "$0")"
 export MONO_IOMAP=all
 dotnet build ZenvaTro.sln -nologo -v q -clp:ErrorsOnly
 pacotes=$(dotnet nuget locals global-packages -l | sed 's/^[^:]*: *//')
 naTela() { if [ -n "${DISPLAY:-}" ]; then "$@"; else xvfb-run -a "$@"; fi; }
+iniciarServidores() {
+  mono stubs/ZALDENEX/bin/Debug/net48/ZALDENEX.exe 8095 > "${TMPDIR:-/tmp}/zaldenex.log" 2>&1 &
+  servidores=$!
+  trap 'kill $servidores 2>/dev/null || true' EXIT
+  for _ in $(seq 60); do (exec 3<>/dev/tcp/127.0.0.1/8095) 2>/dev/null && return; sleep 0.5; done
+  echo "stand-in server did not start" >&2; exit 1
+}
 case "${1:-}" in
   test)
+    iniciarServidores
     naTela mono "$pacotes/xunit.runner.console/2.9.3/tools/net48/xunit.console.exe" \
       tests/ZenvaTro.Tests/bin/Debug/net48/ZenvaTro.Tests.dll -noappdomain
+    ;;
+  start)
+    # Local files live in ./zenvatro (the common program files folder is empty under Mono).
+    mkdir -p zenvatro
+    [ -s zenvatro/chave-acesso.txt ] || printf 'ZLD-SP-0001-TESTE' > zenvatro/chave-acesso.txt
+    iniciarServidores
+    echo "stand-in server on http://127.0.0.1:8095/WSOIC.asmx (Ctrl+C stops it)"
+    wait
     ;;
 esac

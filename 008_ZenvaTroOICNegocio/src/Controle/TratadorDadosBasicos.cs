@@ -1,5 +1,6 @@
 using System.Collections.Generic;
 using System.Linq;
+using ZenvaTro.OIC.Negocio.Dominio;
 using ZenvaTro.OIC.Negocio.RefZALDENEX;
 using ZenvaTro.OIC.Negocio.Servicos;
 using ZenvaTro.OIC.Negocio.Util;
@@ -17,6 +18,11 @@ namespace ZenvaTro.OIC.Negocio.Controle
         /// null result from the service is retried on the next call.
         /// </summary>
         private static List<SaidaGrupoVistoria> _checkListMS = null;
+
+        /// <summary>
+        /// Abas de fotos por modalidade, guardadas na primeira busca quando usarCache.
+        /// </summary>
+        private static List<TabFotoModalidade> _tabsFotoModalidade = null;
 
         /// <summary>
         /// Obtém os dados básicos
@@ -162,6 +168,16 @@ namespace ZenvaTro.OIC.Negocio.Controle
                                    Descricao = e.grupo.Descricao,
                                    Itens = e.retItens.ToArray()
                                }).ToList();
+        }
+
+        public static List<TabFotoModalidade> BuscarTabFotoModalidadeDetran(bool usarCache)
+        {
+            if (!usarCache || _tabsFotoModalidade == null)
+            {
+                _tabsFotoModalidade = WSEnvioZALDENEX.ListarTabFotoModalidadeDetran();
+            }
+
+            return _tabsFotoModalidade;
         }
 
         public static List<SaidaGrupoVistoria> BuscarTodosTipoVeiculo()

@@ -60,5 +60,13 @@ namespace ZenvaTro.OIC.Negocio.Controle
             // Lists the attempts recorded for one vehicle query, looked up by its query code.
             return WSEnvioZALDENEX.ListarConsultaVeiculoTentativa(codigoConsulta);
         }
+
+        /// <summary>
+        /// Lista as marcas/modelos da Prodesp pelo filtro (vazio lista todas)
+        /// </summary>
+        public static Marca[] ListarMarcaModelo(string filtro)
+        {
+            return WSEnvioZALDENEX.ListarMarcaModelo(filtro).Marcas;
+        }
     }
 }

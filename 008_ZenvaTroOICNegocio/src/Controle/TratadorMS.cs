@@ -33,5 +33,13 @@ namespace ZenvaTro.OIC.Negocio.Controle
             // method.
             return WSEnvioZALDENEX.ObterBinario(codigo);
         }
+
+        /// <summary>
+        /// Exclui o movimento do painel MS no ZALDENEX
+        /// </summary>
+        public static void ExcluirMovimentoZALDENEX(string codigoZALDENEX)
+        {
+            WSEnvioZALDENEX.ExcluirMovimentoZALDENEX(codigoZALDENEX);
+        }
     }
 }

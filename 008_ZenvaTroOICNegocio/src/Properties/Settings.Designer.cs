@@ -25,6 +25,16 @@ namespace ZenvaTro.OIC.Negocio.Properties {
         
         [global::System.Configuration.ApplicationScopedSettingAttribute()]
         [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        [global::System.Configuration.SpecialSettingAttribute(global::System.Configuration.SpecialSetting.WebServiceUrl)]
+        [global::System.Configuration.DefaultSettingValueAttribute("http://127.0.0.1:8096/WSOcchio.asmx")]
+        public string ZenvaTroNegocio2_RefOcchio_WSOcchio {
+            get {
+                return ((string)(this["ZenvaTroNegocio2_RefOcchio_WSOcchio"]));
+            }
+        }
+        
+        [global::System.Configuration.ApplicationScopedSettingAttribute()]
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
         [global::System.Configuration.DefaultSettingValueAttribute("")]
         public string URLService {
             get {

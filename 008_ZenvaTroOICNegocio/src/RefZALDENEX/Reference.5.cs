@@ -59,7 +59,7 @@ namespace ZenvaTro.OIC.Negocio.RefZALDENEX {
     [global::System.SerializableAttribute()]
     [global::System.Diagnostics.DebuggerStepThroughAttribute()]
     [global::System.ComponentModel.DesignerCategoryAttribute("code")]
-    public class EntradaGravarLaudoES : BaseEntrada {
+    public partial class EntradaGravarLaudoES : BaseEntrada {
         
         /// <summary>
         /// Every int, bool, decimal and DateTime member of this class is always serialized. Unset

@@ -1693,5 +1693,176 @@ namespace ZenvaTro.OIC.Negocio.RefZALDENEX {
                         entrada});
             return ((SaidaOfListarMarcaModeloResult)(results[0]));
         }
+        
+        /// <remarks/>
+        [System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://www.zenvatro.com.br/wsoic/ListarTabFotoModalidadeDetran", RequestNamespace="http://www.zenvatro.com.br/wsoic", ResponseNamespace="http://www.zenvatro.com.br/wsoic", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
+        public SaidaOfListOfTabFotoModalidade ListarTabFotoModalidadeDetran(BaseEntrada entrada) {
+            object[] results = this.Invoke("ListarTabFotoModalidadeDetran", new object[] {
+                        entrada});
+            return ((SaidaOfListOfTabFotoModalidade)(results[0]));
+        }
     }
+    
+    /// <remarks/>
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Xml", "4.8.4161.0")]
+    [System.SerializableAttribute()]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.DesignerCategoryAttribute("code")]
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://www.zenvatro.com.br/wsoic")]
+    public partial class SaidaOfListOfTabFotoModalidade : BaseSaida {
+        
+        private System.Collections.Generic.List<ZenvaTro.OIC.Negocio.Dominio.TabFotoModalidade> valorField;
+        
+        /// <remarks/>
+        public System.Collections.Generic.List<ZenvaTro.OIC.Negocio.Dominio.TabFotoModalidade> Valor {
+            get {
+                return this.valorField;
+            }
+            set {
+                this.valorField = value;
+            }
+        }
+    }
+    
+    public partial class EntradaObterInspecaoMovelVideoPorTipo {
+        
+        private int codigoInspecaoMovelField;
+        
+        private string categoriaField;
+        
+        /// <remarks/>
+        public int CodigoInspecaoMovel {
+            get {
+                return this.codigoInspecaoMovelField;
+            }
+            set {
+                this.codigoInspecaoMovelField = value;
+            }
+        }
+        
+        /// <remarks/>
+        public string Categoria {
+            get {
+                return this.categoriaField;
+            }
+            set {
+                this.categoriaField = value;
+            }
+        }
+    }
+    
+    public partial class EntradaListarItemAnalise {
+        
+        private int codigoInspecaoField;
+        
+        private int codigoItemField;
+        
+        /// <remarks/>
+        public int CodigoInspecao {
+            get {
+                return this.codigoInspecaoField;
+            }
+            set {
+                this.codigoInspecaoField = value;
+            }
+        }
+        
+        /// <remarks/>
+        public int CodigoItem {
+            get {
+                return this.codigoItemField;
+            }
+            set {
+                this.codigoItemField = value;
+            }
+        }
+    }
+    
+    public partial class EntradaObterLaudoES {
+        
+        private int codigoInspecaoField;
+        
+        /// <remarks/>
+        public int CodigoInspecao {
+            get {
+                return this.codigoInspecaoField;
+            }
+            set {
+                this.codigoInspecaoField = value;
+            }
+        }
+    }
+    
+    public partial class EntradaObterLaudoPDF {
+        
+        private int codigoInspecaoField;
+        
+        /// <remarks/>
+        public int CodigoInspecao {
+            get {
+                return this.codigoInspecaoField;
+            }
+            set {
+                this.codigoInspecaoField = value;
+            }
+        }
+    }
+    
+    public partial class EntradaObterterAutorizacaoMotor {
+        
+        private int codigoInspecaoField;
+        
+        /// <remarks/>
+        public int CodigoInspecao {
+            get {
+                return this.codigoInspecaoField;
+            }
+            set {
+                this.codigoInspecaoField = value;
+            }
+        }
+    }
+    
+    public partial class EntradaObterLaudoCancelado {
+        
+        private int codInspecaoField;
+        
+        /// <remarks/>
+        public int CodInspecao {
+            get {
+                return this.codInspecaoField;
+            }
+            set {
+                this.codInspecaoField = value;
+            }
+        }
+    }
+    
+    public partial class SaidaGravarInspecaoAvaria {
+        
+        private byte[] binarioField;
+        
+        private string numeroRelatorioAvariaField;
+        
+        /// <remarks/>
+        public byte[] Binario {
+            get {
+                return this.binarioField;
+            }
+            set {
+                this.binarioField = value;
+            }
+        }
+        
+        /// <remarks/>
+        public string NumeroRelatorioAvaria {
+            get {
+                return this.numeroRelatorioAvariaField;
+            }
+            set {
+                this.numeroRelatorioAvariaField = value;
+            }
+        }
+    }
+    
 }

@@ -216,7 +216,7 @@ namespace ZenvaTro.OIC.Negocio.Controle.Quatedex
         /// imagemPadrao, so the service never gets nulls for these fields. This overload takes the
         /// RENAVAM from the caller instead of from the report.
         /// </summary>
-        public PreLaudo(InspecaoLaudoES inspecao, int numero, string renavam, Byte[] imagemPadrao)
+        public PreLaudo(InspecaoLaudo inspecao, int numero, string renavam, Byte[] imagemPadrao)
         {
             Codigo = numero;
             Placa = (ZenvaTro.ZALDENEX.Negocio.Dominio.NumeroPlaca.NumeroPlaca)inspecao.Laudo.Placa;
@@ -259,7 +259,7 @@ namespace ZenvaTro.OIC.Negocio.Controle.Quatedex
         /// This overload is the same as the one above, except that the RENAVAM is read from the
         /// report itself.
         /// </summary>
-        public PreLaudo(InspecaoLaudoES inspecao, int numero, Byte[] imagemPadrao)
+        public PreLaudo(InspecaoLaudo inspecao, int numero, Byte[] imagemPadrao)
         {
             Codigo = numero;
             Placa = (ZenvaTro.ZALDENEX.Negocio.Dominio.NumeroPlaca.NumeroPlaca)inspecao.Laudo.Placa;
@@ -446,7 +446,7 @@ namespace ZenvaTro.OIC.Negocio.Controle.Quatedex
         /// <summary>
         /// Placa (alfanumérica) do veículo vistoriado
         /// </summary>
-        public global::ZALDENEX.Comum.Negocio.Dominio.NumeroPlaca Placa { get; set; }
+        public ZenvaTro.ZALDENEX.Negocio.Dominio.NumeroPlaca.NumeroPlaca Placa { get; set; }
 
         /// <summary>
         /// Situação da vistoria Pré-Laudo de acordo com a análise na plataforma Quatedex
@@ -553,7 +553,7 @@ namespace ZenvaTro.OIC.Negocio.Controle.Quatedex
             Codigo = vistoria.Codigo;
         }
 
-        private void EnviarPreLaudo(InspecaoLaudoES laudo, string renavam)
+        private void EnviarPreLaudo(InspecaoLaudo laudo, string renavam)
         {
             // The number is the local count plus one, so it assumes PreLaudos holds every
             // pre-report already sent in this vistoria. Three pre-reports loaded give number 4.
@@ -569,9 +569,9 @@ namespace ZenvaTro.OIC.Negocio.Controle.Quatedex
             AlteraSituacao();
         }
 
-        public void Analisar(InspecaoLaudoES laudo, string renavam)
+        public void Analisar(InspecaoLaudo laudo, string renavam)
         {
-            Placa = (global::ZALDENEX.Comum.Negocio.Dominio.NumeroPlaca)laudo.Laudo.Placa;
+            Placa = (ZenvaTro.ZALDENEX.Negocio.Dominio.NumeroPlaca.NumeroPlaca)laudo.Laudo.Placa;
             // The vistoria is created on the service the first time only, and Codigo is only set
             // once the service answers. If CriarPreLaudo then fails, the vistoria still exists on
             // the service with no pre-report in it.
@@ -579,7 +579,7 @@ namespace ZenvaTro.OIC.Negocio.Controle.Quatedex
             EnviarPreLaudo(laudo, renavam);
         }
 
-        public void EnviaMensagem(string texto, InspecaoLaudoES laudo, string renavam)
+        public void EnviaMensagem(string texto, InspecaoLaudo laudo, string renavam)
         {
             // Sending the first message before any pre-report creates the vistoria and sends a
             // pre-report too, so laudo and renavam must be valid in that case.
@@ -661,7 +661,7 @@ namespace ZenvaTro.OIC.Negocio.Controle.Quatedex
             }
         }
 
-        public static Vistoria ObterVistoria(global::ZALDENEX.Comum.Negocio.Dominio.NumeroPlaca placa, Action<Vistoria, string, bool> atualizarSituacao, Action<string> escreveChat, string cnpjEmpresa, Byte[] imagemPadrao)
+        public static Vistoria ObterVistoria(ZenvaTro.ZALDENEX.Negocio.Dominio.NumeroPlaca.NumeroPlaca placa, Action<Vistoria, string, bool> atualizarSituacao, Action<string> escreveChat, string cnpjEmpresa, Byte[] imagemPadrao)
         {
             RefOcchio.Vistoria v = WSEnvioOcchio.ObterVistoria(cnpjEmpresa, (string)placa);
             // With no vistoria on the service for this plate, the object is local only, with

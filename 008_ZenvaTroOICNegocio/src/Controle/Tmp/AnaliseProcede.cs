@@ -1,4 +1,3 @@
-using Newtonsoft.Json;
 using System;
 using ZenvaTro.OIC.Negocio.RefZALDENEX;
 using ZenvaTro.OIC.Negocio.Servicos;

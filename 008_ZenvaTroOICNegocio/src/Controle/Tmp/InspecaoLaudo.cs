@@ -119,7 +119,7 @@ namespace ZenvaTro.OIC.Negocio.Controle.Tmp
 
 		public List<SaidaCondicaoVistoria> Condicoes { get; set; }
 
-		public EntradaGravarLaudoES Laudo { get; set; }
+		public ILaudoVistoria Laudo { get; set; }
 
 		public InspecaoLaudoMovel InspecaoLaudoMovel { get; set; }
 
@@ -425,8 +425,8 @@ namespace ZenvaTro.OIC.Negocio.Controle.Tmp
 			Laudo.AnoFabricacao = dados.AnoFabricacao;
 			Laudo.ChassiConsulta = dados.Chassi;
 			Laudo.QuantidadeEixos = dados.QuantidadeEixos;
-			Laudo.Restricoes = dados.Restricoes;
-			Laudo.PlacaMercosul = dados.PlacaMercosul;
+			((EntradaGravarLaudoES)Laudo).Restricoes = dados.Restricoes;
+			((EntradaGravarLaudoES)Laudo).PlacaMercosul = dados.PlacaMercosul;
 		}
 
 		public void SelecionarOS(SaidaOrdemServico os)

@@ -5,7 +5,7 @@ namespace ZenvaTro.OIC.Negocio.Controle.Tmp
     using System.IO;
     using System.Linq;
     using System.Windows.Forms;
-    using ZALDENEX.Comum.Negocio.Dominio;
+    using global::ZALDENEX.Comum.Negocio.Dominio;
     using ZenvaTro.OIC.Negocio.Dominio.Consultas;
     using ZenvaTro.OIC.Negocio.Dominio.InspecoesMoveis;
     using ZenvaTro.OIC.Negocio.RefZALDENEX;
@@ -13,6 +13,15 @@ namespace ZenvaTro.OIC.Negocio.Controle.Tmp
     using ZenvaTro.OIC.Negocio.Util;
     public class InspecaoLaudoES : InspecaoLaudo
     {
+        /// <summary>
+        /// O laudo ES, guardado no Laudo comum de InspecaoLaudo.
+        /// </summary>
+        public new EntradaGravarLaudoES Laudo
+        {
+            get { return (EntradaGravarLaudoES)base.Laudo; }
+            set { base.Laudo = value; }
+        }
+
         /// <summary>
         /// Construtor da classe <c>InspecaoLaudoES</c>.
         /// </summary>
@@ -669,7 +678,7 @@ namespace ZenvaTro.OIC.Negocio.Controle.Tmp
         {
             // Every field is overwritten from the saved draft, including the form's "no mileage"
             // checkbox.
-            this.Laudo = aux.Laudo;
+            this.Laudo = (EntradaGravarLaudoES)aux.Laudo;
             this.Codigo = aux.Codigo;
             this.FotoTraseiraFixa = aux.FotoTraseira;
             this.FotoDianteiraFixa = aux.FotoDianteira;

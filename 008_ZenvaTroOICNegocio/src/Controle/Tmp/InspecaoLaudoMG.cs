@@ -11,7 +11,6 @@ using ZenvaTro.OIC.Negocio.Util;
 using ZenvaTro.OIC.Negocio.Dominio;
 using System.Drawing;
 using ZALDENEX.Comum.Negocio.Dominio;
-using Newtonsoft.Json;
 
 namespace ZenvaTro.OIC.Negocio.Controle.Tmp
 {
@@ -19,13 +18,22 @@ namespace ZenvaTro.OIC.Negocio.Controle.Tmp
     {
         private ModalidadeDETRANSP Modalidades;
 
+        /// <summary>
+        /// O laudo MG, guardado no Laudo comum de InspecaoLaudo.
+        /// </summary>
+        public new EntradaGravarLaudoExpressMG Laudo
+        {
+            get { return (EntradaGravarLaudoExpressMG)base.Laudo; }
+            set { base.Laudo = value; }
+        }
+
         public InspecaoLaudoMG() : base()
         {
             Laudo = new EntradaGravarLaudoExpressMG();
             // The constructor calls remote services and reads configuration, so creating an
             // instance can fail if they are unavailable. The default modality is Fixa.
             Dispositivo = TratadorDispositivo.ObterEmpresaDispositivo(TratadorConfiguracao.ObterChaveAcesso());
-            Modalidades = TratadorDadosBasicos.ObterDadosBasicos(fixa:true, dadosBasicos: Dispositivo.CodigoDadosBasicos).Modalidades;
+            Modalidades = TratadorDadosBasicos.ObterDadosBasicos(true, Dispositivo.CodigoDadosBasicos).Modalidades;
             TipoInspecaoMovel = Modalidades.Fixa.Id;
         }
                 
@@ -666,7 +674,7 @@ namespace ZenvaTro.OIC.Negocio.Controle.Tmp
             return retorno;
         }
 
-        public override SaidaGravarLaudoMG SalvarZALDENEXComAnaliseProcede(AnaliseProcede analiseProcede, bool realizarEnvioDetran = true, byte[] binario = null)
+        public new SaidaGravarLaudoMG SalvarZALDENEXComAnaliseProcede(AnaliseProcede analiseProcede, bool realizarEnvioDetran = true, byte[] binario = null)
         {
             // The digitador and the conditions are written into Laudo before MapearEnvio runs, so
             // both the clone and the uncloned path carry them.
@@ -707,7 +715,7 @@ namespace ZenvaTro.OIC.Negocio.Controle.Tmp
 
         public void CarregarDadosLaudo(SaidaDadosBasicosOIC dadosBasicos, CheckBox chkSemKilometragem, InspecaoLaudoSerializado aux)
         {
-            Laudo = aux.Laudo;
+            Laudo = (EntradaGravarLaudoExpressMG)aux.Laudo;
             Codigo = aux.Codigo;
             TipoInspecaoMovel = aux.TipoInspecaoMovel;
             TipoPatioInspecaoMovel = aux.TipoPatioInspecaoMovel != null ? (TipoPatioInspecaoMovel?)aux.TipoPatioInspecaoMovel.Value : null;

@@ -4,8 +4,6 @@ using System.Linq;
 using System.Windows.Forms;
 
 using ZALDENEX.Comum.Negocio.Dominio;
-using ZenvaTro.OIC.Negocio.Controle.Dominio;
-using ZenvaTro.OIC.Negocio.Controle.InspecaoMovel;
 using ZenvaTro.OIC.Negocio.Dominio.Enumeradores;
 using ZenvaTro.OIC.Negocio.Dominio.InspecoesMoveis;
 using ZenvaTro.OIC.Negocio.Properties;

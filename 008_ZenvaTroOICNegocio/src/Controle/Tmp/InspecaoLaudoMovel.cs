@@ -480,7 +480,7 @@ namespace ZenvaTro.OIC.Negocio.Controle.Tmp
     [Serializable]
     public class InspecaoLaudoSerializado
     {
-        public EntradaGravarLaudoES Laudo { get; set; }
+        public BaseEntrada Laudo { get; set; }
 
         public byte[] FotoTraseira { get; set; }
         public byte[] FotoDianteira { get; set; }
@@ -510,6 +510,9 @@ namespace ZenvaTro.OIC.Negocio.Controle.Tmp
         public int CodigoInspecaoMovel { get; set; }
         public int? TipoPatioInspecaoMovel { get; set; }
         public bool UsaRunFlat { get; set; }
+        public int CodAgendamento { get; set; }
+        public string Latitude { get; set; }
+        public string Longitude { get; set; }
 
 
     }

@@ -24,6 +24,15 @@ namespace ZenvaTro.OIC.Negocio.Controle.Tmp
         private ModalidadeDETRANSP Modalidades;
 
         /// <summary>
+        /// O laudo SP, guardado no Laudo comum de InspecaoLaudo.
+        /// </summary>
+        public new EntradaGravarLaudoExpress Laudo
+        {
+            get { return (EntradaGravarLaudoExpress)base.Laudo; }
+            set { base.Laudo = value; }
+        }
+
+        /// <summary>
         /// The constructor reads the access key, the device and the basic data, so building an
         /// instance needs configuration and those lookups to be available. A new instance starts as
         /// a fixed (non-mobile) inspection.
@@ -721,7 +730,7 @@ namespace ZenvaTro.OIC.Negocio.Controle.Tmp
         /// </summary>
         public void CarregarDadosLaudo(SaidaDadosBasicosOIC dadosBasicos, System.Windows.Forms.CheckBox chkSemKilometragem, InspecaoLaudoSerializado aux)
         {
-            Laudo = aux.Laudo;
+            Laudo = (EntradaGravarLaudoExpress)aux.Laudo;
             Codigo = aux.Codigo;
             TipoInspecaoMovel = aux.TipoInspecaoMovel;
             TipoPatioInspecaoMovel = aux.TipoPatioInspecaoMovel.HasValue ? (TipoPatioInspecaoMovel?) (TipoPatioInspecaoMovel) aux.TipoPatioInspecaoMovel.GetValueOrDefault() : new TipoPatioInspecaoMovel?();

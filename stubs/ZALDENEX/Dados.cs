@@ -1,0 +1,249 @@
+// STAND-IN (servidor substituto): part of the small replacement for the company's ZALDENEX SOAP
+// server. This file is the data: the seed read from ONE file (dados.xml: devices and companies,
+// users, parameters, the basic-data catalogs and the vehicles, all in the client's own types) and
+// the in-memory store of what the program sends (movements, vehicle queries, reports, PDFs,
+// mobile inspections). Nothing is written back to disk: a restart starts from the seed again.
+using System;
+using System.Collections.Generic;
+using System.IO;
+using System.Linq;
+using System.Xml.Serialization;
+using ZenvaTro.OIC.Negocio.RefZALDENEX;
+
+namespace ZALDENEX.Substituto
+{
+    // The seed, as stored in dados.xml (namespace of the service, so the file has one xmlns).
+    [XmlRoot("DadosServidor", Namespace = DadosServidor.Ns)]
+    [XmlType(Namespace = DadosServidor.Ns)]
+    public class DadosServidor
+    {
+        public const string Ns = "http://www.zenvatro.com.br/wsoic";
+
+        // Devices by access key, each with its company (SaidaEmpresa: UFCidade is the company's state).
+        public SaidaDispositivo[] Dispositivos = new SaidaDispositivo[0];
+        public UsuarioCadastrado[] Usuarios = new UsuarioCadastrado[0];
+        public SaidaParametro Parametro;
+        // Catalogs served to SP/MS/MG companies and to ES companies; Codigo is their version, which
+        // each device's CodigoDadosBasicos must repeat.
+        public SaidaDadosBasicosOIC DadosBasicos;
+        public SaidaDadosBasicosOICES DadosBasicosES;
+        public VeiculoCadastrado[] Veiculos = new VeiculoCadastrado[0];
+        // Report credits each company starts with, and the fee per report.
+        public int SaldoLaudosInicial = 50;
+        public decimal Taxa = 0m;
+        // ObtemPrazoLimite: minutes for [mobile, fixed] drafts.
+        public int MinutosPrazoMovel = 120;
+        public int MinutosPrazoFixa = 60;
+
+        public static DadosServidor Carregar(string arquivo)
+        {
+            DadosServidor d;
+            using (var f = File.OpenRead(arquivo))
+                d = (DadosServidor)new XmlSerializer(typeof(DadosServidor)).Deserialize(f);
+            d.Validar();
+            return d;
+        }
+
+        // Refuses a seed whose codes do not agree with each other (the client does .First(x => x.Codigo == ...)).
+        void Validar()
+        {
+            if (Parametro == null || DadosBasicos == null || DadosBasicosES == null)
+                throw new InvalidDataException("Parametro, DadosBasicos e DadosBasicosES são obrigatórios.");
+            foreach (var disp in Dispositivos)
+            {
+                if (disp.Empresa == null) throw new InvalidDataException("Dispositivo " + disp.ChaveAcesso + " sem Empresa.");
+                int esperado = disp.Empresa.UFCidade == "ES" ? DadosBasicosES.Codigo : DadosBasicos.Codigo;
+                if (disp.CodigoDadosBasicos != esperado)
+                    throw new InvalidDataException("Dispositivo " + disp.ChaveAcesso + ": CodigoDadosBasicos " + disp.CodigoDadosBasicos + " difere do catálogo " + esperado + ".");
+            }
+            foreach (var v in Veiculos)
+                foreach (var catalogo in new[] { "OIC", "ES" })
+                    Catalogo.De(this, catalogo == "ES").Verificar(v);
+        }
+    }
+
+    [XmlType(Namespace = DadosServidor.Ns)]
+    public class UsuarioCadastrado
+    {
+        public int Codigo;
+        public string CPF;
+        public string Nome;
+        public string Senha;
+        public string Guid;
+        public bool Vistoriador = true;
+    }
+
+    // A vehicle of the DETRAN tables, by plate; the codes refer to the catalogs of dados.xml.
+    [XmlType(Namespace = DadosServidor.Ns)]
+    public class VeiculoCadastrado
+    {
+        public string Placa;
+        public string UF;
+        public string RENAVAM;
+        public string Chassi;
+        public string Motor;
+        public string Proprietario;
+        public string CPFCNPJ;
+        public int CodigoMarcaModelo;
+        public string MarcaModelo;
+        public int CodigoTipoVeiculo;
+        public int CodigoEspecie;
+        public int CodigoCor;
+        public int CodigoCombustivel;
+        public int CodigoCategoriaVeiculo;
+        public int CodigoCarrocaria;
+        public int CodigoCidade;
+        public int Potencia;
+        public int Cilindradas;
+        public decimal PBT;
+        public decimal CMT;
+        public decimal CapacidadeCarga;
+        public int CapacidadePassageiros;
+        public int AnoModelo;
+        public int AnoFabricacao;
+        public int QuantidadeEixos;
+        public bool PlacaMercosul;
+        public string Cambio;
+        public string Nacional;
+        public decimal KM;
+        public string Lacre;
+    }
+
+    // Lookup of a vehicle's codes in one catalog (OIC for SP/MS/MG, or ES).
+    public class Catalogo
+    {
+        public SaidaTipoVeiculo[] TiposVeiculo;
+        public SaidaEspecie[] Especies;
+        public SaidaCor[] Cores;
+        public SaidaCombustivel[] Combustiveis;
+        public SaidaCategoriaVeiculo[] CategoriasVeiculo;
+        public SaidaCarrocaria[] Carrocarias;
+        public SaidaCidade[] Cidades;
+
+        public static Catalogo De(DadosServidor d, bool es)
+        {
+            if (es)
+            {
+                var c = d.DadosBasicosES;
+                return new Catalogo { TiposVeiculo = c.TiposVeiculo, Especies = c.Especies, Cores = c.Cores, Combustiveis = c.Combustiveis, CategoriasVeiculo = c.CategoriasVeiculo, Carrocarias = c.Carrocarias, Cidades = c.Cidades };
+            }
+            var o = d.DadosBasicos;
+            return new Catalogo { TiposVeiculo = o.TiposVeiculo, Especies = o.Especies, Cores = o.Cores, Combustiveis = o.Combustiveis, CategoriasVeiculo = o.CategoriasVeiculo, Carrocarias = o.Carrocarias, Cidades = o.Cidades };
+        }
+
+        static T Achar<T>(IEnumerable<T> lista, Func<T, int> codigo, int valor, string oQue, string placa)
+        {
+            var x = (lista ?? Enumerable.Empty<T>()).FirstOrDefault(i => codigo(i) == valor);
+            if (x == null) throw new InvalidDataException("Veículo " + placa + ": " + oQue + " " + valor + " não existe no catálogo.");
+            return x;
+        }
+
+        public SaidaTipoVeiculo TipoVeiculo(VeiculoCadastrado v) { return Achar(TiposVeiculo, x => x.Codigo, v.CodigoTipoVeiculo, "tipo de veículo", v.Placa); }
+        public SaidaEspecie Especie(VeiculoCadastrado v) { return Achar(Especies, x => x.Codigo, v.CodigoEspecie, "espécie", v.Placa); }
+        public SaidaCor Cor(VeiculoCadastrado v) { return Achar(Cores, x => x.Codigo, v.CodigoCor, "cor", v.Placa); }
+        public SaidaCombustivel Combustivel(VeiculoCadastrado v) { return Achar(Combustiveis, x => x.Codigo, v.CodigoCombustivel, "combustível", v.Placa); }
+        public SaidaCategoriaVeiculo Categoria(VeiculoCadastrado v) { return Achar(CategoriasVeiculo, x => x.Codigo, v.CodigoCategoriaVeiculo, "categoria", v.Placa); }
+        public SaidaCarrocaria Carrocaria(VeiculoCadastrado v) { return Achar(Carrocarias, x => x.Codigo, v.CodigoCarrocaria, "carroçaria", v.Placa); }
+        public SaidaCidade Cidade(VeiculoCadastrado v) { return Achar(Cidades, x => x.Codigo, v.CodigoCidade, "cidade", v.Placa); }
+
+        public void Verificar(VeiculoCadastrado v)
+        {
+            TipoVeiculo(v); Especie(v); Cor(v); Combustivel(v); Categoria(v); Carrocaria(v); Cidade(v);
+        }
+    }
+
+    // ---- What the program sends, kept in memory ----
+
+    public class MovimentoGuardado
+    {
+        public int Codigo;
+        public int CodigoEmpresa;
+        public DateTime DataHora;
+        public string Placa;
+        public byte[] Dianteira, Traseira, Panoramica;
+        public string ResumoDianteira, ResumoTraseira, ResumoPanoramica;
+        public int CodigoKit;
+        public int CodInspecaoMovel;
+    }
+
+    public class ConsultaGuardada
+    {
+        public int Codigo;
+        public int CodigoEmpresa;
+        public DateTime DataHora;
+        public string UF;
+        public string Placa;
+        public string Vistoriador;
+        public VeiculoCadastrado Veiculo;
+        public SaidaConsultaVeiculo Resultado;        // SP, MS, MG (SaidaConsultaVeiculoMG for MG)
+        public SaidaConsultaVeiculoES ResultadoES;    // ES
+    }
+
+    public class LaudoGuardado
+    {
+        public int Codigo;                 // CodigoInspecao assigned on save
+        public string NumeroLaudo;         // "000123/2025" (SP, MS, MG) or "123" (ES)
+        public int Sequencial;
+        public string UF;
+        public int CodigoEmpresa;
+        public int CodInspecaoMovel;
+        public int CodigoMovimento;
+        public string Placa, Chassi, RENAVAM, Proprietario, MarcaModelo, CPFVistoriador, NomeVistoriador;
+        public bool Conforme;
+        public DateTime DataVistoria;
+        public DateTime? DataEmissao;
+        public bool Emitido, Cancelado, Assinado;
+        public string MotivoCancelamento, ResponsavelCancelamento;
+        public int? CodigoBinario;         // picture shown on the MS panel
+        public EntradaGravarLaudoExpress Entrada;     // SP, MS (EntradaGravarLaudoMSExpress), MG (EntradaGravarLaudoExpressMG)
+        public EntradaGravarLaudoES EntradaES;        // ES
+        public byte[] PdfGerado, PdfAssinado, PdfCancelado;
+
+        public string Resultado { get { return Conforme ? "APROVADO" : "REPROVADO"; } }
+        public string Situacao
+        {
+            get { return Cancelado ? "Cancelado" : Emitido ? "Emitido" : "Aguardando emissão"; }
+        }
+    }
+
+    public class InspecaoMovelGuardada
+    {
+        public SaidaInspecaoMovel Inspecao;
+        public bool Completa;
+        public List<SaidaInspecaoMovelFoto> Fotos = new List<SaidaInspecaoMovelFoto>();
+    }
+
+    // The whole in-memory state; every access goes through its lock (Operacoes.Trava).
+    public class Estado
+    {
+        public readonly List<MovimentoGuardado> Movimentos = new List<MovimentoGuardado>();
+        public readonly List<ConsultaGuardada> Consultas = new List<ConsultaGuardada>();
+        public readonly List<LaudoGuardado> Laudos = new List<LaudoGuardado>();
+        public readonly List<InspecaoMovelGuardada> InspecoesMoveis = new List<InspecaoMovelGuardada>();
+        public readonly Dictionary<int, byte[]> Binarios = new Dictionary<int, byte[]>();
+        public readonly Dictionary<int, int> Saldos = new Dictionary<int, int>();      // company → credits
+        public readonly Dictionary<string, int> Sequenciais = new Dictionary<string, int>();
+        public readonly List<string> Erros = new List<string>();
+        public readonly Dictionary<string, DateTime> EstouVivo = new Dictionary<string, DateTime>();
+        int proximo = 1000;
+
+        public int NovoCodigo() { return ++proximo; }
+
+        public int GuardarBinario(byte[] conteudo)
+        {
+            int codigo = NovoCodigo();
+            Binarios[codigo] = conteudo;
+            return codigo;
+        }
+
+        // Next report number of a state, per year.
+        public int ProximoNumero(string uf, int ano)
+        {
+            string chave = uf + ano;
+            int n;
+            Sequenciais.TryGetValue(chave, out n);
+            Sequenciais[chave] = ++n;
+            return n;
+        }
+    }
+}
