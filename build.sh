@@ -1,8 +1,8 @@
 #!/usr/bin/env bash
 # bash build.sh        builds the solution
 # bash build.sh test   builds it and runs the xunit tests under Mono (under Xvfb where there is no display),
-#                      against the stand-in server started here
-# bash build.sh start  builds it and starts the stand-in server (stubs/), seeding the device access key
+#                      against the stand-in servers started here
+# bash build.sh start  builds it and starts the stand-in servers (stubs/), seeding the device access key
 set -euo pipefail
 cd "$(dirname "$0")"
 export MONO_IOMAP=all
@@ -12,9 +12,13 @@ naTela() { if [ -n "${DISPLAY:-}" ]; then "$@"; else xvfb-run -a "$@"; fi; }
 iniciarServidores() {
   mono stubs/ZALDENEX/bin/Debug/net48/ZALDENEX.exe 8095 > "${TMPDIR:-/tmp}/zaldenex.log" 2>&1 &
   servidores=$!
+  mono stubs/Occhio/bin/Debug/net48/Occhio.exe 8096 > "${TMPDIR:-/tmp}/occhio.log" 2>&1 &
+  servidores="$servidores $!"
   trap 'kill $servidores 2>/dev/null || true' EXIT
-  for _ in $(seq 60); do (exec 3<>/dev/tcp/127.0.0.1/8095) 2>/dev/null && return; sleep 0.5; done
-  echo "stand-in server did not start" >&2; exit 1
+  for porta in 8095 8096; do
+    for _ in $(seq 60); do (exec 3<>/dev/tcp/127.0.0.1/$porta) 2>/dev/null && continue 2; sleep 0.5; done
+    echo "stand-in server on port $porta did not start" >&2; exit 1
+  done
 }
 case "${1:-}" in
   test)
@@ -27,7 +31,7 @@ case "${1:-}" in
     mkdir -p zenvatro
     [ -s zenvatro/chave-acesso.txt ] || printf 'ZLD-SP-0001-TESTE' > zenvatro/chave-acesso.txt
     iniciarServidores
-    echo "stand-in server on http://127.0.0.1:8095/WSOIC.asmx (Ctrl+C stops it)"
+    echo "stand-in servers on http://127.0.0.1:8095/WSOIC.asmx and http://127.0.0.1:8096/WSOcchio.asmx (Ctrl+C stops them)"
     wait
     ;;
 esac
