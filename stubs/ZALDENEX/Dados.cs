@@ -31,7 +31,7 @@ namespace ZALDENEX.Substituto
         // Report credits each company starts with, and the fee per report.
         public int SaldoLaudosInicial = 50;
         public decimal Taxa = 0m;
-        // ObtemPrazoLimite: minutes for [mobile, fixed] drafts.
+        // ObtemPrazoLimite: minutes for [fixed, mobile] drafts.
         public int MinutosPrazoMovel = 120;
         public int MinutosPrazoFixa = 60;
 

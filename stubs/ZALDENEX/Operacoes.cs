@@ -200,7 +200,7 @@ namespace ZALDENEX.Substituto
         public SaidaOfArrayOfInt32 ObtemPrazoLimite(EntradaOfInt32 e)
         {
             if (Empresa(e.Valor) == null) return Erro<SaidaOfArrayOfInt32>("Empresa " + e.Valor + " não cadastrada.");
-            return Ok(new SaidaOfArrayOfInt32 { Valor = new[] { dados.MinutosPrazoMovel, dados.MinutosPrazoFixa } });
+            return Ok(new SaidaOfArrayOfInt32 { Valor = new[] { dados.MinutosPrazoFixa, dados.MinutosPrazoMovel } });
         }
 
         public SaidaOfArrayOfSaidaAviso ListarAviso(BaseEntrada e) { return Ok(new SaidaOfArrayOfSaidaAviso { Valor = new SaidaAviso[0] }); }

@@ -154,13 +154,22 @@ namespace ZenvaTro.OIC.Negocio.Util
                 {
                     // CurrentDeployment throws when the app was not started through ClickOnce, and
                     // then the fixed fallback version is returned.
-                    return System.Deployment.Application.ApplicationDeployment.CurrentDeployment.CurrentVersion.ToString();
+                    return VersaoImplantacao();
                 }
                 catch
                 {
                     return "99.0.0.009";
                 }
             }
+        }
+
+        /// <summary>
+        /// Kept apart so that a runtime without ApplicationDeployment (Mono) fails inside the try above.
+        /// </summary>
+        [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
+        private static string VersaoImplantacao()
+        {
+            return System.Deployment.Application.ApplicationDeployment.CurrentDeployment.CurrentVersion.ToString();
         }
 
         /// <summary>
