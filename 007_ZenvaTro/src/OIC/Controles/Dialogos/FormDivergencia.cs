@@ -3,10 +3,7 @@ using System.ComponentModel;
 using System.Drawing;
 using System.Windows.Forms;
 
-using ZenvaTro.OIC.Controles.Dialogos.Helper;
 using ZenvaTro.OIC.Controles.Properties;
-using ZenvaTro.OIC.Negocio.Exceptions;
-using ZALDENEX.Comum.Negocio.Log;
 
 namespace ZenvaTro.OIC.Controles.Dialogos
 {

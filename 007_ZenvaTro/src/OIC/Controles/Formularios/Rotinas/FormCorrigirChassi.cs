@@ -2,7 +2,6 @@ using System;
 using System.Windows.Forms;
 using ZALDENEX.Comum.Negocio;
 using ZALDENEX.Comum.Negocio.Dominio;
-using ZenvaTro.OIC.Negocio.Modelo;
 
 namespace ZenvaTro.OIC.Controles.Formularios.Rotinas
 {

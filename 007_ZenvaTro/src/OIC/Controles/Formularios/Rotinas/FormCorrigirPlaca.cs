@@ -26,7 +26,7 @@ namespace ZenvaTro.OIC.Controles.Formularios.Rotinas
         {
             InitializeComponent();
             #region Cores e estilo de tela
-            btnSalvar.BackgroundImage = Controles.Tema.Tema.Instancia.FundoBotaoLogin;
+            btnSalvar.BackgroundImage = Tema.Instancia.FundoBotaoLogin;
             #endregion
 
             #region Inclusão correção em dois passos

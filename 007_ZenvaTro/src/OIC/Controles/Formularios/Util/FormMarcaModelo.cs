@@ -62,7 +62,7 @@ namespace ZenvaTro.OIC.Controles.Formularios.Util
             // The link column has no DataPropertyName, so its cells are null and NullValue
             // supplies the link text on every row.
             gridMestre.Columns["Selecionar"].DefaultCellStyle.NullValue = "Selecionar";
-            lblRegistros.Text = string.Format(Controles.Properties.Resources.FormConsultaRegistros, gridMestre.Rows.Count);
+            lblRegistros.Text = string.Format(Properties.Resources.FormConsultaRegistros, gridMestre.Rows.Count);
             gridMestre.AutoSize = true;
             gridMestre.AllowUserToOrderColumns = false;
             gridMestre.AllowUserToResizeColumns = false;
