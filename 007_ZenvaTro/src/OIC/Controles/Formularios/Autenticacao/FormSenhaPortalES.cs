@@ -11,7 +11,6 @@ using ZenvaTro.OIC.Controles.Properties;
 using System.Threading;
 using System.Threading.Tasks;
 using System.Drawing;
-using ZenvaTro.OIC.Controles.Formularios.Cadastros;
 using Calnonex.Biometria;
 
 namespace ZenvaTro.OIC.Controles.Formularios.Autenticacao
