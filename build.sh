@@ -2,7 +2,8 @@
 # bash build.sh        builds the solution
 # bash build.sh test   builds it and runs the xunit tests under Mono (under Xvfb where there is no display),
 #                      against the stand-in servers started here
-# bash build.sh start  builds it and starts the stand-in servers (stubs/), seeding the device access key
+# bash build.sh start  builds it, starts the stand-in servers (stubs/), seeding the device access key, and
+#                      starts the program (under Xvfb where there is no display)
 set -euo pipefail
 cd "$(dirname "$0")"
 export MONO_IOMAP=all
@@ -31,7 +32,7 @@ case "${1:-}" in
     mkdir -p zenvatro
     [ -s zenvatro/chave-acesso.txt ] || printf 'ZLD-SP-0001-TESTE' > zenvatro/chave-acesso.txt
     iniciarServidores
-    echo "stand-in servers on http://127.0.0.1:8095/WSOIC.asmx and http://127.0.0.1:8096/WSOcchio.asmx (Ctrl+C stops them)"
-    wait
+    echo "stand-in servers on http://127.0.0.1:8095/WSOIC.asmx and http://127.0.0.1:8096/WSOcchio.asmx"
+    naTela mono 007_ZenvaTro/bin/Debug/net48/ZenvaTro.exe
     ;;
 esac

@@ -28,6 +28,7 @@ namespace ZALDENEX.Substituto
         public SaidaDadosBasicosOIC DadosBasicos;
         public SaidaDadosBasicosOICES DadosBasicosES;
         public VeiculoCadastrado[] Veiculos = new VeiculoCadastrado[0];
+        public AvisoCadastrado[] Avisos = new AvisoCadastrado[0];
         // Report credits each company starts with, and the fee per report.
         public int SaldoLaudosInicial = 50;
         public decimal Taxa = 0m;
@@ -71,6 +72,18 @@ namespace ZALDENEX.Substituto
         public string Senha;
         public string Guid;
         public bool Vistoriador = true;
+    }
+
+    // An announcement (comunicado): CodigoEmpresa 0 is for every company; it is dated DiasAtras days
+    // before the day it is asked for, at 08:00.
+    [XmlType(Namespace = DadosServidor.Ns)]
+    public class AvisoCadastrado
+    {
+        public int Codigo;
+        public int CodigoEmpresa;
+        public int DiasAtras;
+        public string Mensagem;
+        public string Descricao;
     }
 
     // A vehicle of the DETRAN tables, by plate; the codes refer to the catalogs of dados.xml.

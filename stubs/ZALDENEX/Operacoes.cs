@@ -203,7 +203,21 @@ namespace ZALDENEX.Substituto
             return Ok(new SaidaOfArrayOfInt32 { Valor = new[] { dados.MinutosPrazoFixa, dados.MinutosPrazoMovel } });
         }
 
-        public SaidaOfArrayOfSaidaAviso ListarAviso(BaseEntrada e) { return Ok(new SaidaOfArrayOfSaidaAviso { Valor = new SaidaAviso[0] }); }
+        public SaidaOfArrayOfSaidaAviso ListarAviso(BaseEntrada e) { return Ok(new SaidaOfArrayOfSaidaAviso { Valor = Avisos(e).ToArray() }); }
+
+        public SaidaOfArrayOfSaidaAviso ListarAvisoPorEmpresa(EntradaAvisoPorEmpresa e)
+        {
+            return Ok(new SaidaOfArrayOfSaidaAviso { Valor = Avisos(e).Where(a => a.DataHoraCadastro >= e.DataInicio && a.DataHoraCadastro <= e.DataFim).ToArray() });
+        }
+
+        // The announcements of the calling company, newest first.
+        IEnumerable<SaidaAviso> Avisos(BaseEntrada e)
+        {
+            var empresa = Empresa(e);
+            return dados.Avisos.Where(a => a.CodigoEmpresa == 0 || (empresa != null && a.CodigoEmpresa == empresa.Codigo))
+                .OrderBy(a => a.DiasAtras)
+                .Select(a => new SaidaAviso { Codigo = a.Codigo, Mensagem = a.Mensagem, Descricao = a.Descricao, DataHoraCadastro = DateTime.Today.AddDays(-a.DiasAtras).AddHours(8) });
+        }
 
         public SaidaOfSaidaInconsistenciaCredenciamento ObterInconsistenciaCredenciamento(BaseEntrada e)
         {

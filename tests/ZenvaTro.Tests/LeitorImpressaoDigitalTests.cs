@@ -26,7 +26,7 @@ namespace ZenvaTro.Tests
         }
 
         [Fact]
-        public void SemImagemNaoHaLeitor_ComImagemCapturaBitmapDoTamanhoDaImagem()
+        public void SemImagemNaoHaLeitor_ComImagemCapturaBitmapDoTamanhoDaImagem_EOFormularioAMostra()
         {
             // First with no reader: the vendor singletons keep a reader once one was found.
             Environment.SetEnvironmentVariable(Variavel, null);
@@ -69,6 +69,16 @@ namespace ZenvaTro.Tests
             {
                 leitor.PararCaptura();
                 leitor.Dispose();
+            }
+
+            // The program's capture form shows what the reader hands over.
+            using (var form = new ZenvaTro.OIC.Controles.Formularios.Autenticacao.FormImpressaoDigital())
+            {
+                form.Show();
+                var digital = Janelas.Controle<System.Windows.Forms.PictureBox>(form, "picDigital");
+                Assert.True(Janelas.Esperar(() => digital.Image != null), "A digital não apareceu no formulário.");
+                Assert.Equal(new Size(23, 17), digital.Image.Size);
+                form.Close();
             }
         }
     }

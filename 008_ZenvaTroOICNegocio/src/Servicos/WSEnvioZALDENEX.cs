@@ -80,6 +80,8 @@ namespace ZenvaTro.OIC.Negocio.Servicos
             {
                 throw new ServidorIndisponivelException("Servidores indisponíveis. Tente novamente!");
             }
+            // O servidor precisa responder neste endereço; sem resposta, uma ConexaoException.
+            Executa(e => WS.ObterDataHora(e), new BaseEntrada(), false);
         }
 
         /// <summary>

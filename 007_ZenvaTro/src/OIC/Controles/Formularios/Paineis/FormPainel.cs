@@ -17,7 +17,7 @@ using ZenvaTro.OIC.Negocio.Dominio;
 using ZenvaTro.OIC.Negocio.RefZALDENEX;
 using ZenvaTro.OIC.Negocio.Util;
 using ZenvaTro.OIC.Negocio.Util.Exceptions;
-using ZenvaTro.ZALDENEX.Negocio.Dominio.NumeroPlaca;
+using NumeroPlaca = ZenvaTro.ZALDENEX.Negocio.Dominio.NumeroPlaca.NumeroPlaca;
 
 namespace ZenvaTro.OIC.Controles.Formularios.Paineis
 {
@@ -77,7 +77,7 @@ namespace ZenvaTro.OIC.Controles.Formularios.Paineis
         /// Dispositivo must be set before this call, and Parametro before the 5 s status timer
         /// fires.
         /// </summary>
-        protected void Inicializa()
+        protected internal void Inicializa()
         {
             Cursor = Cursors.WaitCursor;
 

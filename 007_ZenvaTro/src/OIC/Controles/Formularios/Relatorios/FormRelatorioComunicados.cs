@@ -59,7 +59,7 @@ namespace ZenvaTro.OIC.Controles.Formularios.Relatorios
         /// </summary>
         private void RemoveColunas()
         {
-            gridMestre.Columns[0].Width = 0;
+            gridMestre.Columns[0].Visible = false;
             gridMestre.Columns.RemoveAt(0);
         }
 

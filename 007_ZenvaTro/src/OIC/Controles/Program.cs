@@ -1,0 +1,92 @@
+using System;
+using System.Windows.Forms;
+using ZenvaTro.OIC.Controles.Dialogos;
+using ZenvaTro.OIC.Controles.Formularios;
+using ZenvaTro.OIC.Controles.Formularios.Autenticacao;
+using ZenvaTro.OIC.Controles.Formularios.Paineis;
+using ZenvaTro.OIC.Negocio.Controle;
+using ZenvaTro.OIC.Negocio.RefZALDENEX;
+using ZenvaTro.OIC.Negocio.Util.Exceptions;
+
+namespace ZenvaTro.OIC.Controles
+{
+    public static class Program
+    {
+        [STAThread]
+        public static void Main()
+        {
+            Application.EnableVisualStyles();
+            Application.SetCompatibleTextRenderingDefault(false);
+
+            FormPainel painel = Iniciar();
+            if (painel != null)
+                Application.Run(painel);
+        }
+
+        /// <summary>
+        /// Prepara pastas, conexão, dispositivo, parâmetros e tema, faz o login e devolve o painel
+        /// da empresa. Retorna null sem dispositivo ou quando o login é fechado.
+        /// </summary>
+        public static FormPainel Iniciar()
+        {
+            TratadorConfiguracao.VerificarPastasAplicacao();
+            bool offLine = false;
+            try
+            {
+                TratadorConfiguracao.ConfigurarURL();
+            }
+            catch (ConexaoException)
+            {
+                offLine = true;
+            }
+            TratadorConfiguracao.ConfigurarIdentificacaoSistema();
+
+            SaidaDispositivo dispositivo = offLine
+                ? TratadorDispositivo.ObterEmpresaDispositivoSerializado()
+                : TratadorDispositivo.ObterEmpresaDispositivo(TratadorConfiguracao.ObterChaveAcesso());
+            if (dispositivo == null)
+            {
+                Dialogo.MostraAlerta("Dispositivo não cadastrado para esta chave de acesso!");
+                return null;
+            }
+            TratadorConfiguracao.ConfigurarIdentificacaoEmpresa(dispositivo.Empresa.Codigo);
+
+            SaidaParametro parametro = TratadorParametro.ObterParametro(offLine);
+            SaidaDadosBasicosOIC dadosBasicos = TratadorDadosBasicos.ObterDadosBasicos(offLine, dispositivo.CodigoDadosBasicos);
+            // O dispositivo não traz código de tema: 1 é o tema padrão (ZenvaTro).
+            Tema.Instancia.AplicarTema(1, dispositivo.Empresa.Nome);
+
+            if (Logar(dispositivo.Empresa.UFCidade) != DialogResult.OK)
+                return null;
+
+            // Até os painéis de cada estado, que chamam Inicializa no próprio Load, o painel base.
+            FormPainel painel = new FormPainel
+            {
+                Dispositivo = dispositivo,
+                Parametro = parametro,
+                DadosBasicos = dadosBasicos,
+                OffLine = offLine
+            };
+            painel.Load += delegate { painel.Inicializa(); };
+            return painel;
+        }
+
+        /// <summary>
+        /// ES entra pela digital; sem leitor conectado, pela senha.
+        /// </summary>
+        private static DialogResult Logar(string uf)
+        {
+            FormSenha login;
+            try
+            {
+                login = uf == "ES" ? new FormSenhaPortalES() : new FormSenha();
+            }
+            catch (LeitorBiometricoNaoEncontradoException)
+            {
+                login = new FormSenha();
+            }
+            using (login)
+                return login.ShowDialog();
+        }
+    }
+}

@@ -1,0 +1,114 @@
+using System;
+using System.Linq;
+using System.Windows.Forms;
+using Xunit;
+using ZenvaTro.OIC.Controles.Formularios;
+using ZenvaTro.OIC.Controles.Formularios.Relatorios;
+using ZenvaTro.OIC.Controles.Formularios.Rotinas;
+using ZenvaTro.OIC.Negocio.Controle;
+using ZenvaTro.OIC.Negocio.RefZALDENEX;
+
+namespace ZenvaTro.Tests
+{
+    /// <summary>
+    /// The forms the main panel opens, shown under Xvfb against the stand-in server.
+    /// </summary>
+    [Collection("Servidor")]
+    public class FormulariosTests
+    {
+        static void Entrar(FormSenha login, string cpf, string senha)
+        {
+            Janelas.Controle<MaskedTextBox>(login, "mskCPF").Text = cpf;
+            Janelas.Controle<TextBox>(login, "txtSenha").Text = senha;
+            Janelas.Controle<Button>(login, "btnLogar").PerformClick();
+        }
+
+        [Fact]
+        public void LoginComSenhaCertaDefineUsuario_ComSenhaErradaMostraMensagem()
+        {
+            Ambiente.Usar(Ambiente.SP);
+            TratadorLogin.UsuarioLogado = null;
+            string mensagem = null;
+            Janelas.Quando<FormSenha>(login =>
+            {
+                Janelas.Responder(DialogResult.OK, texto => mensagem = texto);
+                Entrar(login, Ambiente.Cpf, "errada");
+                Assert.Null(TratadorLogin.UsuarioLogado);
+                Entrar(login, Ambiente.Cpf, Ambiente.Senha);
+            });
+
+            using (var login = new FormSenha())
+                Assert.Equal(DialogResult.OK, login.ShowDialog());
+            Assert.Equal("CPF ou senha inválidos.", mensagem);
+            Assert.Equal(Ambiente.Cpf, TratadorLogin.UsuarioLogado.CPF);
+        }
+
+        [Fact]
+        public void ComunicadosListaOsDoServidorNoPeriodo()
+        {
+            Ambiente.Usar(Ambiente.SP);
+            var entrada = new EntradaAvisoPorEmpresa { DataInicio = DateTime.Today, DataFim = DateTime.Today.AddDays(1) };
+            using (var form = new FormRelatorioComunicados(entrada))
+            {
+                form.Show();
+                var grid = Janelas.Controle<DataGridView>(form, "gridMestre");
+                var avisos = grid.Rows.Cast<DataGridViewRow>().Select(r => (SaidaAviso)r.DataBoundItem).ToList();
+                Assert.Equal("Manutenção programada do servidor no domingo", Assert.Single(avisos).Mensagem);
+            }
+        }
+
+        [Fact]
+        public void AvancadasMostraOsEnderecosETestaOServidor()
+        {
+            SaidaDispositivo dispositivo = Ambiente.Usar(Ambiente.SP);
+            string mensagem = null;
+            using (var form = new FormAvancadas(null, Ambiente.DadosBasicos, dispositivo))
+            {
+                form.Show();
+                var endereco = Janelas.Controle<LinkLabel>(form, "lblWSUGC");
+                Assert.Equal("http://127.0.0.1:8095/WSOIC.asmx", endereco.Text);
+                Assert.Equal("http://127.0.0.1:8096/WSOcchio.asmx", Janelas.Controle<LinkLabel>(form, "lnkWSOcchio").Text);
+                Assert.Contains(dispositivo.ChaveAcesso, Janelas.Controle<TextBoxBase>(form, "txtDispositivo").Text);
+
+                Janelas.Responder(DialogResult.OK, texto => mensagem = texto);
+                Janelas.Controle<Button>(form, "btnTestarWS").PerformClick();
+                Assert.Equal("Conexão com o WebService da ZALDENEX realizada com sucesso!", mensagem);
+                Assert.Equal("http://127.0.0.1:8095/WSOIC.asmx", endereco.Text);
+            }
+        }
+
+        [Fact]
+        public void CorrecaoDePlacaEChassiRecusaInvalidoEDevolveValido()
+        {
+            using (var form = new FormCorrigirPlaca("ABC1D23"))
+            {
+                form.Show();
+                var placa = Janelas.Controle<MaskedTextBox>(form, "mskPlaca");
+                var salvar = Janelas.Controle<Button>(form, "btnSalvar");
+                placa.Text = "ABC12";
+                salvar.PerformClick();
+                Assert.Equal(DialogResult.None, form.DialogResult);
+                Assert.Equal("Número de placa inválida", ((ErrorProvider)Janelas.Campo(form, "errorProvider1")).GetError(placa));
+
+                placa.Text = "HTX4F56";
+                salvar.PerformClick();
+                Assert.Equal(DialogResult.OK, form.DialogResult);
+                Assert.Equal("HTX4F56", form.Placa.ToString());
+            }
+            using (var form = new FormCorrigirChassi(null))
+            {
+                form.Show();
+                var chassi = Janelas.Controle<MaskedTextBox>(form, "mskChassi");
+                var salvar = Janelas.Controle<Button>(form, "btnSalvar");
+                chassi.Text = "9B";
+                salvar.PerformClick();
+                Assert.Equal(DialogResult.None, form.DialogResult);
+
+                chassi.Text = "9BWZZZ377VT004251";
+                salvar.PerformClick();
+                Assert.Equal(DialogResult.OK, form.DialogResult);
+                Assert.Equal("9BWZZZ377VT004251", form.Chassi.ToString());
+            }
+        }
+    }
+}

@@ -1,0 +1,77 @@
+using System;
+using System.Linq;
+using System.Reflection;
+using System.Windows.Forms;
+
+namespace ZenvaTro.Tests
+{
+    /// <summary>
+    /// Drives the program's windows as a user would: a WinForms timer on the test's thread waits,
+    /// inside a modal loop, for a window and acts on it. Mono's message box is its MessageBoxForm,
+    /// whose text is the field msgbox_text.
+    /// </summary>
+    public static class Janelas
+    {
+        public static void Quando<T>(Action<T> passo) where T : Form
+        {
+            Quando(passo, f => true);
+        }
+
+        /// <summary>
+        /// Answers the next message box and hands over its text.
+        /// </summary>
+        public static void Responder(DialogResult resposta, Action<string> texto)
+        {
+            Quando<Form>(f =>
+            {
+                texto((string)Campo(f, "msgbox_text"));
+                f.DialogResult = resposta;
+            }, f => f.GetType().Name == "MessageBoxForm");
+        }
+
+        static void Quando<T>(Action<T> passo, Func<T, bool> filtro) where T : Form
+        {
+            var timer = new Timer { Interval = 200 };
+            timer.Tick += delegate
+            {
+                T janela = Application.OpenForms.OfType<T>().LastOrDefault(f => f.Visible && filtro(f));
+                if (janela == null) return;
+                timer.Dispose();
+                passo(janela);
+            };
+            timer.Start();
+        }
+
+        public static T Controle<T>(Control janela, string nome) where T : Control
+        {
+            return (T)janela.Controls.Find(nome, true).Single();
+        }
+
+        /// <summary>
+        /// A private field, for toolbar items and the like that are no child controls.
+        /// </summary>
+        public static object Campo(object objeto, string nome)
+        {
+            for (Type t = objeto.GetType(); t != null; t = t.BaseType)
+            {
+                FieldInfo f = t.GetField(nome, BindingFlags.Instance | BindingFlags.NonPublic | BindingFlags.Public);
+                if (f != null) return f.GetValue(objeto);
+            }
+            throw new MissingFieldException(objeto.GetType().Name, nome);
+        }
+
+        /// <summary>
+        /// Lets the form's events and timers run until the condition holds.
+        /// </summary>
+        public static bool Esperar(Func<bool> condicao, int segundos = 20)
+        {
+            DateTime limite = DateTime.Now.AddSeconds(segundos);
+            while (!condicao() && DateTime.Now < limite)
+            {
+                Application.DoEvents();
+                System.Threading.Thread.Sleep(50);
+            }
+            return condicao();
+        }
+    }
+}
