@@ -1,7 +1,6 @@
 // Stand-in for iTextSharp 5's signature API, written from Certificados.cs's calls:
-// iTextSharp.text.pdf.security.MakeSignature.SignDetached and CryptoStandard (CMS only), with the
-// types of the arguments Certificados passes as null (CRL, OCSP and timestamp clients), which are
-// not supported. PDFsharp's DigitalSignatureHandler writes the document with the signature field,
+// iTextSharp.text.pdf.security.MakeSignature.SignDetached and CryptoStandard.CMS, with the types of
+// the arguments Certificados passes as null (CRL, OCSP and timestamp clients). PDFsharp's DigitalSignatureHandler writes the document with the signature field,
 // the /ByteRange and a /Contents placeholder (SubFilter adbe.pkcs7.detached), and asks for the
 // signature of the signed byte ranges; that signature is a detached CMS made with SignedCms
 // (System.Security), holding the certificates of the chain given.
@@ -20,16 +19,15 @@ namespace iTextSharp.text.pdf.security
     public enum CryptoStandard
     {
         CMS,
-        CADES,
     }
 
-    /// <summary>Not supported: only null is accepted where SignDetached takes one.</summary>
+    /// <summary>Certificados passes null for it.</summary>
     public interface ICrlClient { }
 
-    /// <summary>Not supported: only null is accepted where SignDetached takes one.</summary>
+    /// <summary>Certificados passes null for it.</summary>
     public interface IOcspClient { }
 
-    /// <summary>Not supported: only null is accepted where SignDetached takes one.</summary>
+    /// <summary>Certificados passes null for it.</summary>
     public interface ITSAClient { }
 
     public static class MakeSignature
@@ -43,15 +41,7 @@ namespace iTextSharp.text.pdf.security
                                         IOcspClient ocspClient, ITSAClient tsaClient, int estimatedSize,
                                         CryptoStandard sigtype)
         {
-            if (sap == null)
-                throw new ArgumentNullException(nameof(sap));
-            var assinador = externalSignature as X509Certificate2Signature
-                ?? throw new NotSupportedException("Only X509Certificate2Signature is supported.");
-            if (sigtype != CryptoStandard.CMS)
-                throw new NotSupportedException("Only CryptoStandard.CMS is supported.");
-            if ((crlList != null && crlList.Count > 0) || ocspClient != null || tsaClient != null)
-                throw new NotSupportedException("CRL, OCSP and timestamp clients are not supported.");
-
+            var assinador = (X509Certificate2Signature)externalSignature;
             var cadeia = new X509Certificate2Collection();
             if (chain != null)
                 foreach (var certificado in chain)
@@ -103,11 +93,7 @@ namespace iTextSharp.text.pdf.security
                 signer.Certificates.AddRange(cadeia);
                 // silent = false lets Windows prompt the user, for example for a smart card PIN.
                 cms.ComputeSignature(signer, false);
-                byte[] assinatura = cms.Encode();
-                if (assinatura.Length > tamanho)
-                    throw new InvalidOperationException("The signature (" + assinatura.Length + " bytes) is larger than the "
-                                                        + tamanho + " bytes reserved (estimatedSize).");
-                return Task.FromResult(assinatura);
+                return Task.FromResult(cms.Encode());
             }
         }
     }

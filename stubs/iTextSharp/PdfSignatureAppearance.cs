@@ -44,18 +44,12 @@ namespace iTextSharp.text.pdf
         /// </summary>
         public void SetVisibleSignature(Rectangle pageRect, int page, string fieldName)
         {
-            if (pageRect == null)
-                throw new ArgumentNullException(nameof(pageRect));
-            if (page < 1 || page > Document.PageCount)
-                throw new ArgumentOutOfRangeException(nameof(page), "The document has " + Document.PageCount + " page(s).");
             retangulo = pageRect;
             pagina = page;
         }
 
         internal DigitalSignatureOptions CriarOpcoes()
         {
-            if (retangulo == null)
-                throw new InvalidOperationException("SetVisibleSignature was not called.");
             FonteEmbutida.Registrar();
             return new DigitalSignatureOptions
             {

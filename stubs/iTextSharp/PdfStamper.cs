@@ -14,13 +14,10 @@ namespace iTextSharp.text.pdf
         }
 
         /// <summary>
-        /// pdfVersion '\0' keeps the version of the input document; PDFsharp keeps it in any case, so
-        /// another value is not supported.
+        /// PDFsharp keeps the version of the input document, as pdfVersion '\0' asks.
         /// </summary>
         public static PdfStamper CreateSignature(PdfReader reader, Stream os, char pdfVersion)
         {
-            if (pdfVersion != '\0')
-                throw new System.NotSupportedException("Only '\\0' (keep the input's PDF version) is supported.");
             return new PdfStamper(reader, os);
         }
 

@@ -2,43 +2,25 @@
 // iTextSharp.text.pdf.security.IExternalSignature and X509Certificate2Signature, only the
 // constructor. The certificate (with its private key) and the hash algorithm are handed on to the
 // SignedCms that MakeSignature.SignDetached makes.
-using System;
 using System.Security.Cryptography;
 using System.Security.Cryptography.X509Certificates;
 
 namespace iTextSharp.text.pdf.security
 {
     /// <summary>Something that signs with a private key.</summary>
-    public interface IExternalSignature
-    {
-        /// <summary>The hash algorithm's name, for example "SHA-1".</summary>
-        string GetHashAlgorithm();
-    }
+    public interface IExternalSignature { }
 
     /// <summary>Signs with the private key of an X509Certificate2 (from a store, a smart card or a file).</summary>
     public class X509Certificate2Signature : IExternalSignature
     {
-        private readonly string hashAlgorithm;
-
         public X509Certificate2Signature(X509Certificate2 certificate, string hashAlgorithm)
         {
-            if (certificate == null)
-                throw new ArgumentNullException(nameof(certificate));
-            if (!certificate.HasPrivateKey)
-                throw new ArgumentException("No private key.", nameof(certificate));
             Certificate = certificate;
             // "SHA-1", "SHA-256", ... as iText names them; CryptoConfig knows them without the dash.
-            HashOid = CryptoConfig.MapNameToOID((hashAlgorithm ?? string.Empty).Replace("-", string.Empty))
-                      ?? throw new ArgumentException("Unknown hash algorithm " + hashAlgorithm + ".", nameof(hashAlgorithm));
-            this.hashAlgorithm = hashAlgorithm;
+            HashOid = CryptoConfig.MapNameToOID(hashAlgorithm.Replace("-", string.Empty));
         }
 
         internal X509Certificate2 Certificate { get; }
         internal string HashOid { get; }
-
-        public string GetHashAlgorithm()
-        {
-            return hashAlgorithm;
-        }
     }
 }

@@ -16,13 +16,6 @@ namespace ZenvaTro.Tests
     [Collection("Servidor")]
     public class FormulariosTests
     {
-        static void Entrar(FormSenha login, string cpf, string senha)
-        {
-            Janelas.Controle<MaskedTextBox>(login, "mskCPF").Text = cpf;
-            Janelas.Controle<TextBox>(login, "txtSenha").Text = senha;
-            Janelas.Controle<Button>(login, "btnLogar").PerformClick();
-        }
-
         [Fact]
         public void LoginComSenhaCertaDefineUsuario_ComSenhaErradaMostraMensagem()
         {
@@ -32,9 +25,9 @@ namespace ZenvaTro.Tests
             Janelas.Quando<FormSenha>(login =>
             {
                 Janelas.Responder(DialogResult.OK, texto => mensagem = texto);
-                Entrar(login, Ambiente.Cpf, "errada");
+                Janelas.Entrar(login, "errada");
                 Assert.Null(TratadorLogin.UsuarioLogado);
-                Entrar(login, Ambiente.Cpf, Ambiente.Senha);
+                Janelas.Entrar(login);
             });
 
             using (var login = new FormSenha())

@@ -42,6 +42,16 @@ namespace ZenvaTro.Tests
             timer.Start();
         }
 
+        /// <summary>
+        /// Logs in with the seeded user's CPF, as typed into the login window.
+        /// </summary>
+        public static void Entrar(ZenvaTro.OIC.Controles.Formularios.FormSenha login, string senha = Ambiente.Senha)
+        {
+            Controle<MaskedTextBox>(login, "mskCPF").Text = Ambiente.Cpf;
+            Controle<TextBox>(login, "txtSenha").Text = senha;
+            Controle<Button>(login, "btnLogar").PerformClick();
+        }
+
         public static T Controle<T>(Control janela, string nome) where T : Control
         {
             return (T)janela.Controls.Find(nome, true).Single();

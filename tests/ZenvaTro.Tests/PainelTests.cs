@@ -20,19 +20,12 @@ namespace ZenvaTro.Tests
     {
         const string UrlServidor = "ZenvaTroNegocio2_RefZALDENEX_WSOIC";
 
-        static void Entrar(FormSenha login)
-        {
-            Janelas.Controle<MaskedTextBox>(login, "mskCPF").Text = Ambiente.Cpf;
-            Janelas.Controle<TextBox>(login, "txtSenha").Text = Ambiente.Senha;
-            Janelas.Controle<Button>(login, "btnLogar").PerformClick();
-        }
-
         [Fact]
         public void InicioLogaEAbreOPainelDaEmpresa_ComServidorForaUsaODispositivoGuardado()
         {
             SaidaDispositivo dispositivo = Ambiente.Usar(Ambiente.SP);
             TratadorLogin.UsuarioLogado = null;
-            Janelas.Quando<FormSenha>(Entrar);
+            Janelas.Quando<FormSenha>(login => Janelas.Entrar(login));
             using (FormPainel painel = Program.Iniciar())
             {
                 painel.Show();
@@ -55,7 +48,7 @@ namespace ZenvaTro.Tests
                 Janelas.Quando<FormSenha>(login =>
                 {
                     Janelas.Responder(DialogResult.OK, texto => mensagem = texto);
-                    Entrar(login);
+                    Janelas.Entrar(login);
                     login.Close();
                 });
                 Assert.Null(Program.Iniciar());
@@ -76,7 +69,7 @@ namespace ZenvaTro.Tests
             Ambiente.Usar(Ambiente.SP);
             var movimento = new MovimentoPainel { Codigo = Guid.NewGuid().ToString(), Placa = "QRS3T45", DataHoraAquisicaoServidor = DateTime.Now, ImgTraseira = new Bitmap(8, 6) };
             new TratadorMovimentosPainel().Inserir(movimento);
-            Janelas.Quando<FormSenha>(Entrar);
+            Janelas.Quando<FormSenha>(login => Janelas.Entrar(login));
             using (FormPainel painel = Program.Iniciar())
             {
                 painel.Show();

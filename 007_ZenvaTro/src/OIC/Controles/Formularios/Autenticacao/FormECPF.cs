@@ -5,7 +5,6 @@ using System.Text;
 using System.Windows.Forms;
 using ZenvaTro.OIC.Controles.Dialogos;
 using ZenvaTro.OIC.Negocio.Controle;
-using ZenvaTro.OIC.Negocio.RefZALDENEX;
 using ZenvaTro.OIC.Negocio.Util;
 using ZenvaTro.OIC.Negocio.Util.Exceptions;
 
@@ -32,8 +31,7 @@ namespace ZenvaTro.OIC.Controles.Formularios.Autenticacao
 
         private void CarregarCertificados()
         {
-            SaidaUsuario usuario = TratadorLogin.UsuarioLogado;
-            cpf = usuario != null && usuario.CPF != null ? usuario.CPF : string.Empty;
+            cpf = TratadorLogin.UsuarioLogado.CPF;
 
             certificados.Clear();
             lstCertificados.Items.Clear();
