@@ -6,6 +6,7 @@ using GeradorLaudoECVESHtml;
 using LaudoSpHtml;
 using LaudoSpHtml.Dominio;
 using Xunit;
+using LaudoMS = GeradorLaudoMSDominio;
 
 namespace ZenvaTro.Tests
 {
@@ -65,6 +66,32 @@ namespace ZenvaTro.Tests
             foreach (string valor in new[] { "ABC1234", "VW/GOL", "Jos&#233; Lima", "ECV Paulista", "SP-42", "REPROVADO", "Página 2 de 2", "Lanterna", "Quebrada", "body{background-color" })
                 Assert.Contains(valor, html);
             Assert.Equal(new byte[] { 1, 2, 3 }, File.ReadAllBytes(pasta + "fotoDianteira.jpg"));
+        }
+
+        [Fact]
+        public void GeraHtmlEscreveLaudoMSReprovadoComItens()
+        {
+            var entrada = new LaudoMS.EntradaLaudoMS
+            {
+                Documento = new LaudoMS.Documento { Situacao = 3 },
+                ECV = new LaudoMS.ECV(),
+                Veiculo = new LaudoMS.Veiculo { Placa = "HTX4F56" },
+                Vistoria = new LaudoMS.Vistoria { FotoMotor = new byte[] { 4, 5 } },
+                Proprietario = new LaudoMS.Proprietario(),
+                ItensInspecionados = new List<LaudoMS.GrupoTeste>
+                {
+                    new LaudoMS.GrupoTeste { Codigo = "4", NomeGrupo = "Pneus", ItensTeste = new List<LaudoMS.ItemTeste> { new LaudoMS.ItemTeste { CodigoItem = "4.2", NomeItem = "Pneu dianteiro", Condicao = "Sulco abaixo do limite" } } }
+                }
+            };
+
+            // As FormCadastrarLaudoMS calls it: the folder with a trailing backslash.
+            string pasta = NovaPasta();
+            new GeradorLaudoMSHtml.GeradorHtml().GeraHtml(entrada, pasta + @"\");
+
+            string html = File.ReadAllText(Path.Combine(pasta, "laudoMs_index.html"), Encoding.GetEncoding(1252));
+            foreach (string valor in new[] { "HTX4F56", "REPROVADO", "4. Pneus", "4.2", "Pneu dianteiro", "Sulco abaixo do limite", "laudoMs_img_foto_motor.jpg" })
+                Assert.Contains(valor, html);
+            Assert.Equal(new byte[] { 4, 5 }, File.ReadAllBytes(Path.Combine(pasta, "laudoMs_img_foto_motor.jpg")));
         }
     }
 }
