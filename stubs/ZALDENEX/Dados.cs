@@ -1,10 +1,13 @@
 // STAND-IN (servidor substituto): part of the small replacement for the company's ZALDENEX SOAP
 // server. This file is the data: the seed read from ONE file (dados.xml: devices and companies,
-// users, parameters, the basic-data catalogs and the vehicles, all in the client's own types) and
-// the in-memory store of what the program sends (movements, vehicle queries, reports, PDFs,
-// mobile inspections). Nothing is written back to disk: a restart starts from the seed again.
+// users, parameters, the basic-data catalogs, the vehicles and the app's mobile inspections, all in
+// the client's own types) and the in-memory store of what the program sends (movements, vehicle
+// queries, reports, PDFs, mobile inspections). Nothing is written back to disk: a restart starts
+// from the seed again.
 using System;
 using System.Collections.Generic;
+using System.Drawing;
+using System.Drawing.Imaging;
 using System.IO;
 using System.Linq;
 using System.Xml.Serialization;
@@ -29,6 +32,7 @@ namespace ZALDENEX.Substituto
         public SaidaDadosBasicosOICES DadosBasicosES;
         public VeiculoCadastrado[] Veiculos = new VeiculoCadastrado[0];
         public AvisoCadastrado[] Avisos = new AvisoCadastrado[0];
+        public InspecaoMovelCadastrada[] InspecoesMoveis = new InspecaoMovelCadastrada[0];
         // Report credits each company starts with, and the fee per report.
         public int SaldoLaudosInicial = 50;
         public decimal Taxa = 0m;
@@ -84,6 +88,43 @@ namespace ZALDENEX.Substituto
         public int DiasAtras;
         public string Mensagem;
         public string Descricao;
+    }
+
+    // A mobile-app inspection the app has already uploaded (Inspecao.CodEmpresa is its company):
+    // it ended MinutosAtras minutes before the server started, after 10 minutes; each photo given
+    // without an image gets a blank JPEG, as its original and its edited copy.
+    [XmlType(Namespace = DadosServidor.Ns)]
+    public class InspecaoMovelCadastrada
+    {
+        public int MinutosAtras;
+        public SaidaInspecaoMovel Inspecao;
+        public SaidaInspecaoMovelFoto[] Fotos = new SaidaInspecaoMovelFoto[0];
+
+        public InspecaoMovelGuardada Guardar(Estado estado)
+        {
+            Inspecao.Codigo = estado.NovoCodigo();
+            Inspecao.DataHora = Inspecao.DataFim = DateTime.Now.AddMinutes(-MinutosAtras);
+            Inspecao.DataInicio = Inspecao.DataFim.AddMinutes(-10);
+            foreach (var f in Fotos)
+            {
+                f.Codigo = estado.NovoCodigo();
+                f.Foto = f.Foto ?? FotoEmBranco();
+                f.FotoEditada = f.FotoEditada ?? f.Foto;
+            }
+            return new InspecaoMovelGuardada { Inspecao = Inspecao, Completa = true, Fotos = Fotos.ToList() };
+        }
+
+        static byte[] FotoEmBranco()
+        {
+            using (var imagem = new Bitmap(320, 240))
+            using (var desenho = Graphics.FromImage(imagem))
+            using (var saida = new MemoryStream())
+            {
+                desenho.Clear(Color.White);
+                imagem.Save(saida, ImageFormat.Jpeg);
+                return saida.ToArray();
+            }
+        }
     }
 
     // A vehicle of the DETRAN tables, by plate; the codes refer to the catalogs of dados.xml.

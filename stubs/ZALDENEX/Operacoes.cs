@@ -27,6 +27,7 @@ namespace ZALDENEX.Substituto
             this.dados = dados;
             versaoAtual = dados.Parametro.VersaoAtual;
             foreach (var d in dados.Dispositivos) estado.Saldos[d.Empresa.Codigo] = dados.SaldoLaudosInicial;
+            foreach (var i in dados.InspecoesMoveis) estado.InspecoesMoveis.Add(i.Guardar(estado));
         }
 
         // ---------------------------------------------------------------- helpers
@@ -361,6 +362,16 @@ namespace ZALDENEX.Substituto
             return Ok();
         }
 
+        // The app's video comes apart from the inspection (the client always calls, null when there
+        // is none); it is listed with the inspection again.
+        public BaseSaida GravarInspecaoMovelVideo(EntradaGravarInspecaoMovelFoto e)
+        {
+            var i = InspecaoMovel(e.CodigoInspecaoMovel);
+            if (i == null) return Erro<BaseSaida>("Inspeção móvel " + e.CodigoInspecaoMovel + " não encontrada.");
+            if (e.Foto != null && e.Foto.Foto != null) i.Inspecao.Video = e.Foto.Foto;
+            return Ok();
+        }
+
         public BaseSaida GravarInspecaoMovelCompleta(EntradaOfInt32 e)
         {
             var i = InspecaoMovel(e.Valor);
@@ -373,11 +384,19 @@ namespace ZALDENEX.Substituto
         {
             int empresa = Empresa(e).Codigo;
             string placa = NormalizarPlaca(e.Placa);
-            var lista = estado.InspecoesMoveis.Select(x => x.Inspecao)
+            var lista = estado.InspecoesMoveis.Select(ComTraseira)
                 .Where(i => i.CodEmpresa == empresa && NoPeriodo(i.DataHora, e.DataInicial, e.DataFinal) && (placa.Length == 0 || i.Placa == placa))
                 .OrderByDescending(i => i.DataHora).AsEnumerable();
             if (e.Limite > 0) lista = lista.Take(e.Limite);
             return Ok(new SaidaOfArrayOfSaidaInspecaoMovel { Valor = lista.ToArray() });
+        }
+
+        // A listed inspection shows its rear photo (category 11, as the clients read it).
+        static SaidaInspecaoMovel ComTraseira(InspecaoMovelGuardada x)
+        {
+            var traseira = x.Fotos.FirstOrDefault(f => f.CodigoCategoriaFoto == 11);
+            x.Inspecao.Traseira = traseira == null ? null : traseira.FotoEditada ?? traseira.Foto;
+            return x.Inspecao;
         }
 
         public SaidaOfArrayOfSaidaInspecaoMovelFoto ListarFotoInspecaoMovel(EntradaOfInt32 e)

@@ -756,9 +756,9 @@ namespace ZenvaTro.OIC.Negocio.Controle.Tmp
 
 		/// <summary>
 		/// Sends the inspection only once: when a server code already exists, the call does
-		/// nothing. The image argument is not used.
+		/// nothing. The image argument is not used, so the panels leave it out.
 		/// </summary>
-		public void EnviarInspecaoMovel(Image vistoriaMovel)
+		public void EnviarInspecaoMovel(Image vistoriaMovel = null)
 		{
 			if (InspecaoLaudoMovel != null && Laudo.CodigoInspecaoMovel <= 0)
 			{
