@@ -128,7 +128,15 @@ namespace ZenvaTro.OIC.Controles.Formularios
             }
 
             LimparItens();
-            ExecutaMetodo("Pesquisando", string.Empty, CarregaMestre);
+            if (ExecutaMetodo("Pesquisando", string.Empty, CarregaMestre)) AvisaListaVazia();
+        }
+
+        /// <summary>
+        /// Uma lista vazia (ao abrir ou depois de pesquisar) é dita com a mensagem do formulário.
+        /// </summary>
+        private void AvisaListaVazia()
+        {
+            if (listView1.Items.Count == 0) Dialogo.MostraInformacao(MensagemNenhumItem);
         }
 
         /// <summary>
@@ -155,6 +163,12 @@ namespace ZenvaTro.OIC.Controles.Formularios
         #endregion
 
         #region - Eventos
+
+        protected override void OnShown(EventArgs e)
+        {
+            base.OnShown(e);
+            AvisaListaVazia();
+        }
 
         private void btnPesquisar_Click(object sender, EventArgs e)
         {

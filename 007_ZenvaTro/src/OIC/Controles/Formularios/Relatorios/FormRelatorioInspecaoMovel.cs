@@ -5,7 +5,7 @@ using ZenvaTro.OIC.Negocio.Controle;
 using ZenvaTro.OIC.Negocio.Dominio.InspecoesMoveis;
 using ZenvaTro.OIC.Negocio.RefZALDENEX;
 using ZenvaTro.OIC.Negocio.Util;
-using ZenvaTro.ZALDENEX.Negocio.Dominio.NumeroPlaca;
+using NumeroPlaca = ZenvaTro.ZALDENEX.Negocio.Dominio.NumeroPlaca.NumeroPlaca;
 
 namespace ZenvaTro.OIC.Controles.Formularios.Relatorios
 {
@@ -50,6 +50,14 @@ namespace ZenvaTro.OIC.Controles.Formularios.Relatorios
             this.btnMarcar.Visible = false;
             this.CarregaMestre();
         }
+
+        /// <summary>
+        /// ES (with its basic data) and MG (with the company code) open the same search: the
+        /// server lists the company identified at start-up, so the search uses neither.
+        /// </summary>
+        public FormRelatorioInspecaoMovel(string placa, SaidaDadosBasicosOICES dadosBasicosES) : this(placa) { }
+
+        public FormRelatorioInspecaoMovel(string placa, int codigoEmpresa) : this(placa) { }
 
         protected override string MensagemNenhumItem
         {

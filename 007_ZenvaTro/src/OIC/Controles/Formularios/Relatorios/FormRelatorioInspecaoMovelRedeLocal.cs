@@ -14,7 +14,7 @@ using ZenvaTro.OIC.Negocio.Dominio;
 using ZenvaTro.OIC.Negocio.Dominio.InspecoesMoveis;
 using ZenvaTro.OIC.Negocio.RefZALDENEX;
 using ZenvaTro.OIC.Negocio.Util;
-using ZenvaTro.ZALDENEX.Negocio.Dominio.NumeroPlaca;
+using NumeroPlaca = ZenvaTro.ZALDENEX.Negocio.Dominio.NumeroPlaca.NumeroPlaca;
 
 namespace ZenvaTro.OIC.Controles.Formularios.Relatorios
 {
@@ -37,11 +37,12 @@ namespace ZenvaTro.OIC.Controles.Formularios.Relatorios
         {
             InitializeComponent();
             // The last folder that loaded successfully, saved during loading, takes precedence
-            // over the device's shared directory.
+            // over the device's shared directory. A share name gets the leading \\; a rooted
+            // folder, such as the remembered one, is kept as it is.
             var caminho = Directory.Exists(TratadorConfiguracao.CaminhoImportarRedeLocal)
                 ? TratadorConfiguracao.CaminhoImportarRedeLocal
                 : Dispositivo.DiretorioCompartilhado;
-            if (caminho != null && !caminho.Contains("\\\\"))
+            if (caminho != null && !caminho.Contains("\\\\") && !Path.IsPathRooted(caminho))
                 caminho = "\\\\" + caminho.Replace("\\", "/");
             ExibeCaminhoRede(caminho);
             CarregaListaVistoria();
@@ -123,10 +124,10 @@ namespace ZenvaTro.OIC.Controles.Formularios.Relatorios
                 {
                     InspecaoRedeLocal inspecao = new InspecaoRedeLocal();
                     var sub = Reverse(d);
-                    // Keeps only the text after the last backslash. For "\\srv\fotos\Vistoria123"
-                    // this gives "Vistoria123", so the file read is "DadosVistoria123.xml" inside
-                    // that folder.
-                    sub = sub.Remove(sub.IndexOf("\\"));
+                    // Keeps only the text after the last backslash (slash under Mono). For
+                    // "\\srv\fotos\Vistoria123" this gives "Vistoria123", so the file read is
+                    // "DadosVistoria123.xml" inside that folder.
+                    sub = sub.Remove(sub.IndexOfAny(new[] { '\\', '/' }));
                     var arqXmlMarcacoes = Reverse(sub).Replace("Vistoria", "DadosVistoria") + ".xml";
                     var conteudoXml = ArquivoHelper.Obter(d + "\\" + arqXmlMarcacoes, string.Empty);
 
