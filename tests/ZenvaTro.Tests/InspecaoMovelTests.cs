@@ -135,9 +135,12 @@ namespace ZenvaTro.Tests
             typeof(Control).GetMethod("OnDoubleClick", BindingFlags.Instance | BindingFlags.NonPublic).Invoke(lista, new object[] { EventArgs.Empty });
         }
 
+        /// <summary>
+        /// A new folder in the run's working folder (Ambiente), which goes away with it.
+        /// </summary>
         static string NovaPasta()
         {
-            return Directory.CreateDirectory(Path.Combine(Path.GetTempPath(), "rede-local-" + Guid.NewGuid().ToString("N"))).FullName;
+            return Directory.CreateDirectory(Path.GetFullPath("rede-local-" + Guid.NewGuid().ToString("N"))).FullName;
         }
 
         /// <summary>
