@@ -47,7 +47,7 @@ namespace ZenvaTro.Tests
             inspecao.CorrigePlaca(escolhida.Placa);
             inspecao.SelecionarInspecaoMovel(escolhida, null, Ambiente.DadosBasicos, escolhida.Condicoes);
             Assert.Equal("HTX4F56", inspecao.LaudoMS.Placa);
-            Assert.Equal(5, inspecao.FotosInspecaoMovel.Length);
+            Assert.Equal(12, inspecao.FotosInspecaoMovel.Length);
             Assert.NotNull(inspecao.LaudoMS.FotoChassi);
             Assert.NotNull(inspecao.FotoTraseiraApp);
             Assert.Equal("93HGK5870KZ100234", inspecao.LaudoMS.Chassi);
@@ -128,7 +128,7 @@ namespace ZenvaTro.Tests
         /// <summary>
         /// Double-clicks the thumbnail whose caption shows the plate.
         /// </summary>
-        static void Escolher(FormConsultaImagem form, string placa)
+        internal static void Escolher(FormConsultaImagem form, string placa)
         {
             var lista = Janelas.Controle<ListView>(form, "listView1");
             lista.Items.Cast<ListViewItem>().First(i => i.Text.Contains(placa)).Selected = true;

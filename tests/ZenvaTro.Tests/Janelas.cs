@@ -29,6 +29,25 @@ namespace ZenvaTro.Tests
             }, f => f.GetType().Name == "MessageBoxForm");
         }
 
+        /// <summary>
+        /// Answers every message box, collecting their texts, until the returned timer is disposed.
+        /// </summary>
+        public static IDisposable ResponderTodas(DialogResult resposta, System.Collections.Generic.List<string> textos)
+        {
+            var timer = new Timer { Interval = 200 };
+            var respondidas = new System.Collections.Generic.HashSet<Form>();
+            timer.Tick += delegate
+            {
+                foreach (Form f in Application.OpenForms.OfType<Form>().Where(f => f.Visible && f.GetType().Name == "MessageBoxForm" && respondidas.Add(f)).ToList())
+                {
+                    textos.Add((string)Campo(f, "msgbox_text"));
+                    f.DialogResult = resposta;
+                }
+            };
+            timer.Start();
+            return timer;
+        }
+
         static void Quando<T>(Action<T> passo, Func<T, bool> filtro) where T : Form
         {
             var timer = new Timer { Interval = 200 };

@@ -102,7 +102,7 @@ namespace ZenvaTro.Tests
             Ambiente.Logar();
             var laudo = new InspecaoLaudoMS { Condicoes = new List<SaidaCondicaoVistoria>() };
             laudo.LaudoMS.Placa = "HTX4F56";
-            laudo.LaudoMS.RENAVAM = "01122334455";
+            laudo.LaudoMS.RENAVAM = "01122334459";
             laudo.BuscarBIN(Ambiente.DadosBasicos);
             laudo.SalvarZALDENEX(EnResultado.Aprovado);
             Assert.True(laudo.CodigoInspecao > 0);

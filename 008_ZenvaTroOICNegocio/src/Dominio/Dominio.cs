@@ -11,4 +11,15 @@ namespace ZenvaTro.OIC.Negocio.Dominio
 
         public DateTime DataHoraAquisicaoLocal { get; set; }
     }
+
+    /// <summary>
+    /// A photo of the panel's thumbnails fetched from the server, kept by its binary code so each
+    /// one is downloaded once.
+    /// </summary>
+    public class PainelBinario
+    {
+        public int CodigoBinario { get; set; }
+
+        public byte[] Binario { get; set; }
+    }
 }

@@ -96,7 +96,7 @@ namespace ZenvaTro.OIC.Negocio.Util
             }
         }
 
-        public static byte[] ImageToBytes(Image imagem)
+        public static byte[] ImageToBytes(this Image imagem)
         {
             var ms = new MemoryStream();
             // Always re-encodes as JPEG, so hashes depend on the encoder output, not on the source

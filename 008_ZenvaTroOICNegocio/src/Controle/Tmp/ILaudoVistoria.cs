@@ -53,6 +53,8 @@ namespace ZenvaTro.OIC.Negocio.Controle.Tmp
 
         SaidaCombustivel Combustivel { get; set; }
 
+        bool Conforme { get; set; }
+
         SaidaCor Cor { get; set; }
 
         DateTime DataInspecao { get; set; }

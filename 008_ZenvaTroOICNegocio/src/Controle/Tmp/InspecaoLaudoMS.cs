@@ -27,6 +27,15 @@ namespace ZenvaTro.OIC.Negocio.Controle.Tmp
             get { return laudoMS; }
             set { laudoMS = value; }
         }
+
+        /// <summary>
+        /// The MS report, kept in InspecaoLaudo's common Laudo.
+        /// </summary>
+        public new EntradaGravarLaudoMSExpress Laudo
+        {
+            get { return (EntradaGravarLaudoMSExpress)base.Laudo; }
+            set { base.Laudo = value; }
+        }
         public SaidaAnaliseFoto[] Analises { get; set; }
         public byte[] Direito { get; set; }
         public byte[] Esquerdo { get; set; }
@@ -652,7 +661,7 @@ namespace ZenvaTro.OIC.Negocio.Controle.Tmp
         /// <param name="codigo">O código do laudo.</param>
         /// <param name="dadosBasicos">Os dados básicos.</param>
         /// <param name="chkSemKilometragem">O checkbox.</param>
-        public void ObterZALDENEX(string codigo, SaidaDadosBasicosOIC dadosBasicos, CheckBox chkSemKilometragem)
+        public void ObterZALDENEX(string codigo, SaidaDadosBasicosOIC dadosBasicos, CheckBox chkSemKilometragem = null)
         {
             // The code must be numeric, or int.Parse throws. If the service returns null, nothing
             // changes.

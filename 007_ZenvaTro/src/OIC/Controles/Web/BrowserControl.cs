@@ -41,7 +41,7 @@ namespace ZenvaTro.OIC.Controles.Web
         #endregion
 
 
-        public BrowserControl(WebBrowser webBrowser, FormPortal form, ProgressBar progressBar)
+        public BrowserControl(WebBrowser webBrowser, FormPortal form = null, ProgressBar progressBar = null)
         {
             this.progressBar = progressBar;
             this.webBrowser = webBrowser;

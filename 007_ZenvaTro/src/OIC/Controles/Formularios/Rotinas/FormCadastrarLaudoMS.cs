@@ -20,7 +20,11 @@ using System.Drawing;
 using System.IO;
 using System.Linq;
 using System.Windows.Forms;
-using ZenvaTro.ZALDENEX.Negocio.Dominio.NumeroPlaca;
+using NumeroPlaca = ZenvaTro.ZALDENEX.Negocio.Dominio.NumeroPlaca.NumeroPlaca;
+using NumeroRENAVAM = ZALDENEX.Comum.Negocio.Dominio.NumeroRENAVAM;
+using NumeroCNPJ = ZALDENEX.Comum.Negocio.Dominio.NumeroCNPJ;
+using GrupoTeste = GeradorLaudoMSDominio.GrupoTeste;
+using ItemTeste = GeradorLaudoMSDominio.ItemTeste;
 using System.Threading.Tasks;
 
 namespace ZenvaTro.OIC.Controles.Formularios.Rotinas
@@ -1150,7 +1154,7 @@ namespace ZenvaTro.OIC.Controles.Formularios.Rotinas
                                                         : EnResultado.Reprovado;
                         }
 
-                        TipoInspecaoMovel tipoDoLaudo = (TipoInspecaoMovel)cmbTipoInspecao.SelectedItem;
+                        TiposVistoriaES tipoDoLaudo = (TiposVistoriaES)cmbTipoInspecao.SelectedItem;
                         _inspecaoMS.LaudoMS.CodigoTipoVistoriaMS = (int)tipoDoLaudo;
 
                         // Right and left fingerprints come from pictureBox1 and pictureBox2,
@@ -1318,8 +1322,9 @@ namespace ZenvaTro.OIC.Controles.Formularios.Rotinas
         public static byte[] ImageToByte(Image img)
         {
             ImageConverter converter = new ImageConverter();
-            // ImageConverter serializes the image in its stored format.
-            return (byte[])converter.ConvertTo(img, typeof(byte[]));
+            // ImageConverter serializes the image in its stored format. With no image (no finger
+            // captured) .NET's converter gives an empty array, where Mono's throws.
+            return img == null ? new byte[0] : (byte[])converter.ConvertTo(img, typeof(byte[]));
         }
 
         public Image byteArrayToImage(byte[] byteArrayIn)
@@ -1544,7 +1549,7 @@ namespace ZenvaTro.OIC.Controles.Formularios.Rotinas
         /// </summary>
         private void cmbTipoInspecao_Altercao(object sender, EventArgs e)
         {
-            var tipoDoLaudo = (TipoInspecaoMovel)cmbTipoInspecao.SelectedItem;
+            var tipoDoLaudo = (TiposVistoriaES)cmbTipoInspecao.SelectedItem;
             _inspecaoMS.LaudoMS.CodigoTipoVistoriaMS = (int)tipoDoLaudo;
         }
 
