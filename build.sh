@@ -2,8 +2,9 @@
 # bash build.sh        builds the solution
 # bash build.sh test   builds it and runs the xunit tests under Mono (under Xvfb where there is no display),
 #                      against the stand-in servers started here
-# bash build.sh start  builds it, starts the stand-in servers (stubs/), seeding the device access key, and
-#                      starts the program (under Xvfb where there is no display)
+# bash build.sh start [key]  builds it, starts the stand-in servers (stubs/), writes the device access key
+#                      (the given one, or the SP one when there is none yet) and starts the program
+#                      (under Xvfb where there is no display)
 set -euo pipefail
 cd "$(dirname "$0")"
 export MONO_IOMAP=all
@@ -30,6 +31,7 @@ case "${1:-}" in
   start)
     # Local files live in ./zenvatro (the common program files folder is empty under Mono).
     mkdir -p zenvatro
+    if [ -n "${2:-}" ]; then printf '%s' "$2" > zenvatro/chave-acesso.txt; fi
     [ -s zenvatro/chave-acesso.txt ] || printf 'ZLD-SP-0001-TESTE' > zenvatro/chave-acesso.txt
     iniciarServidores
     echo "stand-in servers on http://127.0.0.1:8095/WSOIC.asmx and http://127.0.0.1:8096/WSOcchio.asmx"

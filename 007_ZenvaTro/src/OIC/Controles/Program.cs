@@ -59,16 +59,29 @@ namespace ZenvaTro.OIC.Controles
             if (Logar(dispositivo.Empresa.UFCidade) != DialogResult.OK)
                 return null;
 
-            // Até os painéis de cada estado, que chamam Inicializa no próprio Load, o painel base.
-            FormPainel painel = new FormPainel
-            {
-                Dispositivo = dispositivo,
-                Parametro = parametro,
-                DadosBasicos = dadosBasicos,
-                OffLine = offLine
-            };
-            painel.Load += delegate { painel.Inicializa(); };
+            FormPainel painel = CriarPainel(dispositivo.Empresa.UFCidade);
+            painel.Dispositivo = dispositivo;
+            painel.Parametro = parametro;
+            painel.DadosBasicos = dadosBasicos;
+            painel.OffLine = offLine;
             return painel;
+        }
+
+        /// <summary>
+        /// The panel of the company's state. The state panels call Inicializa in their own Load;
+        /// a state without a panel of its own gets the base panel, initialised here.
+        /// </summary>
+        private static FormPainel CriarPainel(string uf)
+        {
+            switch (uf)
+            {
+                case "MS":
+                    return new FormPainelECVMS();
+                default:
+                    var painel = new FormPainel();
+                    painel.Load += delegate { painel.Inicializa(); };
+                    return painel;
+            }
         }
 
         /// <summary>
