@@ -50,6 +50,22 @@ namespace ZenvaTro.OIC.Negocio.Controle
         }
 
         /// <summary>
+        /// Registers on the server the captured image of one of the user's fingers (numbered as Biometria.Cadastro.EnumDedo)
+        /// </summary>
+        public static void CadastrarImpressaoDigital(SaidaUsuario usuario, int dedo, Bitmap digital)
+        {
+            WSEnvioZALDENEX.CadastrarImpressaoDigitalDedo(usuario.CPF, dedo, ImagemHelper.ImageToBytes(digital));
+        }
+
+        /// <summary>
+        /// Records a punch for the user the server finds as the owner of the captured finger
+        /// </summary>
+        public static void RegistrarPonto(Bitmap digital)
+        {
+            WSEnvioZALDENEX.GravarRegistrarPonto(ImagemHelper.ImageToBytes(digital));
+        }
+
+        /// <summary>
         /// Fotos do histórico de reconhecimento facial do usuário (CPF)
         /// </summary>
         public static List<byte[]> ListarHistFotosRecFacial(long cpf)

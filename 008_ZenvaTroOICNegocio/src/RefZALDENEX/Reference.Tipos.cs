@@ -4797,6 +4797,45 @@ namespace ZenvaTro.OIC.Negocio.RefZALDENEX {
     [System.ComponentModel.DesignerCategoryAttribute("code")]
     [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://www.zenvatro.com.br/wsoic")]
     public partial class EntradaCadastrarImpressaoDigital : BaseEntrada {
+        
+        private string cPFField;
+        
+        private int dedoField;
+        
+        private byte[] imagemField;
+        
+        /// <remarks/>
+        public string CPF {
+            get {
+                return this.cPFField;
+            }
+            set {
+                this.cPFField = value;
+            }
+        }
+        
+        /// <summary>
+        /// The finger, as numbered by Biometria.Cadastro.EnumDedo (0 to 9).
+        /// </summary>
+        public int Dedo {
+            get {
+                return this.dedoField;
+            }
+            set {
+                this.dedoField = value;
+            }
+        }
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlElementAttribute(DataType="base64Binary")]
+        public byte[] Imagem {
+            get {
+                return this.imagemField;
+            }
+            set {
+                this.imagemField = value;
+            }
+        }
     }
     
     /// <remarks/>

@@ -1135,6 +1135,64 @@ namespace ZenvaTro.OIC.Negocio.RefZALDENEX {
         }
         
         /// <remarks/>
+        [System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://www.zenvatro.com.br/wsoic/CadastrarImpressaoDigitalDedo", RequestNamespace="http://www.zenvatro.com.br/wsoic", ResponseNamespace="http://www.zenvatro.com.br/wsoic", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
+        public BaseSaida CadastrarImpressaoDigitalDedo(EntradaCadastrarImpressaoDigital entrada) {
+            object[] results = this.Invoke("CadastrarImpressaoDigitalDedo", new object[] {
+                        entrada});
+            return ((BaseSaida)(results[0]));
+        }
+        
+        /// <remarks/>
+        public void CadastrarImpressaoDigitalDedoAsync(EntradaCadastrarImpressaoDigital entrada) {
+            this.CadastrarImpressaoDigitalDedoAsync(entrada, null);
+        }
+        
+        /// <remarks/>
+        public void CadastrarImpressaoDigitalDedoAsync(EntradaCadastrarImpressaoDigital entrada, object userState) {
+            if ((this.CadastrarImpressaoDigitalDedoOperationCompleted == null)) {
+                this.CadastrarImpressaoDigitalDedoOperationCompleted = new System.Threading.SendOrPostCallback(this.OnCadastrarImpressaoDigitalDedoOperationCompleted);
+            }
+            this.InvokeAsync("CadastrarImpressaoDigitalDedo", new object[] {
+                        entrada}, this.CadastrarImpressaoDigitalDedoOperationCompleted, userState);
+        }
+        
+        private void OnCadastrarImpressaoDigitalDedoOperationCompleted(object arg) {
+            if ((this.CadastrarImpressaoDigitalDedoCompleted != null)) {
+                System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
+                this.CadastrarImpressaoDigitalDedoCompleted(this, new CadastrarImpressaoDigitalDedoCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+            }
+        }
+        
+        /// <remarks/>
+        [System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://www.zenvatro.com.br/wsoic/GravarRegistrarPonto", RequestNamespace="http://www.zenvatro.com.br/wsoic", ResponseNamespace="http://www.zenvatro.com.br/wsoic", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
+        public BaseSaida GravarRegistrarPonto(EntradaRegistrarPonto entrada) {
+            object[] results = this.Invoke("GravarRegistrarPonto", new object[] {
+                        entrada});
+            return ((BaseSaida)(results[0]));
+        }
+        
+        /// <remarks/>
+        public void GravarRegistrarPontoAsync(EntradaRegistrarPonto entrada) {
+            this.GravarRegistrarPontoAsync(entrada, null);
+        }
+        
+        /// <remarks/>
+        public void GravarRegistrarPontoAsync(EntradaRegistrarPonto entrada, object userState) {
+            if ((this.GravarRegistrarPontoOperationCompleted == null)) {
+                this.GravarRegistrarPontoOperationCompleted = new System.Threading.SendOrPostCallback(this.OnGravarRegistrarPontoOperationCompleted);
+            }
+            this.InvokeAsync("GravarRegistrarPonto", new object[] {
+                        entrada}, this.GravarRegistrarPontoOperationCompleted, userState);
+        }
+        
+        private void OnGravarRegistrarPontoOperationCompleted(object arg) {
+            if ((this.GravarRegistrarPontoCompleted != null)) {
+                System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
+                this.GravarRegistrarPontoCompleted(this, new GravarRegistrarPontoCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+            }
+        }
+        
+        /// <remarks/>
         [System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://www.zenvatro.com.br/wsoic/ListarHistFotosRecFacial", RequestNamespace="http://www.zenvatro.com.br/wsoic", ResponseNamespace="http://www.zenvatro.com.br/wsoic", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
         public SaidaOfListOfArrayOfByte ListarHistFotosRecFacial(EntradaOfInt64 entrada) {
             object[] results = this.Invoke("ListarHistFotosRecFacial", new object[] {

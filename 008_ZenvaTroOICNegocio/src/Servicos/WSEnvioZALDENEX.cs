@@ -286,6 +286,8 @@ namespace ZenvaTro.OIC.Negocio.Servicos
         public static string RequisitarNovaSenha(string cpf) { return Executa(e => WS.RequisitarNovaSenha(e), new EntradaRequisitarNovaSenha { CPF = cpf }).Valor; }
         public static SaidaUsuario[] ListarUsuarioPortalBiometria() { return Executa(e => WS.ListarUsuarioPortalBiometria(e), new BaseEntrada()).Valor; }
         public static SaidaUsuario CompararImagemDedoUsuarioPortal(byte[] imagem) { return Executa(e => WS.CompararImagemDedoUsuarioPortal(e), new EntradaCompararImagemDedoUsuarioPortal { Imagem = imagem }).Valor; }
+        public static void CadastrarImpressaoDigitalDedo(string cpf, int dedo, byte[] imagem) { Executa(e => WS.CadastrarImpressaoDigitalDedo(e), new EntradaCadastrarImpressaoDigital { CPF = cpf, Dedo = dedo, Imagem = imagem }); }
+        public static void GravarRegistrarPonto(byte[] imagem) { Executa(e => WS.GravarRegistrarPonto(e), new EntradaRegistrarPonto { Imagem = imagem }); }
         public static List<byte[]> ListarHistFotosRecFacial(long cpf) { return Executa(e => WS.ListarHistFotosRecFacial(e), new EntradaOfInt64 { Valor = cpf }).Valor; }
         public static SaidaDispositivo ObterEmpresaDispositivo(string chave) { return Executa(e => WS.ObterDispositivo(e), new EntradaObterDispositivo { ChaveAcesso = chave }).Valor; }
         public static void GravarDispositivo(SaidaDispositivo dispositivo) { Executa(e => WS.GravarDispositivo(e), new EntradaGravarDispositivo { Dispositivo = dispositivo }); }
