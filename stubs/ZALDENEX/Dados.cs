@@ -41,6 +41,8 @@ namespace ZALDENEX.Substituto
             DadosServidor d;
             using (var f = File.OpenRead(arquivo))
                 d = (DadosServidor)new XmlSerializer(typeof(DadosServidor)).Deserialize(f);
+            foreach (var u in d.Usuarios.Where(x => !string.IsNullOrEmpty(x.Digital)))
+                u.ImagemDigital = File.ReadAllBytes(Path.Combine(Path.GetDirectoryName(Path.GetFullPath(arquivo)), u.Digital));
             d.Validar();
             return d;
         }
@@ -72,6 +74,9 @@ namespace ZALDENEX.Substituto
         public string Senha;
         public string Guid;
         public bool Vistoriador = true;
+        // Image file of the user's right index finger, beside the data file (Digitais.cs); optional.
+        public string Digital;
+        [XmlIgnore] public byte[] ImagemDigital;
     }
 
     // An announcement (comunicado): CodigoEmpresa 0 is for every company; it is dated DiasAtras days

@@ -21,11 +21,13 @@ namespace ZALDENEX.Substituto
         readonly DadosServidor dados;
         readonly Estado estado = new Estado();
         readonly string versaoAtual;   // seed's VersaoAtual; empty means "the caller's own version"
+        readonly Digitais digitais;
 
         public Operacoes(DadosServidor dados)
         {
             this.dados = dados;
             versaoAtual = dados.Parametro.VersaoAtual;
+            digitais = new Digitais(dados.Usuarios);
             foreach (var d in dados.Dispositivos) estado.Saldos[d.Empresa.Codigo] = dados.SaldoLaudosInicial;
         }
 
@@ -172,13 +174,31 @@ namespace ZALDENEX.Substituto
             return Ok(new SaidaOfArrayOfSaidaUsuario { Valor = dados.Usuarios.Select(ParaSaida).ToArray() });
         }
 
-        // No fingerprint matcher: any non-empty image is taken as the first inspector's finger.
+        // The finger's owner among the registered fingers (Digitais.cs).
         public SaidaOfSaidaUsuario CompararImagemDedoUsuarioPortal(EntradaCompararImagemDedoUsuarioPortal e)
         {
-            if (e.Imagem == null || e.Imagem.Length == 0) return Erro<SaidaOfSaidaUsuario>("Imagem da digital não informada.");
-            var u = dados.Usuarios.FirstOrDefault(x => x.Vistoriador) ?? dados.Usuarios.FirstOrDefault();
-            if (u == null) return Erro<SaidaOfSaidaUsuario>("Digital não reconhecida.");
+            string erro;
+            var u = digitais.Identificar(e.Imagem, out erro);
+            if (u == null) return Erro<SaidaOfSaidaUsuario>(erro);
             return Ok(new SaidaOfSaidaUsuario { Valor = ParaSaida(u) });
+        }
+
+        public BaseSaida CadastrarImpressaoDigitalDedo(EntradaCadastrarImpressaoDigital e)
+        {
+            var u = UsuarioPorCpf(e.CPF);
+            string erro = u == null ? "Usuário " + e.CPF + " não cadastrado." : digitais.Cadastrar(u, e.Dedo, e.Imagem);
+            return erro == null ? Ok() : Erro<BaseSaida>(erro);
+        }
+
+        // The punch is the finger owner's, at the server's time.
+        public BaseSaida GravarRegistrarPonto(EntradaRegistrarPonto e)
+        {
+            string erro;
+            var u = digitais.Identificar(e.Imagem, out erro);
+            if (u == null) return Erro<BaseSaida>(erro);
+            digitais.Pontos.Add(new PontoRegistrado { Usuario = u, CodigoEmpresa = e.CodigoEmpresa, DataHora = DateTime.Now });
+            Console.WriteLine("  ponto registrado: " + u.Nome);
+            return Ok();
         }
 
         public SaidaOfDateTime ObterDataHora(BaseEntrada e) { return Ok(new SaidaOfDateTime { Valor = DateTime.Now }); }
