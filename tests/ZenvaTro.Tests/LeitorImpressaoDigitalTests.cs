@@ -72,7 +72,7 @@ namespace ZenvaTro.Tests
             }
 
             // The program's capture form shows what the reader hands over.
-            using (var form = new ZenvaTro.OIC.Controles.Formularios.Autenticacao.FormImpressaoDigital())
+            using (var form = new ZenvaTro.OIC.Controles.Formularios.Autenticacao.FormImpressaoDigital(null))
             {
                 form.Show();
                 var digital = Janelas.Controle<System.Windows.Forms.PictureBox>(form, "picDigital");

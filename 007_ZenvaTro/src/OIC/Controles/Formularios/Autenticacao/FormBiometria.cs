@@ -12,9 +12,10 @@ namespace ZenvaTro.OIC.Controles.Formularios.Autenticacao
 {
     /// <summary>
     /// Captura digitais pelo leitor biométrico. Conforme o modo: identifica o usuário no servidor
-    /// (ponto, teste), confirma que a digital é do vistoriador esperado (emissão por CPF,
-    /// comparação por login; fecha com OK e <see cref="Usuario"/> preenchido) ou só devolve a
-    /// imagem capturada em <see cref="_biometria"/> (cadastro, fecha com OK).
+    /// e registra o ponto dele (ponto) ou só o identifica (teste), confirma que a digital é do
+    /// vistoriador esperado (emissão por CPF, comparação por login; fecha com OK e
+    /// <see cref="Usuario"/> preenchido) ou só devolve a imagem capturada em
+    /// <see cref="_biometria"/> (cadastro, fecha com OK).
     /// </summary>
     public partial class FormBiometria : FormMaster
     {
@@ -68,10 +69,13 @@ namespace ZenvaTro.OIC.Controles.Formularios.Autenticacao
 
         private void IniciarCaptura(string mensagem)
         {
+            // Shown before capturing: TratarDigital writes this capture's outcome before the
+            // capture returns, and nothing may write over it afterwards.
+            lblMensagem.Text = mensagem;
             // IniciarCaptura procura o leitor de novo quando nenhum estava conectado.
             Task.Run(() => leitor.IniciarCaptura(TimeSpan.FromMinutes(1))).ContinueWith(t =>
-                RodaThreadControles(() => lblMensagem.Text = leitor.ExisteLeitorConectado()
-                    ? mensagem : "Leitor biométrico não encontrado! Conecte o leitor e clique em Capturar."));
+                RodaThreadControles(() => { if (!leitor.ExisteLeitorConectado())
+                    lblMensagem.Text = "Leitor biométrico não encontrado! Conecte o leitor e clique em Capturar."; }));
         }
 
         private void TratarDigital(Bitmap digital)
@@ -98,10 +102,19 @@ namespace ZenvaTro.OIC.Controles.Formularios.Autenticacao
             }
 
             string identificado = Resources.FormBiometria_UsuarioIdentificado + ": " + usuario.Nome;
-            if (_modo == Modo.Ponto || _modo == Modo.Teste)
+            if (_modo == Modo.Ponto)
             {
-                // Ponto e teste só identificam (a gravação do ponto não existe em 008) e seguem
-                // capturando para o próximo usuário.
+                // One punch per capture, so a finger left on the reader is not recorded again;
+                // "Capturar" reads the next user.
+                if (ExecutaMetodo("Registrando ponto", string.Empty, () => TratadorBiometria.RegistrarPonto(digital)))
+                {
+                    Usuario = usuario;
+                    lblMensagem.Text = "Ponto registrado: " + usuario.Nome + ".";
+                }
+            }
+            else if (_modo == Modo.Teste)
+            {
+                // The test only identifies, and keeps capturing for the next user.
                 Usuario = usuario;
                 IniciarCaptura(identificado);
             }

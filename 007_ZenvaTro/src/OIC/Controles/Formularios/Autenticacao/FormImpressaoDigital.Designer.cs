@@ -22,9 +22,11 @@ namespace ZenvaTro.OIC.Controles.Formularios.Autenticacao
 
         private System.Windows.Forms.Panel pnlCabecalho;
         private System.Windows.Forms.Label lblTitulo;
+        private System.Windows.Forms.Panel pnlDedos;
         private System.Windows.Forms.PictureBox picDigital;
         private System.Windows.Forms.Label lblMensagem;
         private System.Windows.Forms.Panel pnlRodape;
+        private System.Windows.Forms.Button btnCadastrar;
         private System.Windows.Forms.Button btnCapturar;
         private System.Windows.Forms.Button btnFechar;
 
@@ -39,9 +41,11 @@ namespace ZenvaTro.OIC.Controles.Formularios.Autenticacao
             this.components = new System.ComponentModel.Container();
             this.pnlCabecalho = new System.Windows.Forms.Panel();
             this.lblTitulo = new System.Windows.Forms.Label();
+            this.pnlDedos = new System.Windows.Forms.Panel();
             this.picDigital = new System.Windows.Forms.PictureBox();
             this.lblMensagem = new System.Windows.Forms.Label();
             this.pnlRodape = new System.Windows.Forms.Panel();
+            this.btnCadastrar = new System.Windows.Forms.Button();
             this.btnCapturar = new System.Windows.Forms.Button();
             this.btnFechar = new System.Windows.Forms.Button();
             this.pnlCabecalho.SuspendLayout();
@@ -74,12 +78,21 @@ namespace ZenvaTro.OIC.Controles.Formularios.Autenticacao
             this.lblTitulo.Text = "Impressão Digital";
             this.lblTitulo.TextAlign = System.Drawing.ContentAlignment.MiddleLeft;
             // 
+            // pnlDedos
+            // 
+            this.pnlDedos.BackColor = System.Drawing.Color.White;
+            this.pnlDedos.Dock = System.Windows.Forms.DockStyle.Top;
+            this.pnlDedos.Location = new System.Drawing.Point(0, 50);
+            this.pnlDedos.Name = "pnlDedos";
+            this.pnlDedos.Size = new System.Drawing.Size(334, 70);
+            this.pnlDedos.TabIndex = 4;
+            // 
             // picDigital
             // 
             this.picDigital.BackColor = System.Drawing.Color.White;
             this.picDigital.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
             this.picDigital.Dock = System.Windows.Forms.DockStyle.Fill;
-            this.picDigital.Location = new System.Drawing.Point(0, 50);
+            this.picDigital.Location = new System.Drawing.Point(0, 120);
             this.picDigital.Name = "picDigital";
             this.picDigital.Size = new System.Drawing.Size(334, 290);
             this.picDigital.SizeMode = System.Windows.Forms.PictureBoxSizeMode.Zoom;
@@ -89,7 +102,7 @@ namespace ZenvaTro.OIC.Controles.Formularios.Autenticacao
             // lblMensagem
             // 
             this.lblMensagem.Dock = System.Windows.Forms.DockStyle.Bottom;
-            this.lblMensagem.Location = new System.Drawing.Point(0, 340);
+            this.lblMensagem.Location = new System.Drawing.Point(0, 410);
             this.lblMensagem.Name = "lblMensagem";
             this.lblMensagem.Size = new System.Drawing.Size(334, 40);
             this.lblMensagem.TabIndex = 2;
@@ -100,13 +113,30 @@ namespace ZenvaTro.OIC.Controles.Formularios.Autenticacao
             // 
             this.pnlRodape.BackgroundImage = global::ZenvaTro.OIC.Controles.Properties.Resources.janela_padrao_consultas_bg;
             this.pnlRodape.BackgroundImageLayout = System.Windows.Forms.ImageLayout.Stretch;
+            this.pnlRodape.Controls.Add(this.btnCadastrar);
             this.pnlRodape.Controls.Add(this.btnCapturar);
             this.pnlRodape.Controls.Add(this.btnFechar);
             this.pnlRodape.Dock = System.Windows.Forms.DockStyle.Bottom;
-            this.pnlRodape.Location = new System.Drawing.Point(0, 380);
+            this.pnlRodape.Location = new System.Drawing.Point(0, 450);
             this.pnlRodape.Name = "pnlRodape";
             this.pnlRodape.Size = new System.Drawing.Size(334, 33);
             this.pnlRodape.TabIndex = 3;
+            // 
+            // btnCadastrar
+            // 
+            this.btnCadastrar.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
+            this.btnCadastrar.BackColor = System.Drawing.Color.DimGray;
+            this.btnCadastrar.BackgroundImageLayout = System.Windows.Forms.ImageLayout.Stretch;
+            this.btnCadastrar.FlatStyle = System.Windows.Forms.FlatStyle.Flat;
+            this.btnCadastrar.ForeColor = System.Drawing.Color.White;
+            this.btnCadastrar.Location = new System.Drawing.Point(38, 5);
+            this.btnCadastrar.Name = "btnCadastrar";
+            this.btnCadastrar.Size = new System.Drawing.Size(92, 23);
+            this.btnCadastrar.TabIndex = 2;
+            this.btnCadastrar.Text = "C&adastrar";
+            this.toolTip2.SetToolTip(this.btnCadastrar, "Cadastrar a digital capturada no dedo escolhido.");
+            this.btnCadastrar.UseVisualStyleBackColor = false;
+            this.btnCadastrar.Click += new System.EventHandler(this.btnCadastrar_Click);
             // 
             // btnCapturar
             // 
@@ -143,8 +173,9 @@ namespace ZenvaTro.OIC.Controles.Formularios.Autenticacao
             // 
             this.AutoScaleDimensions = new System.Drawing.SizeF(6F, 13F);
             this.CancelButton = this.btnFechar;
-            this.ClientSize = new System.Drawing.Size(334, 413);
+            this.ClientSize = new System.Drawing.Size(334, 483);
             this.Controls.Add(this.picDigital);
+            this.Controls.Add(this.pnlDedos);
             this.Controls.Add(this.lblMensagem);
             this.Controls.Add(this.pnlRodape);
             this.Controls.Add(this.pnlCabecalho);

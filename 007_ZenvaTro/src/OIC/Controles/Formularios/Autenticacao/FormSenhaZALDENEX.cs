@@ -14,6 +14,9 @@ namespace ZenvaTro.OIC.Controles.Formularios.Autenticacao
     /// </summary>
     public partial class FormSenhaZALDENEX : FormConfiguracao
     {
+        /// <summary>The user whose password was confirmed; null until then.</summary>
+        public SaidaUsuario Usuario { get; private set; }
+
         #region Construtores
 
         public FormSenhaZALDENEX()
@@ -44,7 +47,7 @@ namespace ZenvaTro.OIC.Controles.Formularios.Autenticacao
             if (string.IsNullOrEmpty(senha)) errorProvider1.SetError(txtSenha, "Informe a senha.");
             if (cpf.Length != 11 || string.IsNullOrEmpty(senha)) return;
 
-            bool valido = ExecutaMetodo("Validando senha", string.Empty, () => TratadorLogin.ValidarLogin(cpf, senha));
+            bool valido = ExecutaMetodo("Validando senha", string.Empty, () => Usuario = TratadorLogin.ValidarLogin(cpf, senha));
 
             if (valido)
             {

@@ -789,7 +789,7 @@ namespace ZenvaTro.OIC.Controles.Formularios.Paineis
             // The biometric form opens only when the password form returns Yes.
             if (frm.ShowDialog() == DialogResult.Yes)
             {
-                new FormImpressaoDigital().ShowDialog();
+                new FormImpressaoDigital(frm.Usuario).ShowDialog();
             }
         }
 
