@@ -11,8 +11,9 @@ namespace ZenvaTro.Tests
     /// <summary>
     /// 001_CalnonexBiometria through its public façade, over the reader stand-ins (stubs/ReaderSDKs):
     /// a reader is attached while LEITOR_DIGITAL_IMAGEM names an image file, and a capture hands
-    /// back that image.
+    /// back that image. In the collection of BiometriaTests, which sets the same variable.
     /// </summary>
+    [Collection("Servidor")]
     public class LeitorImpressaoDigitalTests : IDisposable
     {
         const string Variavel = "LEITOR_DIGITAL_IMAGEM";
