@@ -11,8 +11,9 @@ namespace ZenvaTro.Tests
     /// <summary>
     /// 001_CalnonexBiometria through its public façade, over the reader stand-ins (stubs/ReaderSDKs):
     /// a reader is attached while LEITOR_DIGITAL_IMAGEM names an image file, and a capture hands
-    /// back that image.
+    /// back that image. In the collection of BiometriaTests, which sets the same variable.
     /// </summary>
+    [Collection("Servidor")]
     public class LeitorImpressaoDigitalTests : IDisposable
     {
         const string Variavel = "LEITOR_DIGITAL_IMAGEM";
@@ -72,7 +73,7 @@ namespace ZenvaTro.Tests
             }
 
             // The program's capture form shows what the reader hands over.
-            using (var form = new ZenvaTro.OIC.Controles.Formularios.Autenticacao.FormImpressaoDigital())
+            using (var form = new ZenvaTro.OIC.Controles.Formularios.Autenticacao.FormImpressaoDigital(null))
             {
                 form.Show();
                 var digital = Janelas.Controle<System.Windows.Forms.PictureBox>(form, "picDigital");
