@@ -353,6 +353,8 @@ namespace ZALDENEX.Substituto
             if (i.CodEmpresa == 0) i.CodEmpresa = Empresa(e).Codigo;
             if (i.DataHora == default(DateTime)) i.DataHora = DateTime.Now;
             i.Placa = NormalizarPlaca(i.Placa);
+            // Kept as the list shows it: an inspection sent without chassis lists an empty one.
+            i.Chassi = i.Chassi ?? string.Empty;
             estado.InspecoesMoveis.Add(new InspecaoMovelGuardada { Inspecao = i });
             return Ok(new SaidaOfInt32 { Valor = i.Codigo });
         }

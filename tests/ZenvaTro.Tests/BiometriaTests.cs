@@ -64,7 +64,8 @@ namespace ZenvaTro.Tests
             Assert.Equal("Digital não cadastrada para nenhum usuário.", recusa);
             Environment.SetEnvironmentVariable(Variavel, imagem);
 
-            // Cadastros > Cadastrar Biometria: the password, then the finger and the captured image.
+            // Cadastros > Cadastrar Biometria: the password, then the finger and the captured image (the
+            // left index: the seeded right index stays for the other tests).
             string cadastro = null;
             Janelas.Quando<FormSenha>(login => Janelas.Entrar(login));
             using (FormPainel painel = Program.Iniciar())
@@ -75,7 +76,7 @@ namespace ZenvaTro.Tests
                     Janelas.Quando<FormImpressaoDigital>(form =>
                     {
                         Assert.True(Janelas.Esperar(() => Janelas.Controle<PictureBox>(form, "picDigital").Image != null), "A digital não foi capturada.");
-                        Janelas.Controle<Dedo>(form, "DedoD2").PerformClick();
+                        Janelas.Controle<Dedo>(form, "DedoE4").PerformClick();
                         Janelas.Responder(DialogResult.OK, texto => cadastro = texto);
                         Janelas.Controle<Button>(form, "btnCadastrar").PerformClick();
                         form.Close();
@@ -86,7 +87,7 @@ namespace ZenvaTro.Tests
                 ((ToolStripItem)Janelas.Campo(painel, "mnuCadastrarBiometria")).PerformClick();
                 painel.Close();
             }
-            Assert.Equal("Digital do indicador direito cadastrada para Vistoriador Teste.", cadastro);
+            Assert.Equal("Digital do indicador esquerdo cadastrada para Vistoriador Teste.", cadastro);
 
             using (FormBiometria teste = FormBiometria.FormBiometriaTeste())
             {

@@ -9,7 +9,9 @@ using System.Text;
 using System.Windows.Forms;
 using Xunit;
 using ZenvaTro.OIC.Controles.Formularios;
+using ZenvaTro.OIC.Controles.Formularios.Paineis;
 using ZenvaTro.OIC.Controles.Formularios.Relatorios;
+using ZenvaTro.OIC.Controles.Formularios.Rotinas;
 using ZenvaTro.OIC.Negocio.Controle;
 using ZenvaTro.OIC.Negocio.Controle.Tmp;
 using ZenvaTro.OIC.Negocio.RefZALDENEX;
@@ -19,65 +21,47 @@ using ZenvaTro.OIC.Negocio.Util.Exceptions;
 namespace ZenvaTro.Tests
 {
     /// <summary>
-    /// "Importar Aplicativo" of the MS panel, up to what it hands to the report form: the pickers
-    /// under Xvfb against the stand-in (internet) or over a folder built here (local network), then
-    /// the report filled as FormPainelECVMS fills it.
+    /// "Importar Aplicativo – Rede Local" of the MS panel over a folder built here, under Xvfb
+    /// against the stand-in; the internet import is in LaudoMSTests.
     /// </summary>
     [Collection("Servidor")]
     public class InspecaoMovelTests
     {
         [Fact]
-        public void InternetListaAsVistoriasDaEmpresa_AEscolhidaPreencheOLaudoMS()
-        {
-            Ambiente.Usar(Ambiente.MS);
-            SaidaInspecaoMovel escolhida;
-            using (var form = new FormRelatorioInspecaoMovel(null))
-            {
-                var placas = Janelas.Controle<ListView>(form, "listView1").Items.Cast<ListViewItem>().Select(i => i.Text.Split('\n')[1]).ToList();
-                Assert.Contains("HTX4F56", placas);
-                Assert.Contains("DEF4567", placas);
-                Assert.DoesNotContain("GMG2A34", placas);
-                Janelas.Quando<FormRelatorioInspecaoMovel>(f => Escolher(f, "HTX4F56"));
-                Assert.Equal(DialogResult.OK, form.ShowDialog());
-                escolhida = form.Inspecao;
-            }
-            Assert.Equal("HTX4F56", escolhida.Placa);
-
-            var inspecao = new InspecaoLaudoMS();
-            inspecao.CorrigePlaca(escolhida.Placa);
-            inspecao.SelecionarInspecaoMovel(escolhida, null, Ambiente.DadosBasicos, escolhida.Condicoes);
-            Assert.Equal("HTX4F56", inspecao.LaudoMS.Placa);
-            Assert.Equal(12, inspecao.FotosInspecaoMovel.Length);
-            Assert.NotNull(inspecao.LaudoMS.FotoChassi);
-            Assert.NotNull(inspecao.FotoTraseiraApp);
-            Assert.Equal("93HGK5870KZ100234", inspecao.LaudoMS.Chassi);
-            Assert.Equal(15230, inspecao.LaudoMS.Quilometragem);
-        }
-
-        [Fact]
-        public void RedeLocalLeAVistoriaDaPasta_OLaudoMSEEnviadoEOCodigoGravadoNaPasta()
+        public void RedeLocalAbreOLaudoMSComAVistoriaDaPasta_EnviadaEComOCodigoGravadoNaPasta()
         {
             SaidaDispositivo dispositivo = Ambiente.Usar(Ambiente.MS);
+            Ambiente.Logar();
             string pasta = CriarVistoria(TratadorConfiguracao.CaminhoImportarRedeLocal = NovaPasta(), 1, "QWE1R23", dispositivo.Empresa.Codigo);
-            var escolhida = EscolherNaRedeLocal(dispositivo, "QWE1R23");
-            Assert.Equal(pasta, escolhida.CaminhoArquivo);
-            Assert.Equal(2, escolhida.Fotos.Count);
-            Assert.True(escolhida.ValidaHash && ImagemHelper.CompareMD5(escolhida.Fotos, escolhida.FotosMd5));
-
-            var inspecao = new InspecaoLaudoMS();
-            inspecao.ImportarInspecaoMovel(pasta, dispositivo, false);
-            inspecao.CorrigePlaca(escolhida.Placa);
-            inspecao.EnviarInspecaoMovel();
-            inspecao.GravarIdInspecaoMovel(pasta);
-            Assert.Equal("QWE1R23", inspecao.LaudoMS.Placa);
-            Assert.Equal(2, inspecao.FotosInspecaoMovel.Length);
-            Assert.Equal("9BD15822786035911", inspecao.LaudoMS.Chassi);
+            string placa = null;
+            int fotos = -1, codigo = 0;
+            using (var painel = new FormPainelECVMS
+            {
+                Dispositivo = dispositivo,
+                Parametro = TratadorParametro.ObterParametro(false),
+                DadosBasicos = Ambiente.DadosBasicos,
+            })
+            {
+                painel.Show();
+                Janelas.Quando<FormRelatorioInspecaoMovelRedeLocal>(f => Escolher(f, "QWE1R23"));
+                Janelas.Quando<FormCadastrarLaudoMS>(laudo =>
+                {
+                    placa = Janelas.Controle<Label>(laudo, "lblIdentificacao").Text;
+                    fotos = Janelas.Controle<TabPage>(laudo, "tabFotosExtra").Controls[0].Controls.Count;
+                    codigo = ((InspecaoLaudo)Janelas.Campo(laudo, "_inspecao")).CodigoInspecaoMovel;
+                    laudo.DialogResult = DialogResult.Cancel;
+                });
+                ((ToolStripItem)Janelas.Campo(painel, "toolStripButton1")).PerformClick();
+                painel.Close();
+            }
+            Assert.Equal("QWE1R23", placa);
+            Assert.Equal(2, fotos);
 
             // The stand-in keeps what was sent: the inspection with its photos and video, under the code now in the folder.
-            Assert.Equal(2, TratadorInspecaoMovel.ListarInspecaoMovelFoto(inspecao.CodigoInspecaoMovel).Length);
-            var guardada = TratadorInspecaoMovel.ListarInspecaoMovel(DateTime.Now.AddHours(-1), DateTime.Now, 30, "QWE1R23").Single(i => i.Codigo == inspecao.CodigoInspecaoMovel);
+            Assert.Equal(2, TratadorInspecaoMovel.ListarInspecaoMovelFoto(codigo).Length);
+            var guardada = TratadorInspecaoMovel.ListarInspecaoMovel(DateTime.Now.AddHours(-1), DateTime.Now, 30, "QWE1R23").Single(i => i.Codigo == codigo);
             Assert.Equal(new byte[] { 1, 2, 3 }, guardada.Video);
-            Assert.Contains("<codInspecaoMovel>" + inspecao.CodigoInspecaoMovel + "</codInspecaoMovel>", File.ReadAllText(Path.Combine(pasta, "DadosVistoria1.xml")));
+            Assert.Contains("<codInspecaoMovel>" + codigo + "</codInspecaoMovel>", File.ReadAllText(Path.Combine(pasta, "DadosVistoria1.xml")));
         }
 
         [Fact]

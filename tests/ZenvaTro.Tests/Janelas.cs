@@ -30,6 +30,19 @@ namespace ZenvaTro.Tests
         }
 
         /// <summary>
+        /// Answers the next folder dialog with the folder. Mono's dialog is its CommonDialog's
+        /// DialogForm, which knows its dialog as owner.
+        /// </summary>
+        public static void EscolherPasta(string pasta)
+        {
+            Quando<Form>(f =>
+            {
+                ((FolderBrowserDialog)Campo(f, "owner")).SelectedPath = pasta;
+                f.DialogResult = DialogResult.OK;
+            }, f => f.GetType().Name == "DialogForm");
+        }
+
+        /// <summary>
         /// Answers every message box, collecting their texts, until the returned timer is disposed.
         /// </summary>
         public static IDisposable ResponderTodas(DialogResult resposta, System.Collections.Generic.List<string> textos)

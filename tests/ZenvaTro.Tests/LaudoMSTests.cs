@@ -1,8 +1,10 @@
 using System;
 using System.Collections.Generic;
+using System.IO;
 using System.Linq;
 using System.Windows.Forms;
 using Xunit;
+using ZenvaTro.OIC.Controles;
 using ZenvaTro.OIC.Controles.Controles;
 using ZenvaTro.OIC.Controles.Formularios.Paineis;
 using ZenvaTro.OIC.Controles.Formularios.Relatorios;
@@ -19,6 +21,13 @@ namespace ZenvaTro.Tests
     [Collection("Servidor")]
     public class LaudoMSTests
     {
+        /// <summary>
+        /// The stand-in server's seeded finger of the seeded user, who is the inspector of the
+        /// seeded mobile inspections.
+        /// </summary>
+        static readonly string DigitalSemeada = Path.GetFullPath(Path.Combine(Path.GetDirectoryName(typeof(LaudoMSTests).Assembly.Location),
+            "..", "..", "..", "..", "..", "stubs", "ZALDENEX", "digital.png"));
+
         [Fact]
         public void LaudoImportadoEEnviado_EmitidoNaConsultaComPDF()
         {
@@ -27,6 +36,7 @@ namespace ZenvaTro.Tests
             var mensagens = new List<string>();
             string placa = null;
             int fotos = -1;
+            List<string> placas = null;
             using (var painel = new FormPainelECVMS
             {
                 Dispositivo = dispositivo,
@@ -35,7 +45,11 @@ namespace ZenvaTro.Tests
             })
             {
                 painel.Show();
-                Janelas.Quando<FormRelatorioInspecaoMovel>(f => InspecaoMovelTests.Escolher(f, "HTX4F56"));
+                Janelas.Quando<FormRelatorioInspecaoMovel>(f =>
+                {
+                    placas = Janelas.Controle<ListView>(f, "listView1").Items.Cast<ListViewItem>().Select(i => i.Text.Split('\n')[1]).ToList();
+                    InspecaoMovelTests.Escolher(f, "HTX4F56");
+                });
                 Janelas.Quando<FormCadastrarLaudoMS>(laudo =>
                 {
                     placa = Janelas.Controle<Label>(laudo, "lblIdentificacao").Text;
@@ -53,21 +67,78 @@ namespace ZenvaTro.Tests
                     laudo.ValidateChildren();
                     Janelas.Esperar(() => Janelas.Controle<Button>(laudo, "btnCadastrar").Enabled, 5);
                     Janelas.Controle<Button>(laudo, "btnCadastrar").PerformClick();
-                    var ep = (ErrorProvider)Janelas.Campo(laudo, "errorProvider1");
-                    foreach (Control c in Todos(laudo).ToList()) if (!(c is TabPage) && !c.GetType().Name.Contains("Error") && !string.IsNullOrEmpty(ep.GetError(c))) mensagens.Add(c.Name + ": " + ep.GetError(c));
                     if (laudo.Visible) laudo.Close();
+                });
+                using (Janelas.ResponderTodas(DialogResult.OK, mensagens))
+                    ((ToolStripItem)Janelas.Campo(painel, "btnImportar")).PerformClick();
+                // Only the company's own mobile inspections are listed (GMG2A34 is MG's).
+                Assert.Contains("DEF4567", placas);
+                Assert.DoesNotContain("GMG2A34", placas);
+                Assert.Equal("HTX4F56", placa);
+                Assert.Equal(12, fotos);
+                Assert.Equal(new[] { "Laudo enviado para a Mesa de Análise com sucesso!" }, mensagens);
+
+                // Relatórios > Consultar Laudo: found by the plate, emitted with the inspector's
+                // finger (the seeded user's) and exported as PDF.
+                mensagens.Clear();
+                string pasta = Directory.CreateDirectory(Path.GetFullPath("laudos-ms-" + Guid.NewGuid().ToString("N"))).FullName;
+                string variavel = Environment.GetEnvironmentVariable("LEITOR_DIGITAL_IMAGEM");
+                Environment.SetEnvironmentVariable("LEITOR_DIGITAL_IMAGEM", DigitalSemeada);
+                try
+                {
+                    Janelas.Quando<FormRelatorioLaudoMS>(consulta =>
+                    {
+                        Janelas.Controle<MaskedTextBox>(consulta, "mskPlaca").Text = "HTX4F56";
+                        Janelas.Controle<Button>(consulta, "btnPesquisar").PerformClick();
+                        var grade = Janelas.Controle<DataGridView>(consulta, "gridMestre");
+                        grade[0, 0].Value = true;
+                        Janelas.EscolherPasta(pasta);
+                        Janelas.Controle<Button>(consulta, "btnEmitir").PerformClick();
+                        consulta.Close();
+                    });
+                    using (Janelas.ResponderTodas(DialogResult.OK, mensagens))
+                        ((ToolStripMenuItem)Janelas.Campo(painel, "mnuConsultas")).DropDownItems["mnuConsultarLaudo"].PerformClick();
+                }
+                finally
+                {
+                    Environment.SetEnvironmentVariable("LEITOR_DIGITAL_IMAGEM", variavel);
+                }
+                painel.Close();
+                Assert.Equal(new[] { "1 laudo emitido exportado com sucesso." }, mensagens);
+                string pdf = Directory.GetFiles(pasta, "LaudoMS-*.pdf").Single();
+                Assert.StartsWith("%PDF", System.Text.Encoding.ASCII.GetString(File.ReadAllBytes(pdf), 0, 4));
+            }
+        }
+        [Fact]
+        public void InicioComChaveMSAbreOPainelMS_EnvioSemApontamentoAvisaENaoEnvia()
+        {
+            Ambiente.Usar(Ambiente.MS);
+            int enviados = TratadorLaudoMS.Listar(null, null, null, DateTime.Today, DateTime.Today.AddDays(1)).Length;
+            var mensagens = new List<string>();
+            string erro = null;
+            Janelas.Quando<ZenvaTro.OIC.Controles.Formularios.FormSenha>(login => Janelas.Entrar(login));
+            using (FormPainel painel = Program.Iniciar())
+            {
+                Assert.IsType<FormPainelECVMS>(painel);
+                painel.Show();
+                Janelas.Quando<FormRelatorioInspecaoMovel>(f => InspecaoMovelTests.Escolher(f, "HTX4F56"));
+                Janelas.Quando<FormCadastrarLaudoMS>(laudo =>
+                {
+                    Janelas.Controle<Button>(laudo, "btnConsultarBIN").PerformClick();
+                    var planilha = Janelas.Controle<PlanilhaTeste>(laudo, "planilhaTeste1");
+                    planilha.AprovarOutros(planilha.CondicoesMarcadas);
+                    Janelas.Esperar(() => Janelas.Controle<Button>(laudo, "btnCadastrar").Enabled, 5);
+                    Janelas.Controle<Button>(laudo, "btnCadastrar").PerformClick();
+                    erro = ((ErrorProvider)Janelas.Campo(laudo, "errorProvider1")).GetError(Janelas.Controle<ComboBox>(laudo, "cmbApontamento"));
+                    laudo.DialogResult = DialogResult.Cancel;
                 });
                 using (Janelas.ResponderTodas(DialogResult.OK, mensagens))
                     ((ToolStripItem)Janelas.Campo(painel, "btnImportar")).PerformClick();
                 painel.Close();
             }
-            Assert.Equal("HTX4F56", placa);
-            Assert.Equal(12, fotos);
-            Assert.True(false, string.Join(" | ", mensagens));
-        }
-        static IEnumerable<Control> Todos(Control c)
-        {
-            foreach (Control f in c.Controls) { yield return f; foreach (var n in Todos(f)) yield return n; }
+            Assert.Equal(new[] { "Verifique o preenchimento do formulário!" }, mensagens);
+            Assert.Equal("Seleciona o apontamento de placa/lacre.", erro);
+            Assert.Equal(enviados, TratadorLaudoMS.Listar(null, null, null, DateTime.Today, DateTime.Today.AddDays(1)).Length);
         }
     }
 }

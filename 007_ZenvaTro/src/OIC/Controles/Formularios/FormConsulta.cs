@@ -154,6 +154,15 @@ namespace ZenvaTro.OIC.Controles.Formularios
 
         #region - Eventos
 
+        /// <summary>
+        /// The filters start as "Limpar" leaves them, e.g. today's period.
+        /// </summary>
+        protected override void OnLoad(EventArgs e)
+        {
+            LimpaFormulario();
+            base.OnLoad(e);
+        }
+
         private void btnPesquisar_Click(object sender, EventArgs e)
         {
             Pesquisar();
