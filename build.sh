@@ -16,8 +16,10 @@ iniciarServidores() {
   servidores=$!
   mono stubs/Occhio/bin/Debug/net48/Occhio.exe 8096 > "${TMPDIR:-/tmp}/occhio.log" 2>&1 &
   servidores="$servidores $!"
+  mono stubs/CameraIP/bin/Debug/net48/CameraIP.exe 8097 > "${TMPDIR:-/tmp}/cameraip.log" 2>&1 &
+  servidores="$servidores $!"
   trap 'kill $servidores 2>/dev/null || true' EXIT
-  for porta in 8095 8096; do
+  for porta in 8095 8096 8097; do
     for _ in $(seq 60); do (exec 3<>/dev/tcp/127.0.0.1/$porta) 2>/dev/null && continue 2; sleep 0.5; done
     echo "stand-in server on port $porta did not start" >&2; exit 1
   done

@@ -252,6 +252,7 @@ namespace ZALDENEX.Substituto
         public EntradaGravarLaudoExpress Entrada;     // SP, MS (EntradaGravarLaudoMSExpress), MG (EntradaGravarLaudoExpressMG)
         public EntradaGravarLaudoES EntradaES;        // ES
         public byte[] PdfGerado, PdfAssinado, PdfCancelado;
+        public byte[] PdfAutorizacaoMotor;         // ES: made by GravarMotor
 
         public string Resultado { get { return Conforme ? "APROVADO" : "REPROVADO"; } }
         public string Situacao

@@ -871,11 +871,12 @@ namespace ZALDENEX.Substituto
             return Ok(new SaidaGravarLaudoES { CodigoInspecao = l.Codigo, NumeroLaudo = l.NumeroLaudo, Binario = l.PdfGerado });
         }
 
-        // The client keys ES PDFs by CodInspecaoMovel, or by the report's Codigo when there is no mobile inspection.
+        // The client keys ES PDFs by CodInspecaoMovel (the latest report of the mobile inspection, as one
+        // cancelled is followed by a new one), or by the report's Codigo when there is no mobile inspection.
         LaudoGuardado LaudoESPorCodigoOuMovel(int codigo)
         {
             if (codigo == 0) return null;
-            return estado.Laudos.FirstOrDefault(x => x.UF == "ES" && x.CodInspecaoMovel == codigo) ?? LaudoPorCodigo("ES", codigo);
+            return estado.Laudos.LastOrDefault(x => x.UF == "ES" && x.CodInspecaoMovel == codigo) ?? LaudoPorCodigo("ES", codigo);
         }
 
         // Reports of requests that carry no key yet: the key if the facade added one, else the
@@ -991,7 +992,39 @@ namespace ZALDENEX.Substituto
             if (!Vazio(e.placa) && NormalizarPlaca(e.placa) != l.Placa) return Erro<SaidaOfArrayOfByte>("A placa " + e.placa + " não é a do laudo " + l.NumeroLaudo + ".");
             string motor = l.EntradaES == null ? null : l.EntradaES.Motor;
             var linhas = new List<string> { "Placa: " + l.Placa, "RENAVAM: " + (e.renavam ?? l.RENAVAM), "Motor: " + (motor ?? "-"), "Laudo: " + l.NumeroLaudo };
-            return Ok(new SaidaOfArrayOfByte { Valor = Pdf.Gerar("Autorização de motor - laudo ES nº " + l.NumeroLaudo, linhas) });
+            l.PdfAutorizacaoMotor = Pdf.Gerar("Autorização de motor - laudo ES nº " + l.NumeroLaudo, linhas);
+            return Ok(new SaidaOfArrayOfByte { Valor = l.PdfAutorizacaoMotor });
+        }
+
+        // The engine authorization GravarMotor made for the report; none (nil) when it made none.
+        public SaidaOfArrayOfByte ObterAutorizacaoMotor(EntradaObterterAutorizacaoMotor e)
+        {
+            var l = LaudoPorCodigo("ES", e.CodigoInspecao);
+            if (l == null) return Erro<SaidaOfArrayOfByte>("Laudo ES " + e.CodigoInspecao + " não encontrado.");
+            return Ok(new SaidaOfArrayOfByte { Valor = l.PdfAutorizacaoMotor });
+        }
+
+        // Annex of a report by its inspection code (ES, MG; SP asks by its report number): the photos
+        // that came with it and its checklist.
+        public SaidaOfArrayOfByte ObterLaudoAnexoSP2(EntradaOfInt32 e)
+        {
+            var l = estado.Laudos.FirstOrDefault(x => x.Codigo == e.Valor) ?? LaudoPorNumero("SP", e.Valor.ToString(CultureInfo.InvariantCulture));
+            if (l == null) return Erro<SaidaOfArrayOfByte>("Laudo " + e.Valor + " não encontrado.");
+            object entrada = (object)l.EntradaES ?? l.Entrada;
+            var linhas = new List<string> { "Placa: " + l.Placa, "Código da inspeção: " + l.Codigo, "Fotos recebidas:" };
+            foreach (var p in entrada.GetType().GetProperties().Where(p => p.PropertyType == typeof(byte[])))
+            {
+                var b = (byte[])p.GetValue(entrada, null);
+                if (b != null && b.Length > 0) linhas.Add("  " + p.Name + " (" + b.Length + " bytes)");
+            }
+            if (l.EntradaES != null)
+            {
+                linhas.Add("Itens do checklist marcados:");
+                foreach (var i in l.EntradaES.ItensMarcados ?? new ItemChecklistES[0])
+                    linhas.Add("  " + i.DescricaoGrupo + " / " + i.DescricaoSubgrupo + ": " + i.DescricaoItem + " (" + i.Situacao + ")");
+            }
+            else linhas.Add("Itens do checklist apontados: " + (l.Entrada.Condicoes == null ? 0 : l.Entrada.Condicoes.Length));
+            return Ok(new SaidaOfArrayOfByte { Valor = Pdf.Gerar("Anexo do laudo " + l.UF + " nº " + l.NumeroLaudo, linhas) });
         }
 
         public SaidaOfBoolean VerificarUsuarioAutenticadoEDocs(EntradaOfString e)

@@ -48,7 +48,7 @@ namespace ZenvaTro.Tests
             return timer;
         }
 
-        static void Quando<T>(Action<T> passo, Func<T, bool> filtro) where T : Form
+        internal static void Quando<T>(Action<T> passo, Func<T, bool> filtro) where T : Form
         {
             var timer = new Timer { Interval = 200 };
             timer.Tick += delegate

@@ -42,8 +42,12 @@ namespace ZenvaTro.OIC.Negocio.Controle
             ArquivoHelper.Gravar(ObterCaminho(movimento), new Serializador().Serializar(movimento), "do movimento");
         }
 
+        /// <summary>
+        /// Without a movement (a report not opened from the panel) there is nothing to delete.
+        /// </summary>
         public void Excluir(MovimentoPainel movimento)
         {
+            if (movimento == null) return;
             File.Delete(ObterCaminho(movimento));
         }
     }

@@ -1447,6 +1447,8 @@ namespace ZenvaTro.OIC.Negocio.RefZALDENEX {
         
         private int codItemField;
         
+        private int codSubgrupoField;
+        
         private int codGrupoDETRANField;
         
         private int codSubgrupoDETRANField;
@@ -1468,6 +1470,16 @@ namespace ZenvaTro.OIC.Negocio.RefZALDENEX {
             }
             set {
                 this.codItemField = value;
+            }
+        }
+        
+        /// <remarks/>
+        public int CodSubgrupo {
+            get {
+                return this.codSubgrupoField;
+            }
+            set {
+                this.codSubgrupoField = value;
             }
         }
         
@@ -1552,6 +1564,10 @@ namespace ZenvaTro.OIC.Negocio.RefZALDENEX {
         
         private int codGrupoDETRANField;
         
+        private string descricaoField;
+        
+        private SubGrupoChecklistES[] subGruposField;
+        
         /// <remarks/>
         public int CodGrupoDETRAN {
             get {
@@ -1559,6 +1575,85 @@ namespace ZenvaTro.OIC.Negocio.RefZALDENEX {
             }
             set {
                 this.codGrupoDETRANField = value;
+            }
+        }
+        
+        /// <remarks/>
+        public string Descricao {
+            get {
+                return this.descricaoField;
+            }
+            set {
+                this.descricaoField = value;
+            }
+        }
+        
+        /// <remarks/>
+        public SubGrupoChecklistES[] SubGrupos {
+            get {
+                return this.subGruposField;
+            }
+            set {
+                this.subGruposField = value;
+            }
+        }
+    }
+    
+    /// <remarks/>
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Xml", "4.8.4161.0")]
+    [System.SerializableAttribute()]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.DesignerCategoryAttribute("code")]
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://www.zenvatro.com.br/wsoic")]
+    public partial class SubGrupoChecklistES {
+        
+        private int codSubgrupoField;
+        
+        private int codSubgrupoDETRANField;
+        
+        private string descricaoField;
+        
+        private ItemChecklistES[] itensField;
+        
+        /// <remarks/>
+        public int CodSubgrupo {
+            get {
+                return this.codSubgrupoField;
+            }
+            set {
+                this.codSubgrupoField = value;
+            }
+        }
+        
+        /// <remarks/>
+        public int CodSubgrupoDETRAN {
+            get {
+                return this.codSubgrupoDETRANField;
+            }
+            set {
+                this.codSubgrupoDETRANField = value;
+            }
+        }
+        
+        /// <remarks/>
+        public string Descricao {
+            get {
+                return this.descricaoField;
+            }
+            set {
+                this.descricaoField = value;
+            }
+        }
+        
+        /// <summary>
+        /// The items the inspector may mark, each with the situation it stands for.
+        /// </summary>
+        public ItemChecklistES[] Itens {
+            get {
+                return this.itensField;
+            }
+            set {
+                this.itensField = value;
             }
         }
     }
@@ -2258,6 +2353,8 @@ namespace ZenvaTro.OIC.Negocio.RefZALDENEX {
         
         private string guidField;
         
+        private System.Nullable<int> codBinarioBiometriaInspecaoField;
+        
         /// <remarks/>
         public int Codigo {
             get {
@@ -2295,6 +2392,19 @@ namespace ZenvaTro.OIC.Negocio.RefZALDENEX {
             }
             set {
                 this.guidField = value;
+            }
+        }
+        /// <summary>
+        /// Code of the fingerprint image the server kept when it identified the user, which the
+        /// report sends as its CodigoBinarioBiometria; nil when none was kept.
+        /// </summary>
+        [System.Xml.Serialization.XmlElementAttribute(IsNullable=true)]
+        public System.Nullable<int> CodBinarioBiometriaInspecao {
+            get {
+                return this.codBinarioBiometriaInspecaoField;
+            }
+            set {
+                this.codBinarioBiometriaInspecaoField = value;
             }
         }
     }
@@ -3567,6 +3677,20 @@ namespace ZenvaTro.OIC.Negocio.RefZALDENEX {
             }
             set {
                 this.codAgendamentoField = value;
+            }
+        }
+        
+        private ItemChecklistES[] itensMarcadosField;
+        
+        /// <summary>
+        /// ES: the checklist items the inspector marked in the app, suggested to the report.
+        /// </summary>
+        public ItemChecklistES[] ItensMarcados {
+            get {
+                return this.itensMarcadosField;
+            }
+            set {
+                this.itensMarcadosField = value;
             }
         }
     }
@@ -7588,6 +7712,9 @@ namespace ZenvaTro.OIC.Negocio.RefZALDENEX {
         
         /// <remarks/>
         Reprovado,
+        
+        /// <remarks/>
+        Aprovado,
     }
     
     /// <remarks/>

@@ -63,6 +63,8 @@ namespace ZenvaTro.OIC.Controles
             painel.Dispositivo = dispositivo;
             painel.Parametro = parametro;
             painel.DadosBasicos = dadosBasicos;
+            if (dispositivo.Empresa.UFCidade == "ES")
+                painel.DadosBasicosES = TratadorDadosBasicos.ObterDadosBasicosES(offLine, dispositivo.CodigoDadosBasicos);
             painel.OffLine = offLine;
             return painel;
         }
@@ -77,6 +79,8 @@ namespace ZenvaTro.OIC.Controles
             {
                 case "MS":
                     return new FormPainelECVMS();
+                case "ES":
+                    return new FormPainelECVES();
                 default:
                     var painel = new FormPainel();
                     painel.Load += delegate { painel.Inicializa(); };

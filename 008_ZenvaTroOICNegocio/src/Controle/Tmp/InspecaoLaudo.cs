@@ -702,12 +702,14 @@ namespace ZenvaTro.OIC.Negocio.Controle.Tmp
 
 		/// <summary>
 		/// -1 marks the movement as local and not yet sent, which is what EnviarMovimentoLocal and
-		/// the Anexa*Fixa methods check for. The panoramic photo is shown in all three positions,
-		/// but the Foto*Fixa bytes are not set here.
+		/// the Anexa*Fixa methods check for. The panoramic photo stands in all three positions, as
+		/// in SelecionarMovimentoInternet, so EnviarMovimentoLocal has the three photos to send.
 		/// </summary>
 		public virtual void SelecionarMovimentoLocal(Movimento mov)
 		{
 			FotoPanoramicaFixa = mov.Panoramica;
+			FotoDianteiraFixa = mov.Panoramica;
+			FotoTraseiraFixa = mov.Panoramica;
 			ImgPanoramicaFixa = ImagemHelper.BytesToImage(FotoPanoramicaFixa);
 			ImgDianteiraFixa = ImagemHelper.BytesToImage(FotoPanoramicaFixa);
 			ImgTraseiraFixa = ImagemHelper.BytesToImage(FotoPanoramicaFixa);

@@ -224,7 +224,7 @@ namespace ZenvaTro.OIC.Negocio.Controle.Tmp
         /// <param name="condicoes"></param>
         /// <param name="imagens"></param>
         public void SelecionarInspecaoMovel(
-            SaidaInspecaoMovelES saidaInspecaoMovel,
+            SaidaInspecaoMovel saidaInspecaoMovel,
             Image vistoriaMovel,
             SaidaDadosBasicosOICES dadosBasicos,
             SaidaCondicaoVistoria[] condicoes = null,

@@ -178,5 +178,31 @@ namespace ZenvaTro.OIC.Controles.Properties {
                 return ((int)(this["TempoBuscarMesaAnalise"]));
             }
         }
+        
+        /// <summary>
+        /// ES checklist items (CodItem, comma-separated) that require the engine recording
+        /// authorisation.
+        /// </summary>
+        [global::System.Configuration.ApplicationScopedSettingAttribute()]
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        [global::System.Configuration.DefaultSettingValueAttribute("2013")]
+        public string ItensObrigatorios {
+            get {
+                return ((string)(this["ItensObrigatorios"]));
+            }
+        }
+        
+        /// <summary>
+        /// ES checklist items (CodItem, comma-separated) for which the engine recording
+        /// authorisation is offered.
+        /// </summary>
+        [global::System.Configuration.ApplicationScopedSettingAttribute()]
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        [global::System.Configuration.DefaultSettingValueAttribute("2012")]
+        public string ItensNaoObrigatorios {
+            get {
+                return ((string)(this["ItensNaoObrigatorios"]));
+            }
+        }
     }
 }

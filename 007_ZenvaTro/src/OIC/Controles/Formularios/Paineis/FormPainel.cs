@@ -41,6 +41,10 @@ namespace ZenvaTro.OIC.Controles.Formularios.Paineis
         /// </summary>
         public bool OffLine;
         public SaidaParametro Parametro;
+        /// <summary>
+        /// The ES basic data (catalogs, checklist, service modes), set for an ES company only.
+        /// </summary>
+        public SaidaDadosBasicosOICES DadosBasicosES;
         private System.Threading.Timer tthListarItensConfiguracao;
         private System.Threading.Timer tthListarNoticia;
         private List<SaidaValor> ListaResolucao;
@@ -71,7 +75,50 @@ namespace ZenvaTro.OIC.Controles.Formularios.Paineis
             lblCredenciadaAte.Location = Tema.Instancia.LocalizacaoSubtituloPainel;
             btnListarComunicados.BackgroundImage = Tema.Instancia.FundoBotoesPainel;
             btnListarComunicados.ForeColor = Color.White;
+
+            mnuOperacoes.MouseEnter += btnRotinas_Enter;
+            mnuOperacoes.MouseLeave += btnRotinas_Leave;
+            mnuConsultas.MouseEnter += btnRelatorio_Enter;
+            mnuConsultas.MouseLeave += btnRelatorio_Leave;
+            mnuConfiguracoes.MouseEnter += btnCadastros_Enter;
+            mnuConfiguracoes.MouseLeave += btnCadastros_Leave;
+            mnuAjuda.MouseEnter += btnAjuda_Enter;
+            mnuAjuda.MouseLeave += btnAjuda_Leave;
         }
+
+        #region Menus under the mouse (a state panel with its own menu colours overrides these)
+        protected virtual void btnRotinas_Enter(object sender, EventArgs e)
+        {
+        }
+
+        protected virtual void btnRotinas_Leave(object sender, EventArgs e)
+        {
+        }
+
+        protected virtual void btnRelatorio_Enter(object sender, EventArgs e)
+        {
+        }
+
+        protected virtual void btnRelatorio_Leave(object sender, EventArgs e)
+        {
+        }
+
+        protected virtual void btnCadastros_Enter(object sender, EventArgs e)
+        {
+        }
+
+        protected virtual void btnCadastros_Leave(object sender, EventArgs e)
+        {
+        }
+
+        protected virtual void btnAjuda_Enter(object sender, EventArgs e)
+        {
+        }
+
+        protected virtual void btnAjuda_Leave(object sender, EventArgs e)
+        {
+        }
+        #endregion
 
         /// <summary>
         /// Dispositivo must be set before this call, and Parametro before the 5 s status timer
@@ -229,6 +276,15 @@ namespace ZenvaTro.OIC.Controles.Formularios.Paineis
             listaMovimentos.Items.RemoveByKey(m.Codigo);
             listaImagens.Images.RemoveByKey(m.Codigo);
             movimentos.Remove(m);
+        }
+
+        /// <summary>
+        /// Removes the capture from the panel and deletes it from the local folder.
+        /// </summary>
+        protected void RemoverItem(MovimentoPainel m, TratadorMovimentosPainel ctl)
+        {
+            ctl.Excluir(m);
+            RemoverItem(m);
         }
 
         public void ConfiguraItem(ListViewItem i, MovimentoPainel m, int grupo = 0)
@@ -903,7 +959,7 @@ namespace ZenvaTro.OIC.Controles.Formularios.Paineis
         public System.Windows.Forms.ToolStrip tslBotoes;
         private System.Windows.Forms.ToolStripButton btnImportar;
         private System.Windows.Forms.ToolStripMenuItem mnuTestarECPF;
-        private System.Windows.Forms.ToolStripButton toolStripButton1;
+        protected System.Windows.Forms.ToolStripButton toolStripButton1;
         private System.Windows.Forms.ToolStripMenuItem mnuTestarConexao;
         private System.Windows.Forms.TabControl tabControl1;
         private System.Windows.Forms.TabPage tabComunicado;

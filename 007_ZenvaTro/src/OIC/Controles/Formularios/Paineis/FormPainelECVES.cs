@@ -5,28 +5,23 @@ using System.Xml;
 using System;
 using System.Drawing;
 using System.Windows.Forms;
-using Calnonex.Comum;
 using System.Security;
 using ZenvaTro.OIC.Negocio;
 using ZenvaTro.OIC.Negocio.Dominio;
 using ZenvaTro.OIC.Controles.Dialogos;
-using ZenvaTro.OIC.Controles.Formularios.Consultas;
 using ZenvaTro.OIC.Negocio.RefZALDENEX;
 using ZenvaTro.OIC.Controles.Formularios.Relatorios;
 using ZenvaTro.OIC.Negocio.Controle;
 using ZenvaTro.OIC.Negocio.Util;
 using ZenvaTro.OIC.Negocio.Util.Exceptions;
 using System.Collections.Generic;
-using ZenvaTro.OIC.Controles.Dialogos.EnvioEmail;
-using Calnonex.Comum.UserControls;
 using ZenvaTro.OIC.Controles.Formularios.Autenticacao;
 using ZenvaTro.OIC.Controles.Properties;
-using ZenvaTro.ZALDENEX.Negocio.Dominio.NumeroPlaca;
-using ZenvaTro.OIC.Controles.Formularios.Cadastros;
+using NumeroPlaca = ZenvaTro.ZALDENEX.Negocio.Dominio.NumeroPlaca.NumeroPlaca;
+using NumeroRENAVAM = ZALDENEX.Comum.Negocio.Dominio.NumeroRENAVAM;
 using ZALDENEX.Comum.Negocio.Dominio;
 using ZenvaTro.OIC.Negocio.Controle.Tmp;
 using System.Linq;
-using ZenvaTroLAU.Formularios.Base;
 
 namespace ZenvaTro.OIC.Controles.Formularios.Paineis
 {
@@ -150,9 +145,11 @@ namespace ZenvaTro.OIC.Controles.Formularios.Paineis
                 }
                 else                
                 {
-                    FormCadastrarAvarias frmAvarias = new FormCadastrarAvarias(frmInspecaoMovel.InspecaoAvaria.CodigoInspecao);
-                    if (frmAvarias.ShowDialog() == DialogResult.OK)
-                        frmAvarias.ShowDialog();
+                    // FormCadastrarAvarias (the MG issue's damage form) is not in the build yet:
+                    // this call joins it once it exists.
+                    //FormCadastrarAvarias frmAvarias = new FormCadastrarAvarias(frmInspecaoMovel.InspecaoAvaria.CodigoInspecao);
+                    //if (frmAvarias.ShowDialog() == DialogResult.OK)
+                    //    frmAvarias.ShowDialog();
                 }
             }
 
@@ -221,7 +218,7 @@ namespace ZenvaTro.OIC.Controles.Formularios.Paineis
                 {
                     // Items are keyed by Codigo when inserted below, so this lookup finds the
                     // matching row.
-                    ListViewItem lsvItem = listView1.Items[mov.Codigo];
+                    ListViewItem lsvItem = listaMovimentos.Items[mov.Codigo];
                     // Every entry in permanecem was matched against movs, so First always finds
                     // one here.
                     MovimentoPainel db = movs.First(m2 => m2.Codigo == mov.Codigo);
@@ -242,9 +239,9 @@ namespace ZenvaTro.OIC.Controles.Formularios.Paineis
                     movimentos.Add(mov);
                     // The image and the list item share the key Codigo. That lets the item find
                     // its picture by key.
-                    imageList1.Images.Add(mov.Codigo, mov.ImgTraseira);
+                    listaImagens.Images.Add(mov.Codigo, mov.ImgTraseira);
                     
-                    ListViewItem lsvItem = listView1.Items.Add(mov.Codigo, string.Empty, mov.Codigo);
+                    ListViewItem lsvItem = listaMovimentos.Items.Add(mov.Codigo, string.Empty, mov.Codigo);
 
                     ConfiguraItem(lsvItem, mov, 0);
                 }
@@ -254,7 +251,7 @@ namespace ZenvaTro.OIC.Controles.Formularios.Paineis
 
                 
                 // The count is taken after expired entries are removed.
-                listView1.Groups[0].Header = string.Format("Salvo Localmente: {0}", listView1.Items.Count);
+                listaMovimentos.Groups[0].Header = string.Format("Salvo Localmente: {0}", listaMovimentos.Items.Count);
 
                 AtualizarMovimentoEspecifico();
             });
@@ -266,7 +263,7 @@ namespace ZenvaTro.OIC.Controles.Formularios.Paineis
         /// </summary>
         protected void RemoverMovimentoVencido(TratadorMovimentosPainel ctl)
         {
-            foreach (var mov in listView1.Items)
+            foreach (var mov in listaMovimentos.Items)
             {
                 MovimentoPainel m = movimentos.FirstOrDefault(mc2 => mc2.Codigo == ((ListViewItem)mov).Name);
 

@@ -7,7 +7,7 @@ using System.Collections.Generic;
 using System.Linq;
 using System.IO;
 using ZenvaTro.OIC.Controles.Properties;
-using ZenvaTro.ZALDENEX.Negocio.Dominio.NumeroPlaca;
+using NumeroPlaca = ZenvaTro.ZALDENEX.Negocio.Dominio.NumeroPlaca.NumeroPlaca;
 using ZenvaTro.OIC.Negocio.Controle;
 using ZenvaTro.OIC.Negocio.Dominio;
 using NumeroChassi = ZALDENEX.Comum.Negocio.Dominio.NumeroChassi;

@@ -12,15 +12,14 @@ using ZenvaTro.OIC.Negocio.RefZALDENEX;
 using ZenvaTro.OIC.Negocio.Util;
 using ZenvaTro.OIC.Negocio.Util.Exceptions;
 using ZenvaTro.OIC.Controles.Formularios.Autenticacao;
-using ZenvaTro.OIC.Controles.Util;
 using ZenvaTro.OIC.Controles.Formularios.Relatorios;
 using ZenvaTro.OIC.Controles.Formularios.Paineis;
 using ZenvaTro.OIC.Controles.Web;
 using GeradorLaudoECVESHtml;
-using ZenvaTro.ZALDENEX.Negocio.Dominio.NumeroPlaca;
+using NumeroPlaca = ZenvaTro.ZALDENEX.Negocio.Dominio.NumeroPlaca.NumeroPlaca;
+using NumeroCNPJ = ZALDENEX.Comum.Negocio.Dominio.NumeroCNPJ;
 using ZALDENEX.Comum.Negocio.Dominio;
 using ZenvaTro.OIC.Controles.Properties;
-using ZenvaTro.OIC.Negocio.Util.Binarios;
 using ZenvaTro.OIC.Negocio.Dominio.Consultas;
 using System.IO;
 using System.ComponentModel;
@@ -103,7 +102,7 @@ namespace ZenvaTro.OIC.Controles.Formularios.Rotinas
             // Keeps a capture time already stored. Only a missing one takes the panel's current
             // time.
             _inspecao.DataHoraCaptura = _inspecao.DataHoraCaptura ?? FormPainelECVES.DataHora;
-            VerificarTempoExcedido();
+            VerificaTempoExcedido();
             VerificarUsuarioAutenticadoEDocs();
             VerificarLabelTempoExcedido();
             ExibirCameraFixa();
@@ -277,7 +276,7 @@ namespace ZenvaTro.OIC.Controles.Formularios.Rotinas
         private void CarregaVistoriador()
         {
             lblNomeVistoriador.Text = TratadorBiometria.ListarUsuarioPortalBiometria(true)
-                .FirstOrDefault(x => x.CPF.Equals(_inspecaoES.Laudo.CPFVistoriador)).Nome;
+                .FirstOrDefault(x => x.CPF.Equals(_inspecaoES.Laudo.CPFVistoriador))?.Nome;
 
         }
         private void CarregaDadosDoInteressado()
@@ -285,10 +284,14 @@ namespace ZenvaTro.OIC.Controles.Formularios.Rotinas
             cmbTipoInteressado.DataSource = TratadorDadosBasicos.ObterDadosBasicosES(false, _dispositivo.CodigoDadosBasicos).TiposInteressado;
             cmbTipoInteressado.DisplayMember = "Nome";
             cmbTipoInteressado.ValueMember = "Codigo";
+            // The combo's SelectedIndexChanged creates the party when the list is bound; Mono raises
+            // it only once the combo has a window, so a new report creates it here.
+            if (_inspecaoES.Laudo.Interessado == null) _inspecaoES.Laudo.Interessado = new InteressadoES();
             cmbTipoInteressado.SelectedValue = _inspecaoES.Laudo.Interessado.tipoInteressado;
             txtNomeInteressado.Text = _inspecaoES.Laudo.Interessado.nome;
-            txtTelefoneInteressado.Text = _inspecaoES.Laudo.Interessado.celular;
-            txtCpfCnpjInteressado.Text = _inspecaoES.Laudo.Interessado.docPrincipal;
+            // Mono's MaskedTextBox takes no null text.
+            txtTelefoneInteressado.Text = _inspecaoES.Laudo.Interessado.celular ?? string.Empty;
+            txtCpfCnpjInteressado.Text = _inspecaoES.Laudo.Interessado.docPrincipal ?? string.Empty;
         }
 
         private void CarregaChecklistMarcados()
@@ -408,11 +411,11 @@ namespace ZenvaTro.OIC.Controles.Formularios.Rotinas
             lblCredenciamentoVencido.Visible = alertaPortariaVencida != null;
         }
 
-        protected override void MostrarAltertaDinamicoTempo()
+        protected override void MostrarAlertaDinamicoTempo()
         {
             try
             {
-                VerificarTempoExcedido();
+                VerificaTempoExcedido();
                 string tempoRestante = _inspecaoES.TempoRestante(_parametro);
                 // Values are computed before Invoke, and only the control updates run on the UI
                 // thread.
@@ -427,7 +430,7 @@ namespace ZenvaTro.OIC.Controles.Formularios.Rotinas
             catch { }
 
             // Reset outside the try, so a failure inside still lets the next alert cycle run.
-            processoAlertaDinamicoTempo = false;
+            processarAlertaDinamicoTempo = false;
         }
 
         protected override void MostraAlertasDinamicos()
@@ -442,7 +445,7 @@ namespace ZenvaTro.OIC.Controles.Formularios.Rotinas
             catch (Exception)
             { }
 
-            processoAlertaDinamico = false;
+            processarAlertaDinamico = false;
         }
 
         protected void AtualizaTempoForms(string tempoRestante, bool tempoEsgotado)
@@ -545,8 +548,8 @@ namespace ZenvaTro.OIC.Controles.Formularios.Rotinas
 
         protected override void InicializarControlesVeiculo()
         {
-            RodaEmThread(ListarTentativas, null, null);
-            RodaEmThread(ListarLocalizacao, null, null);
+            RodaEmThread(ListarTentativas);
+            RodaEmThread(ListarLocalizacao);
         }
 
         protected override void NovaConsultaBIN()
@@ -756,7 +759,7 @@ namespace ZenvaTro.OIC.Controles.Formularios.Rotinas
 
             // Refreshed from the checklist control first, so the preview lists what is currently
             // marked and not the last saved state.
-            _inspecao.Laudo.ItensMarcados = listagemChecklist.BuscarItensMarcados();
+            _inspecaoES.Laudo.ItensMarcados = listagemChecklist.BuscarItensMarcados();
 
             // Only items flagged for remark or failed go on the preview.
             var itensApontados = _inspecaoES.Laudo.ItensMarcados
@@ -782,14 +785,17 @@ namespace ZenvaTro.OIC.Controles.Formularios.Rotinas
             try
             {
                 // Files are generated into the preview folder and then opened from
-                // "laudoEs_index.html" there. Only I/O and access errors are reported here.
-                gerador.GeraHtml(entrada, TratadorConfiguracao.ObterPastaVisualizacao() + "\\");
+                // "laudoES_index.html" there. Only I/O and access errors are reported here.
+                // The generator adds the separator itself; a second one makes another file name
+                // under Mono.
+                gerador.GeraHtml(entrada, TratadorConfiguracao.ObterPastaVisualizacao());
 
                 // The browser wrapper is created once and reused for later previews.
                 if (_browserControl == null)
                     _browserControl = new BrowserControl(webBrowser1, null, null);
 
-                webBrowser1.Url = new Uri(Path.Combine(TratadorConfiguracao.ObterPastaVisualizacao(), "laudoEs_index.html"));
+                // Under Mono the application folder is relative (see README), and a Uri needs a full path.
+                webBrowser1.Url = new Uri(Path.GetFullPath(Path.Combine(TratadorConfiguracao.ObterPastaVisualizacao(), "laudoES_index.html")));
             }
             catch (IOException ex)
             {
@@ -989,7 +995,7 @@ namespace ZenvaTro.OIC.Controles.Formularios.Rotinas
             if (_parametro.ExigirFotosAplicativoLaudoSP && _inspecaoES.Laudo.CodigoInspecaoMovel == 0)
             {
                 validacaoSimples = false;
-                errorProvider1.SetError(btnBuscarFotosAplicativo, "Selecione as fotos da aplicativo.");
+                errorProvider1.SetError(btnBuscarInspecaoMovel, "Selecione as fotos da aplicativo.");
             }
 
             return validacaoSimples;
@@ -1131,13 +1137,13 @@ namespace ZenvaTro.OIC.Controles.Formularios.Rotinas
 
         protected virtual void PopularInteressado()
         {
-            if (_inspecao.Laudo.Interessado == null)
-                _inspecao.Laudo.Interessado = new InteressadoES();
+            if (_inspecaoES.Laudo.Interessado == null)
+                _inspecaoES.Laudo.Interessado = new InteressadoES();
 
-            _inspecao.Laudo.Interessado.nome = txtNomeInteressado.Text;
-            _inspecao.Laudo.Interessado.tipoInteressado = cmbTipoInteressado.SelectedIndex;
-            _inspecao.Laudo.Interessado.docPrincipal = txtCpfCnpjInteressado.Text;
-            _inspecao.Laudo.Interessado.celular = txtTelefoneInteressado.Text;
+            _inspecaoES.Laudo.Interessado.nome = txtNomeInteressado.Text;
+            _inspecaoES.Laudo.Interessado.tipoInteressado = cmbTipoInteressado.SelectedIndex;
+            _inspecaoES.Laudo.Interessado.docPrincipal = txtCpfCnpjInteressado.Text;
+            _inspecaoES.Laudo.Interessado.celular = txtTelefoneInteressado.Text;
         }
 
         protected virtual void PopularMunicipioDestino()
@@ -1757,8 +1763,9 @@ namespace ZenvaTro.OIC.Controles.Formularios.Rotinas
                 ZoomFoto("Lacre Dianteiro", picLacre.Image);
         }
 
-        protected override void CapturarPanoramicaIP()
+        protected override bool CapturarPanoramicaIP()
         {
+            bool capturou = false;
             if (_dispositivo.kitCamera == null)
             {
                 Dialogo.MostraAlerta("Dispositivo sem kit câmera!");
@@ -1774,10 +1781,12 @@ namespace ZenvaTro.OIC.Controles.Formularios.Rotinas
                     _inspecao.SelecionarMovimentoLocal(form.Movimento);
                     ResetarBindings();
                     picPanoramicaFixa.Refresh();
+                    capturou = true;
                 }
 
                 form.Close();
             }
+            return capturou;
         }
 
         string ObterIpCameraSelecionada()
@@ -1944,7 +1953,7 @@ namespace ZenvaTro.OIC.Controles.Formularios.Rotinas
             this.pnlRequisitosAnalise.SuspendLayout();
             this.pnlRequisitos.SuspendLayout();
             ((ISupportInitialize)(this.pctRelogio)).BeginInit();
-            this.pnlMotor.SuspendLayout();
+            this.panel1.SuspendLayout();
             this.grpOrdemServico.SuspendLayout();
             ((ISupportInitialize)(this.picCRLV)).BeginInit();
             this.tabFotosChassiMotor.SuspendLayout();
@@ -1956,29 +1965,29 @@ namespace ZenvaTro.OIC.Controles.Formularios.Rotinas
             ((ISupportInitialize)(this.picEtiquetasIdentificacao)).BeginInit();
             ((ISupportInitialize)(this.picCNH)).BeginInit();
             this.tabLocalizacao.SuspendLayout();
-            this.pnlChassi.SuspendLayout();
+            this.panel2.SuspendLayout();
             this.tabFotosAplicativo.SuspendLayout();
             this.tbFotos.SuspendLayout();
             this.pnlImportarFotosApp.SuspendLayout();
-            this.pnlEtiquetasIdentificacao.SuspendLayout();
-            this.pnlHodometro.SuspendLayout();
-            this.pnlLacre.SuspendLayout();
+            this.panel6.SuspendLayout();
+            this.panel5.SuspendLayout();
+            this.panel4.SuspendLayout();
             this.tabFotosDocumentos.SuspendLayout();
             this.tabFotosVeiculo.SuspendLayout();
             ((ISupportInitialize)(this.picDianteiraApp)).BeginInit();
             this.tabReconhecimentoFacial.SuspendLayout();
-            ((ISupportInitialize)(this.picRecFacialFim)).BeginInit();
-            this.grpRecFacialHistorico.SuspendLayout();
-            ((ISupportInitialize)(this.picRecFacialHistorico06)).BeginInit();
-            ((ISupportInitialize)(this.picRecFacialHistorico04)).BeginInit();
-            ((ISupportInitialize)(this.picRecFacialHistorico05)).BeginInit();
-            ((ISupportInitialize)(this.picRecFacialHistorico03)).BeginInit();
-            ((ISupportInitialize)(this.picRecFacialHistorico02)).BeginInit();
-            ((ISupportInitialize)(this.picRecFacialHistorico01)).BeginInit();
-            ((ISupportInitialize)(this.picRecFacialHistorico10)).BeginInit();
-            ((ISupportInitialize)(this.picRecFacialHistorico08)).BeginInit();
-            ((ISupportInitialize)(this.picRecFacialHistorico09)).BeginInit();
-            ((ISupportInitialize)(this.picRecFacialHistorico07)).BeginInit();
+            ((ISupportInitialize)(this.imgFim)).BeginInit();
+            this.gbxHistorico.SuspendLayout();
+            ((ISupportInitialize)(this.his6)).BeginInit();
+            ((ISupportInitialize)(this.his4)).BeginInit();
+            ((ISupportInitialize)(this.his5)).BeginInit();
+            ((ISupportInitialize)(this.his3)).BeginInit();
+            ((ISupportInitialize)(this.his2)).BeginInit();
+            ((ISupportInitialize)(this.his1)).BeginInit();
+            ((ISupportInitialize)(this.his10)).BeginInit();
+            ((ISupportInitialize)(this.his8)).BeginInit();
+            ((ISupportInitialize)(this.his9)).BeginInit();
+            ((ISupportInitialize)(this.his7)).BeginInit();
             ((ISupportInitialize)(this.wmpVideo)).BeginInit();
             this.tabVideo.SuspendLayout();
             ((ISupportInitialize)(this.picTraseiraApp)).BeginInit();
@@ -2284,6 +2293,11 @@ namespace ZenvaTro.OIC.Controles.Formularios.Rotinas
             // 
             // tabFotosLacre
             // 
+            this.tabFotosLacre.Controls.Add(this.btnAnexarLacre);
+            this.tabFotosLacre.Controls.Add(this.lnkLacreIlegivel);
+            this.tabFotosLacre.Controls.Add(this.lnkLacreAusente);
+            this.tabFotosLacre.Controls.Add(this.txtLacre);
+            this.tabFotosLacre.Controls.Add(this.lblInformacoesLacre);
             this.tabFotosLacre.Controls.Add(this.txtBlankOpcional);
             this.tabFotosLacre.Controls.Add(this.txtBlankTraseiro);
             this.tabFotosLacre.Controls.Add(this.txtBlankDianteiro);
@@ -2293,10 +2307,10 @@ namespace ZenvaTro.OIC.Controles.Formularios.Rotinas
             this.tabFotosLacre.Controls.Add(this.lblBlankDianteiro);
             this.tabFotosLacre.Controls.Add(this.lblLacreOpcional);
             this.tabFotosLacre.Size = new Size(730, 432);
-            this.tabFotosLacre.Controls.SetChildIndex(this.pnlLacre, 0);
-            this.tabFotosLacre.Controls.SetChildIndex(this.pnlHodometro, 0);
-            this.tabFotosLacre.Controls.SetChildIndex(this.lblHodometroInformativo, 0);
-            this.tabFotosLacre.Controls.SetChildIndex(this.lblLacreInformativo, 0);
+            this.tabFotosLacre.Controls.SetChildIndex(this.panel4, 0);
+            this.tabFotosLacre.Controls.SetChildIndex(this.panel5, 0);
+            this.tabFotosLacre.Controls.SetChildIndex(this.label17, 0);
+            this.tabFotosLacre.Controls.SetChildIndex(this.lblInformacoesLacre, 0);
             this.tabFotosLacre.Controls.SetChildIndex(this.btnAnexarLacre, 0);
             this.tabFotosLacre.Controls.SetChildIndex(this.lblLacreOpcional, 0);
             this.tabFotosLacre.Controls.SetChildIndex(this.lblBlankDianteiro, 0);
@@ -2467,9 +2481,9 @@ namespace ZenvaTro.OIC.Controles.Formularios.Rotinas
             // 
             this.tabVisualizacao.Size = new Size(744, 497);
             // 
-            // btnBuscarFotosAplicativo
+            // btnBuscarInspecaoMovel
             // 
-            this.toolTip2.SetToolTip(this.btnBuscarFotosAplicativo, "Buscar as fotos batidas com o aplicativo no smartphone");
+            this.toolTip2.SetToolTip(this.btnBuscarInspecaoMovel, "Buscar as fotos batidas com o aplicativo no smartphone");
             // 
             // tabFotosAplicativo
             // 
@@ -2483,9 +2497,9 @@ namespace ZenvaTro.OIC.Controles.Formularios.Rotinas
             // 
             this.pnlImportarFotosApp.Size = new Size(738, 33);
             // 
-            // pnlLacre
+            // panel4
             // 
-            this.pnlLacre.Controls.Add(this.btnTrocarLacre);
+            this.panel4.Controls.Add(this.btnTrocarLacre);
             // 
             // tabFotosDocumentos
             // 
@@ -2507,15 +2521,15 @@ namespace ZenvaTro.OIC.Controles.Formularios.Rotinas
             // 
             this.lblFotoAplicativoSelecionado.Location = new Point(10, 71);
             // 
-            // lblAlterarCaracteristicas
+            // label9
             // 
-            this.lblAlterarCaracteristicas.Location = new Point(23, 290);
-            this.lblAlterarCaracteristicas.Size = new Size(597, 33);
-            this.lblAlterarCaracteristicas.Text = resources.GetString("lblAlterarCaracteristicas.Text");
+            this.label9.Location = new Point(23, 290);
+            this.label9.Size = new Size(597, 33);
+            this.label9.Text = resources.GetString("lblAlterarCaracteristicas.Text");
             // 
-            // lblMotorInformativo
+            // label10
             // 
-            this.lblMotorInformativo.Text = resources.GetString("lblMotorInformativo.Text");
+            this.label10.Text = resources.GetString("lblMotorInformativo.Text");
             // 
             // btnCapturarPanoramicaIP
             // 
@@ -2652,7 +2666,7 @@ namespace ZenvaTro.OIC.Controles.Formularios.Rotinas
             // 
             // chkNumeracaoInacessivel
             // 
-            this.chkNumeracaoInacessivel.DataBindings.Add(new Binding("CheckState", this.bsLaudo, "NumeracaoInacessivel", true));
+            this.chkNumeracaoInacessivel.DataBindings.Add(new Binding("Checked", this.bsLaudo, "NumeracaoInacessivel", true));
             // 
             // lblReconhecimentoFacial
             // 
@@ -2662,9 +2676,9 @@ namespace ZenvaTro.OIC.Controles.Formularios.Rotinas
             // 
             this.tabReconhecimentoFacial.Size = new Size(730, 432);
             // 
-            // picRecFacialFim
+            // imgFim
             // 
-            this.picRecFacialFim.DataBindings.Add(new Binding("Image", this.bsInsp, "FotoFIm", true));
+            this.imgFim.DataBindings.Add(new Binding("Image", this.bsInsp, "FotoFIm", true));
             // 
             // lblMunicipioDestino
             // 
@@ -3422,6 +3436,36 @@ namespace ZenvaTro.OIC.Controles.Formularios.Rotinas
             this.FormClosing += new FormClosingEventHandler(this.FormCadastrarLaudoSP_FormClosing);
             this.FormClosed += new FormClosedEventHandler(this.FormCadastrarLaudoSP_FormClosed);
             this.Load += new EventHandler(this.FormCadastrarLaudoES_Load);
+            this.cmbMunicipioDestino.SelectedIndexChanged += new EventHandler(this.cmbMunicipioDestino_SelectedIndexChanged);
+            this.btnSemMotor.Click += new EventHandler(this.btnSemMotor_Click);
+            this.btnAnexarMotor.Click += new EventHandler(this.btnAnexarMotor_Click);
+            this.btnAnexarChassi.Click += new EventHandler(this.btnAnexarChassi_Click);
+            this.btnAnexarCNH.Click += new EventHandler(this.btnAnexarCNH_Click);
+            this.btnAnexarCRLV.Click += new EventHandler(this.btnAnexarCRLV_Click);
+            this.btnAnexarHodometro.Click += new EventHandler(this.btnAnexarHodometro_Click);
+            this.btnAnexarEtiqueta.Click += new EventHandler(this.btnAnexarEtiqueta_Click);
+            this.btnSemEtiqueta.Click += new EventHandler(this.btnSemEtiqueta_Click);
+            this.btnSemHodometro.Click += new EventHandler(this.btnSemHodometro_Click);
+            // 
+            // the base's controls in the ES layout: its ES fields (hidden there) are shown, those of
+            // the other states hidden, and the app's photo button sits in the import panel
+            // 
+            this.grpVeiculo.Controls.Add(this.lblRenavam);
+            this.pnlImportarFotosApp.Controls.Add(this.btnBuscarInspecaoMovel);
+            foreach (Control controle in new Control[] { this.rbtTransferenciaFixa, this.lblPlaca, this.lblRenavam, this.txtRenavam,
+                this.lblCambio, this.txtCambio, this.label4lblEixos, this.txtEixos, this.lblUF, this.txtUF, this.lblRTB, this.txtRTB,
+                this.lblLacre, this.lblOS, this.lblAutenticadoEdocs, this.pnlImportarFotosApp })
+                controle.Visible = true;
+            foreach (Control controle in new Control[] { this.lblProprietario, this.txtProprietario, this.lblCPFCNPJProprietario,
+                this.txtCPFCNPJProprietario, this.mskRenavam, this.rbtTransferenciaEstadual, this.rbtTransferenciaInterEstadual,
+                this.rbtMeraVerificacao, this.rbtMeraVerificacaoSemMotor, this.rbtMunicipioSemECV, this.rbtPreparoParaLeilao,
+                this.rbtProcedimentosAdministrativos, this.rbtVistoriaPatioComercial, this.rbtVistoriaPatioPrivado,
+                this.rbtVistoriaPatioPublico, this.rbtVistoriaveiculoPesado, this.txtQtdCaracteresChassi, this.txtQtdCaracteresMotor,
+                this.pnlInformacoesLacre, this.planilhaTeste1 })
+                controle.Visible = false;
+            foreach (TabPage aba in new[] { this.tabFotosCompartimentoENumeroMotor, this.tabFotosChassiEtiqueta, this.tabFotosDianteiraETraseira,
+                this.tabFotosCRVDocumentoSolicitanteCRLV, this.tabFotosPneus, this.tabFotosEstepeTriangulo })
+                this.tbFotos.TabPages.Remove(aba);
             this.tabVistoria.ResumeLayout(false);
             this.grpInspecao.ResumeLayout(false);
             this.grpInspecao.PerformLayout();
@@ -3439,7 +3483,7 @@ namespace ZenvaTro.OIC.Controles.Formularios.Rotinas
             this.pnlRequisitos.ResumeLayout(false);
             this.pnlRequisitos.PerformLayout();
             ((ISupportInitialize)(this.pctRelogio)).EndInit();
-            this.pnlMotor.ResumeLayout(false);
+            this.panel1.ResumeLayout(false);
             this.grpOrdemServico.ResumeLayout(false);
             this.grpOrdemServico.PerformLayout();
             ((ISupportInitialize)(this.picCRLV)).EndInit();
@@ -3455,14 +3499,14 @@ namespace ZenvaTro.OIC.Controles.Formularios.Rotinas
             ((ISupportInitialize)(this.picEtiquetasIdentificacao)).EndInit();
             ((ISupportInitialize)(this.picCNH)).EndInit();
             this.tabLocalizacao.ResumeLayout(false);
-            this.pnlChassi.ResumeLayout(false);
+            this.panel2.ResumeLayout(false);
             this.tabFotosAplicativo.ResumeLayout(false);
             this.tbFotos.ResumeLayout(false);
             this.pnlImportarFotosApp.ResumeLayout(false);
             this.pnlImportarFotosApp.PerformLayout();
-            this.pnlEtiquetasIdentificacao.ResumeLayout(false);
-            this.pnlHodometro.ResumeLayout(false);
-            this.pnlLacre.ResumeLayout(false);
+            this.panel6.ResumeLayout(false);
+            this.panel5.ResumeLayout(false);
+            this.panel4.ResumeLayout(false);
             this.tabFotosDocumentos.ResumeLayout(false);
             this.tabFotosDocumentos.PerformLayout();
             this.tabFotosVeiculo.ResumeLayout(false);
@@ -3470,18 +3514,18 @@ namespace ZenvaTro.OIC.Controles.Formularios.Rotinas
             ((ISupportInitialize)(this.picDianteiraApp)).EndInit();
             this.tabReconhecimentoFacial.ResumeLayout(false);
             this.tabReconhecimentoFacial.PerformLayout();
-            ((ISupportInitialize)(this.picRecFacialFim)).EndInit();
-            this.grpRecFacialHistorico.ResumeLayout(false);
-            ((ISupportInitialize)(this.picRecFacialHistorico06)).EndInit();
-            ((ISupportInitialize)(this.picRecFacialHistorico04)).EndInit();
-            ((ISupportInitialize)(this.picRecFacialHistorico05)).EndInit();
-            ((ISupportInitialize)(this.picRecFacialHistorico03)).EndInit();
-            ((ISupportInitialize)(this.picRecFacialHistorico02)).EndInit();
-            ((ISupportInitialize)(this.picRecFacialHistorico01)).EndInit();
-            ((ISupportInitialize)(this.picRecFacialHistorico10)).EndInit();
-            ((ISupportInitialize)(this.picRecFacialHistorico08)).EndInit();
-            ((ISupportInitialize)(this.picRecFacialHistorico09)).EndInit();
-            ((ISupportInitialize)(this.picRecFacialHistorico07)).EndInit();
+            ((ISupportInitialize)(this.imgFim)).EndInit();
+            this.gbxHistorico.ResumeLayout(false);
+            ((ISupportInitialize)(this.his6)).EndInit();
+            ((ISupportInitialize)(this.his4)).EndInit();
+            ((ISupportInitialize)(this.his5)).EndInit();
+            ((ISupportInitialize)(this.his3)).EndInit();
+            ((ISupportInitialize)(this.his2)).EndInit();
+            ((ISupportInitialize)(this.his1)).EndInit();
+            ((ISupportInitialize)(this.his10)).EndInit();
+            ((ISupportInitialize)(this.his8)).EndInit();
+            ((ISupportInitialize)(this.his9)).EndInit();
+            ((ISupportInitialize)(this.his7)).EndInit();
             ((ISupportInitialize)(this.wmpVideo)).EndInit();
             this.tabVideo.ResumeLayout(false);
             this.tabVideo.PerformLayout();

@@ -6,7 +6,6 @@ using System.Xml.Serialization;
 using ZenvaTro.OIC.Controles.Formularios.Autenticacao;
 using ZenvaTro.OIC.Controles.Dialogos;
 using ZenvaTro.OIC.Negocio.Controle;
-using ZenvaTro.OIC.Negocio.Modelo;
 using ZenvaTro.OIC.Negocio.RefZALDENEX;
 
 namespace ZenvaTro.OIC.Controles.Formularios.Rotinas
