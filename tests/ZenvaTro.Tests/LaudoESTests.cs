@@ -163,6 +163,38 @@ namespace ZenvaTro.Tests
             Assert.True(File.Exists(Path.Combine(pasta, string.Format("LaudoES-{0}-{1}.pdf", laudo.CodigoInspecao, laudo.NumeroLaudo))));
         }
 
+        [Fact]
+        public void PainelListaORascunhoNoPrazoEApagaOVencido()
+        {
+            // Two drafts of a fixed inspection saved locally: one within the deadline the server
+            // gives, one past it.
+            int prazo = TratadorInspecaoMovel.ObtemPrazoLimite(dispositivo.Empresa.Codigo).Max();
+            string noPrazo = Rascunho(DateTime.Now.AddMinutes(-5)), vencido = Rascunho(DateTime.Now.AddMinutes(-prazo - 5));
+            using (var painel = Painel())
+            {
+                var lista = Janelas.Controle<ListView>(painel, "listaMovimentos");
+                Assert.True(Janelas.Esperar(() => lista.Items.ContainsKey(noPrazo) && !lista.Items.ContainsKey(vencido)), "A lista não mostrou só o rascunho no prazo.");
+                painel.Close();
+            }
+            Assert.False(File.Exists(Path.Combine(TratadorConfiguracao.ObterPastaMovimentos(), vencido + ".xml")));
+            Assert.True(File.Exists(Path.Combine(TratadorConfiguracao.ObterPastaMovimentos(), noPrazo + ".xml")));
+            new TratadorMovimentosPainel().Excluir(new ZenvaTro.OIC.Negocio.Dominio.MovimentoPainel { Codigo = noPrazo });
+        }
+
+        /// <summary>
+        /// A draft as "Salvar Localmente" leaves it: the report in the drafts folder and its capture
+        /// for the panel.
+        /// </summary>
+        string Rascunho(DateTime captura)
+        {
+            var laudo = new InspecaoLaudoES { TipoInspecaoMovel = (int)Ambiente.DadosBasicosES.Modalidades.Fixa.Id, DataHoraCaptura = captura };
+            laudo.Laudo.Placa = Placa;
+            laudo.Laudo.DataInspecao = captura;
+            laudo.Laudo.ItensMarcados = new ItemChecklistES[0];
+            laudo.SalvarLocalmente();
+            return laudo.Codigo;
+        }
+
         static SaidaLaudoES[] Laudos()
         {
             return TratadorLaudoES.Listar(Placa, null, string.Empty, DateTime.Today.AddDays(-1), DateTime.Today.AddDays(1));

@@ -16,7 +16,9 @@ namespace ZenvaTro.OIC.Negocio.Util
     {
         private static IEnumerable<X509Certificate2> EncontraCertificado(StoreLocation storeloc, Func<X509Certificate2, bool> fcomparacao)
         {
-            var store = new X509Store(storeloc);
+            // The personal store by its name: the default "MY" is another folder under Mono, where
+            // store names are case-sensitive.
+            var store = new X509Store(StoreName.My, storeloc);
             store.Open(OpenFlags.OpenExistingOnly);
             // The result is materialized here so the filter runs while the store is still open.
             return store.Certificates.Cast<X509Certificate2>().Where(fcomparacao).ToList();

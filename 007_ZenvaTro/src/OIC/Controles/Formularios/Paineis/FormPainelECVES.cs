@@ -57,8 +57,10 @@ namespace ZenvaTro.OIC.Controles.Formularios.Paineis
 
         private void FormPainelECVES_Load(object sender, System.EventArgs e)
         {            
-            Inicializa();
+            // The deadlines come first: Inicializa lists the saved drafts, and each one is checked
+            // against them.
             prazoLimite = TratadorInspecaoMovel.ObtemPrazoLimite(Dispositivo.Empresa.Codigo);
+            Inicializa();
             this.Text = ZenvaTro.OIC.Negocio.Util.ComputadorHelper.TituloModulo + " - " + ComputadorHelper.Versao;
 
             // These menu entries are built at runtime rather than in InitializeComponent, so they
