@@ -20,6 +20,13 @@ namespace ZenvaTro.Tests
         public const string SP = "ZLD-SP-0001-TESTE", MS = "ZLD-MS-0002-TESTE", MG = "ZLD-MG-0003-TESTE", ES = "ZLD-ES-0004-TESTE";
         public const string Cpf = "52998224725", Senha = "teste123";
 
+        /// <summary>
+        /// The stand-in server's seeded finger of the seeded user, who is also the inspector of the
+        /// seeded mobile inspections.
+        /// </summary>
+        public static readonly string DigitalSemeada = Path.GetFullPath(Path.Combine(Path.GetDirectoryName(typeof(Ambiente).Assembly.Location),
+            "..", "..", "..", "..", "..", "stubs", "ZALDENEX", "digital.png"));
+
         public static readonly SaidaDadosBasicosOIC DadosBasicos;
         public static readonly SaidaDadosBasicosOICES DadosBasicosES;
 

@@ -35,10 +35,8 @@ namespace ZenvaTro.Tests
         {
             dispositivo = Ambiente.Usar(Ambiente.ES);
             Ambiente.Logar();
-            // The reader stand-in hands over this image as the inspector's finger.
-            string dedo = Path.GetFullPath("dedo-es.png");
-            using (var imagem = new Bitmap(40, 50)) imagem.Save(dedo, ImageFormat.Png);
-            Environment.SetEnvironmentVariable(Leitor, dedo);
+            // The reader stand-in hands over the seeded user's finger, the inspector's.
+            Environment.SetEnvironmentVariable(Leitor, Ambiente.DigitalSemeada);
         }
 
         public void Dispose()

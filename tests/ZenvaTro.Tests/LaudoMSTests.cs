@@ -21,13 +21,6 @@ namespace ZenvaTro.Tests
     [Collection("Servidor")]
     public class LaudoMSTests
     {
-        /// <summary>
-        /// The stand-in server's seeded finger of the seeded user, who is the inspector of the
-        /// seeded mobile inspections.
-        /// </summary>
-        static readonly string DigitalSemeada = Path.GetFullPath(Path.Combine(Path.GetDirectoryName(typeof(LaudoMSTests).Assembly.Location),
-            "..", "..", "..", "..", "..", "stubs", "ZALDENEX", "digital.png"));
-
         [Fact]
         public void LaudoImportadoEEnviado_EmitidoNaConsultaComPDF()
         {
@@ -83,12 +76,14 @@ namespace ZenvaTro.Tests
                 mensagens.Clear();
                 string pasta = Directory.CreateDirectory(Path.GetFullPath("laudos-ms-" + Guid.NewGuid().ToString("N"))).FullName;
                 string variavel = Environment.GetEnvironmentVariable("LEITOR_DIGITAL_IMAGEM");
-                Environment.SetEnvironmentVariable("LEITOR_DIGITAL_IMAGEM", DigitalSemeada);
+                Environment.SetEnvironmentVariable("LEITOR_DIGITAL_IMAGEM", Ambiente.DigitalSemeada);
                 try
                 {
                     Janelas.Quando<FormRelatorioLaudoMS>(consulta =>
                     {
                         Janelas.Controle<MaskedTextBox>(consulta, "mskPlaca").Text = "HTX4F56";
+                        // The inspection ended half an hour before the stand-in started, maybe yesterday.
+                        Janelas.Controle<DateTimePicker>(consulta, "dtpInspecaoInicio").Value = DateTime.Today.AddDays(-1);
                         Janelas.Controle<Button>(consulta, "btnPesquisar").PerformClick();
                         var grade = Janelas.Controle<DataGridView>(consulta, "gridMestre");
                         grade[0, 0].Value = true;
@@ -121,6 +116,15 @@ namespace ZenvaTro.Tests
             {
                 Assert.IsType<FormPainelECVMS>(painel);
                 painel.Show();
+                // Rotinas > Novo Laudo opens an empty MS report.
+                string novo = null;
+                Janelas.Quando<FormCadastrarLaudoMS>(laudo =>
+                {
+                    novo = Janelas.Controle<Label>(laudo, "lblIdentificacao").Text;
+                    laudo.DialogResult = DialogResult.Cancel;
+                });
+                ((ToolStripMenuItem)Janelas.Campo(painel, "mnuOperacoes")).DropDownItems["mnuNovoLaudo"].PerformClick();
+                Assert.Equal("-------", novo);
                 Janelas.Quando<FormRelatorioInspecaoMovel>(f => InspecaoMovelTests.Escolher(f, "HTX4F56"));
                 Janelas.Quando<FormCadastrarLaudoMS>(laudo =>
                 {

@@ -53,6 +53,9 @@ namespace ZenvaTro.OIC.Controles
 
             SaidaParametro parametro = TratadorParametro.ObterParametro(offLine);
             SaidaDadosBasicosOIC dadosBasicos = TratadorDadosBasicos.ObterDadosBasicos(offLine, dispositivo.CodigoDadosBasicos);
+            // Every report also reads its modalities from the ES catalog (InspecaoLaudo.Dispositivo),
+            // so both catalogs are kept locally whatever the state.
+            SaidaDadosBasicosOICES dadosBasicosES = TratadorDadosBasicos.ObterDadosBasicosES(offLine, dispositivo.CodigoDadosBasicos);
             // O dispositivo não traz código de tema: 1 é o tema padrão (ZenvaTro).
             Tema.Instancia.AplicarTema(1, dispositivo.Empresa.Nome);
 
@@ -63,8 +66,7 @@ namespace ZenvaTro.OIC.Controles
             painel.Dispositivo = dispositivo;
             painel.Parametro = parametro;
             painel.DadosBasicos = dadosBasicos;
-            if (dispositivo.Empresa.UFCidade == "ES")
-                painel.DadosBasicosES = TratadorDadosBasicos.ObterDadosBasicosES(offLine, dispositivo.CodigoDadosBasicos);
+            painel.DadosBasicosES = dadosBasicosES;
             painel.OffLine = offLine;
             return painel;
         }

@@ -2678,7 +2678,7 @@ namespace ZenvaTro.OIC.Controles.Formularios.Rotinas
             // 
             // imgFim
             // 
-            this.imgFim.DataBindings.Add(new Binding("Image", this.bsInsp, "FotoFIm", true));
+            this.imgFim.DataBindings.Add(new Binding("Image", this.bsInsp, "FotoFim", true));
             // 
             // lblMunicipioDestino
             // 

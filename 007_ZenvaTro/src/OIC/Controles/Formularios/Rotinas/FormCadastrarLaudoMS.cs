@@ -2416,7 +2416,7 @@ namespace ZenvaTro.OIC.Controles.Formularios.Rotinas
             // 
             // imgFim
             // 
-            imgFim.DataBindings.Add(new Binding("Image", bsInsp, "FotoFIm", true));
+            imgFim.DataBindings.Add(new Binding("Image", bsInsp, "FotoFim", true));
             // 
             // lblMunicipioDestino
             // 
