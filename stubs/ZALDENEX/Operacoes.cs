@@ -337,6 +337,13 @@ namespace ZALDENEX.Substituto
             return Ok(new SaidaOfListOfSaidaPainelMS { Valor = lista });
         }
 
+        // The analysis desk's notes on an MS inspection's photos (the tyres, item 35): this server
+        // has no analysis desk, so an inspection has none.
+        public SaidaOfListOfInspecaoMovelFotoItemAnalise ListarInspecaoMovelFotoItemAnalise(EntradaListarItemAnalise e)
+        {
+            return Ok(new SaidaOfListOfInspecaoMovelFotoItemAnalise { Valor = new List<InspecaoMovelFotoItemAnalise>() });
+        }
+
         public SaidaOfArrayOfByte ObterBinario(EntradaOfInt32 e)
         {
             byte[] b;

@@ -71,6 +71,19 @@ namespace ZenvaTro.Tests
                 Assert.Equal(12, fotos);
                 Assert.Equal(new[] { "Laudo enviado para a Mesa de Análise com sucesso!" }, mensagens);
 
+                // The sent report shows on the panel as released for emission, and opens again.
+                var lista = painel.listaMovimentos;
+                Assert.True(Janelas.Esperar(() => lista.Groups[2].Items.Cast<ListViewItem>().Any(i => i.Text.Contains("HTX4F56"))), "O laudo enviado não apareceu no painel.");
+                string reaberto = null;
+                Janelas.Quando<FormCadastrarLaudoMS>(laudo =>
+                {
+                    reaberto = Janelas.Controle<Label>(laudo, "lblIdentificacao").Text;
+                    laudo.DialogResult = DialogResult.Cancel;
+                });
+                lista.Groups[2].Items.Cast<ListViewItem>().First(i => i.Text.Contains("HTX4F56")).Selected = true;
+                typeof(Control).GetMethod("OnDoubleClick", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic).Invoke(lista, new object[] { EventArgs.Empty });
+                Assert.Equal("HTX4F56", reaberto);
+
                 // Relatórios > Consultar Laudo: found by the plate, emitted with the inspector's
                 // finger (the seeded user's) and exported as PDF.
                 mensagens.Clear();

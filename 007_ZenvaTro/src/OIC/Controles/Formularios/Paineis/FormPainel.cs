@@ -742,8 +742,8 @@ namespace ZenvaTro.OIC.Controles.Formularios.Paineis
                 TratadorMovimentosPainel tmt = new TratadorMovimentosPainel();
                 tmt.Excluir(m);
                 RemoverItem(m);
+                ExcluirMovimentoZALDENEX(m);
             }
-            ExcluirMovimentoZALDENEX(m);
         }
 
         protected virtual void ExcluirMovimentoZALDENEX(MovimentoPainel mov)
