@@ -33,6 +33,9 @@ namespace ZALDENEX.Substituto
         public VeiculoCadastrado[] Veiculos = new VeiculoCadastrado[0];
         public AvisoCadastrado[] Avisos = new AvisoCadastrado[0];
         public InspecaoMovelCadastrada[] InspecoesMoveis = new InspecaoMovelCadastrada[0];
+        // The photo tabs the SP report form shows per DETRAN-SP modality (Modalidade.Id is the
+        // report's service code), by tab name.
+        public ZenvaTro.OIC.Negocio.Dominio.TabFotoModalidade[] TabsFotoModalidade = new ZenvaTro.OIC.Negocio.Dominio.TabFotoModalidade[0];
         // Report credits each company starts with, and the fee per report.
         public int SaldoLaudosInicial = 50;
         public decimal Taxa = 0m;

@@ -718,6 +718,19 @@ namespace ZALDENEX.Substituto
         {
             var l = LaudoPorNumero("SP", e.Valor);
             if (l == null) return Erro<SaidaOfArrayOfByte>("Laudo SP nº " + e.Valor + " não encontrado.");
+            return Ok(new SaidaOfArrayOfByte { Valor = AnexoSP(l) });
+        }
+
+        // The same annex, asked by the report's inspection code.
+        public SaidaOfArrayOfByte ObterLaudoAnexoSP2(EntradaOfInt32 e)
+        {
+            var l = LaudoPorCodigo("SP", e.Valor);
+            if (l == null) return Erro<SaidaOfArrayOfByte>("Laudo SP " + e.Valor + " não encontrado.");
+            return Ok(new SaidaOfArrayOfByte { Valor = AnexoSP(l) });
+        }
+
+        static byte[] AnexoSP(LaudoGuardado l)
+        {
             var linhas = new List<string> { "Placa: " + l.Placa, "Código da inspeção: " + l.Codigo, "Fotos recebidas:" };
             foreach (var p in typeof(EntradaGravarLaudoExpress).GetProperties().Where(p => p.PropertyType == typeof(byte[])))
             {
@@ -725,7 +738,52 @@ namespace ZALDENEX.Substituto
                 if (b != null && b.Length > 0) linhas.Add("  " + p.Name + " (" + b.Length + " bytes)");
             }
             linhas.Add("Itens do checklist apontados: " + (l.Entrada.Condicoes == null ? 0 : l.Entrada.Condicoes.Length));
-            return Ok(new SaidaOfArrayOfByte { Valor = Pdf.Gerar("Anexo do laudo SP nº " + l.NumeroLaudo, linhas) });
+            return Pdf.Gerar("Anexo do laudo SP nº " + l.NumeroLaudo, linhas);
+        }
+
+        // ---------------------------------------------------------------- SP report form
+
+        public SaidaOfListOfTabFotoModalidade ListarTabFotoModalidadeDetran(BaseEntrada e)
+        {
+            return Ok(new SaidaOfListOfTabFotoModalidade { Valor = dados.TabsFotoModalidade.ToList() });
+        }
+
+        // The DETRAN-SP make/model table: the makes/models of the vehicles held ("MAKE/MODEL"),
+        // those containing the filter (an empty filter lists all).
+        public SaidaOfListarMarcaModeloResult ListarMarcaModelo(EntradaOfString e)
+        {
+            string filtro = (e.Valor ?? "").Trim().ToUpperInvariant();
+            var marcas = dados.Veiculos.Where(v => (v.MarcaModelo ?? "").ToUpperInvariant().Contains(filtro))
+                .GroupBy(v => v.CodigoMarcaModelo).Select(g => new { g.Key, Partes = g.First().MarcaModelo.Split(new[] { '/' }, 2) })
+                .Select(m => new Marca { Codigo = m.Key, CodigoSpecified = true, DescricaoMarca = m.Partes[0], DescricaoModelo = m.Partes.Length > 1 ? m.Partes[1] : "" });
+            return Ok(new SaidaOfListarMarcaModeloResult { Valor = new ListarMarcaModeloResult { Marcas = marcas.ToArray() } });
+        }
+
+        // The inspection's video, as the app sent it.
+        public SaidaOfArrayOfSaidaVideo ObterListaInspecaoMovelVideo(EntradaOfInt32 e)
+        {
+            var i = InspecaoMovel(e.Valor);
+            if (i == null) return Erro<SaidaOfArrayOfSaidaVideo>("Inspeção móvel " + e.Valor + " não encontrada.");
+            var videos = i.Inspecao.Video == null ? new SaidaVideo[0] : new[] { new SaidaVideo { Video = i.Inspecao.Video } };
+            return Ok(new SaidaOfArrayOfSaidaVideo { Valor = videos });
+        }
+
+        // The inspector's face photographed at the end of the inspection (none: null).
+        public SaidaOfArrayOfByte ObterFotoInspecaoMovelFaceFim(EntradaOfInt32 e)
+        {
+            var i = InspecaoMovel(e.Valor);
+            if (i == null) return Erro<SaidaOfArrayOfByte>("Inspeção móvel " + e.Valor + " não encontrada.");
+            return Ok(new SaidaOfArrayOfByte { Valor = i.Inspecao.FaceFimVistoria });
+        }
+
+        // An inspector's earlier end-of-inspection faces, newest first, ten at most.
+        public SaidaOfListOfArrayOfByte ListarHistFotosRecFacial(EntradaOfInt64 e)
+        {
+            string cpf = SoDigitos(e.Valor.ToString(CultureInfo.InvariantCulture)).PadLeft(11, '0');
+            var faces = estado.InspecoesMoveis.Select(x => x.Inspecao)
+                .Where(x => SoDigitos(x.LoginUsuario) == cpf && x.FaceFimVistoria != null)
+                .OrderByDescending(x => x.DataHora).Take(10).Select(x => x.FaceFimVistoria).ToList();
+            return Ok(new SaidaOfListOfArrayOfByte { Valor = faces });
         }
 
         // ---------------------------------------------------------------- MS

@@ -10,6 +10,8 @@ namespace LaudoSpHtml.Dominio
 
         AprovadoComApontamentos = 2,
 
+        AprovadoComAlerta = AprovadoComApontamentos,
+
         Reprovado = 3
     }
 }

@@ -147,7 +147,7 @@ namespace ZenvaTro.OIC.Negocio.Controle
         /// kept group is a new object holding just the matching items, and a null servico matches
         /// only null CodigoServicoDETRANSP.
         /// </summary>
-        public static List<SaidaGrupoVistoria> BuscarTodosTipoVeiculoSP(SaidaDadosBasicosOIC dadosBasicos, SaidaTipoVeiculo tipo, int? servico)
+        public static List<SaidaGrupoVistoria> BuscarTodosTipoVeiculoSP(this SaidaDadosBasicosOIC dadosBasicos, SaidaTipoVeiculo tipo, int? servico)
         {
             return dadosBasicos.GruposVistoria
                                .Select(grupo => new

@@ -206,6 +206,8 @@ namespace ZenvaTro.OIC.Negocio.RefZALDENEX {
         
         private bool usaRunFlatField;
         
+        private System.Nullable<int> codigoMesaAnaliseField;
+        
         public int CodigoInspecao {
             get {
                 return this.codigoInspecaoField;
@@ -1105,6 +1107,16 @@ namespace ZenvaTro.OIC.Negocio.RefZALDENEX {
             }
             set {
                 this.usaRunFlatField = value;
+            }
+        }
+        
+        [System.Xml.Serialization.XmlElementAttribute(IsNullable=true)]
+        public System.Nullable<int> CodigoMesaAnalise {
+            get {
+                return this.codigoMesaAnaliseField;
+            }
+            set {
+                this.codigoMesaAnaliseField = value;
             }
         }
     }

@@ -2258,6 +2258,8 @@ namespace ZenvaTro.OIC.Negocio.RefZALDENEX {
         
         private string guidField;
         
+        private System.Nullable<int> codBinarioBiometriaInspecaoField;
+        
         /// <remarks/>
         public int Codigo {
             get {
@@ -2295,6 +2297,17 @@ namespace ZenvaTro.OIC.Negocio.RefZALDENEX {
             }
             set {
                 this.guidField = value;
+            }
+        }
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlElementAttribute(IsNullable=true)]
+        public System.Nullable<int> CodBinarioBiometriaInspecao {
+            get {
+                return this.codBinarioBiometriaInspecaoField;
+            }
+            set {
+                this.codBinarioBiometriaInspecaoField = value;
             }
         }
     }
@@ -4356,6 +4369,30 @@ namespace ZenvaTro.OIC.Negocio.RefZALDENEX {
     [System.ComponentModel.DesignerCategoryAttribute("code")]
     [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://www.zenvatro.com.br/wsoic")]
     public partial class ConsultarResultadoAnalise {
+        
+        private string empresaVistoriaCnpjField;
+        
+        private string identificadorVistoriaField;
+        
+        /// <remarks/>
+        public string EmpresaVistoriaCnpj {
+            get {
+                return this.empresaVistoriaCnpjField;
+            }
+            set {
+                this.empresaVistoriaCnpjField = value;
+            }
+        }
+        
+        /// <remarks/>
+        public string IdentificadorVistoria {
+            get {
+                return this.identificadorVistoriaField;
+            }
+            set {
+                this.identificadorVistoriaField = value;
+            }
+        }
     }
     
     /// <remarks/>
@@ -4365,6 +4402,75 @@ namespace ZenvaTro.OIC.Negocio.RefZALDENEX {
     [System.ComponentModel.DesignerCategoryAttribute("code")]
     [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://www.zenvatro.com.br/wsoic")]
     public partial class RetornoReconhecimentoFacialOfRetornoEnviarVistoriaAnalise {
+        
+        private RetornoEnviarVistoriaAnalise conteudoField;
+        
+        private string mensagemField;
+        
+        /// <remarks/>
+        public RetornoEnviarVistoriaAnalise Conteudo {
+            get {
+                return this.conteudoField;
+            }
+            set {
+                this.conteudoField = value;
+            }
+        }
+        
+        /// <remarks/>
+        public string Mensagem {
+            get {
+                return this.mensagemField;
+            }
+            set {
+                this.mensagemField = value;
+            }
+        }
+    }
+    
+    /// <remarks/>
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Xml", "4.8.4161.0")]
+    [System.SerializableAttribute()]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.DesignerCategoryAttribute("code")]
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://www.zenvatro.com.br/wsoic")]
+    public partial class RetornoEnviarVistoriaAnalise {
+        
+        private int idField;
+        
+        private System.DateTime dataInsercaoField;
+        
+        private Opcao situacaoAnaliseField;
+        
+        /// <remarks/>
+        public int Id {
+            get {
+                return this.idField;
+            }
+            set {
+                this.idField = value;
+            }
+        }
+        
+        /// <remarks/>
+        public System.DateTime DataInsercao {
+            get {
+                return this.dataInsercaoField;
+            }
+            set {
+                this.dataInsercaoField = value;
+            }
+        }
+        
+        /// <remarks/>
+        public Opcao SituacaoAnalise {
+            get {
+                return this.situacaoAnaliseField;
+            }
+            set {
+                this.situacaoAnaliseField = value;
+            }
+        }
     }
     
     /// <remarks/>

@@ -693,6 +693,8 @@ namespace ZenvaTro.OIC.Negocio.RefZALDENEX {
         
         private bool obterPodeAnalisarProcedeField;
         
+        private bool obterPodeAcessarMesaAnaliseField;
+        
         private bool sempreSolicitarPastaSalvarPDFField;
         
         private bool imprimirAnexoLaudoSPField;
@@ -894,6 +896,16 @@ namespace ZenvaTro.OIC.Negocio.RefZALDENEX {
             }
             set {
                 this.obterPodeAnalisarProcedeField = value;
+            }
+        }
+        
+        /// <remarks/>
+        public bool ObterPodeAcessarMesaAnalise {
+            get {
+                return this.obterPodeAcessarMesaAnaliseField;
+            }
+            set {
+                this.obterPodeAcessarMesaAnaliseField = value;
             }
         }
         

@@ -53,6 +53,9 @@ namespace ZenvaTro.OIC.Controles
 
             SaidaParametro parametro = TratadorParametro.ObterParametro(offLine);
             SaidaDadosBasicosOIC dadosBasicos = TratadorDadosBasicos.ObterDadosBasicos(offLine, dispositivo.CodigoDadosBasicos);
+            // Every report reads the modalities of the ES catalog from the local cache
+            // (InspecaoLaudo.Dispositivo), whatever the company's state.
+            TratadorDadosBasicos.ObterDadosBasicosES(offLine, dispositivo.CodigoDadosBasicos);
             // O dispositivo não traz código de tema: 1 é o tema padrão (ZenvaTro).
             Tema.Instancia.AplicarTema(1, dispositivo.Empresa.Nome);
 
@@ -77,6 +80,8 @@ namespace ZenvaTro.OIC.Controles
             {
                 case "MS":
                     return new FormPainelECVMS();
+                case "SP":
+                    return new FormPainelECVSP();
                 default:
                     var painel = new FormPainel();
                     painel.Load += delegate { painel.Inicializa(); };

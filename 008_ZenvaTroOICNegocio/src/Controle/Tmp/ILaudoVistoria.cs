@@ -81,6 +81,8 @@ namespace ZenvaTro.OIC.Negocio.Controle.Tmp
 
         string Motor { get; set; }
 
+        bool NumeracaoInacessivel { get; set; }
+
         int NumeroOSIntegracao { get; set; }
 
         string Observacao { get; set; }

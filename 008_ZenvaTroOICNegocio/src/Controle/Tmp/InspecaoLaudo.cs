@@ -105,6 +105,12 @@ namespace ZenvaTro.OIC.Negocio.Controle.Tmp
 
 		public byte[] FotoPanoramicaFixa { get; set; }
 
+		/// <summary>
+		/// False while a panoramic photo of the inspection came without its image; a fixed
+		/// inspection cannot be sent then. With no such photo there is nothing missing.
+		/// </summary>
+		public bool FotoFixaLaudo { get; set; } = true;
+
 		public byte[] FotoInicio { get; set; }
 
 		public byte[] FotoFim { get; set; }

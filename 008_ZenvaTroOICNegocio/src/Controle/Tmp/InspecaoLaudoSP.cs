@@ -847,6 +847,14 @@ namespace ZenvaTro.OIC.Negocio.Controle.Tmp
         }
 
         /// <summary>
+        /// The photo of the category as an image; null when ObterFotoLaudo finds none.
+        /// </summary>
+        public System.Drawing.Image ObterImagemLaudo(CategoriaInspecaoMovelFoto categoria)
+        {
+            return ObterFotoLaudo(categoria)?.Imagem;
+        }
+
+        /// <summary>
         /// The category must already exist in both Laudo.Fotos and Imagens. Otherwise
         /// FirstOrDefault gives null and the assignment throws.
         /// </summary>

@@ -305,6 +305,9 @@ namespace ZenvaTro.OIC.Negocio.Dominio.InspecoesMoveis
         VISVidroLateralDireito = 380,
         VISVidroLateralEsquerdo = 381,
         VISVidroTraseiro = 382,
+        ChassiCabine = 383,
+        DeliveryCompartimento = 384,
+        DeliveryFrenteDireita = 385,
     }
 
     /// <summary>

@@ -6,10 +6,10 @@ using System.Linq;
 using System.Windows.Forms;
 using ZALDENEX.Comum.Negocio.Dominio;
 using ZenvaTro.OIC.Controles.Dialogos;
-using ZenvaTro.OIC.Controles.Formularios.Utils;
 using ZenvaTro.OIC.Negocio.Controle;
 using ZenvaTro.OIC.Negocio.RefZALDENEX;
 using ZenvaTro.ZALDENEX.Negocio.Dominio.NumeroPlaca;
+using NumeroPlaca = ZenvaTro.ZALDENEX.Negocio.Dominio.NumeroPlaca.NumeroPlaca;
 
 namespace ZenvaTro.OIC.Controles.Formularios.Relatorios
 {

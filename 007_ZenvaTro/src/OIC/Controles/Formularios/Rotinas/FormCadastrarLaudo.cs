@@ -65,6 +65,7 @@ namespace ZenvaTro.OIC.Controles.Formularios.Rotinas
         public FormCadastrarLaudo()
         {
             InitializeComponent();
+            InitializeComponentSP();
         }
 
         #region Steps each state form overrides

@@ -4,33 +4,20 @@ using System.Data;
 using System.Drawing;
 using System.Linq;
 using System.Windows.Forms;
-using ZenvaTro.OIC.Controles.Caixinhas;
 using ZenvaTro.OIC.Controles.Controles;
 using ZenvaTro.OIC.Controles.Dialogos;
-using ZenvaTro.OIC.Controles.Formularios.Apoio;
-using ZenvaTro.OIC.Controles.Formularios.Forms.CadastrarAlarmes;
-using ZenvaTro.OIC.Controles.Formularios.Impressao;
 using ZenvaTro.OIC.Controles.Formularios.Util;
-using ZenvaTro.OIC.Controles.Helpers;
-using ZenvaTro.OIC.Controles.ItensLista;
 using ZenvaTro.OIC.Controles.Properties;
-using ZenvaTro.OIC.Controles.Util;
 using ZenvaTro.OIC.Negocio.Controle;
-using ZenvaTro.OIC.Negocio.Controle.Inspecao;
 using ZenvaTro.OIC.Negocio.Controle.Tmp;
 using ZenvaTro.OIC.Negocio.Dominio;
 using ZenvaTro.OIC.Negocio.Dominio.InspecoesMoveis;
-using ZenvaTro.OIC.Negocio.LaudoSp;
-using ZenvaTro.OIC.Negocio.LaudoSP.Laudo;
 using ZenvaTro.OIC.Negocio.RefZALDENEX;
 using ZenvaTro.OIC.Negocio.Util;
-using ZenvaTro.ZALDENEX.Negocio.Dominio.Consultas;
-using ZenvaTro.ZALDENEX.Negocio.Dominio.Laudos;
 using ZenvaTro.ZALDENEX.Negocio.Dominio.NumeroPlaca;
-using ZenvaTro.ZALDENEX.Negocio.Dominio.Observacao;
 using ZALDENEX.Comum.Negocio.Dominio;
-using ZenvaTro.ZALDENEX.Negocio.Dominio.Usuario;
-using ZenvaTro.ZALDENEX.Negocio.Util;
+using NumeroPlaca = ZenvaTro.ZALDENEX.Negocio.Dominio.NumeroPlaca.NumeroPlaca;
+using NumeroRENAVAM = ZALDENEX.Comum.Negocio.Dominio.NumeroRENAVAM;
 
 namespace ZenvaTro.OIC.Controles.Formularios.Rotinas
 {

@@ -14,9 +14,8 @@ using ZenvaTro.ZALDENEX.Negocio.Dominio;
 using ZenvaTro.ZALDENEX.Negocio.Dominio.NumeroPlaca;
 using ZALDENEX.Comum.Negocio.Dominio;
 using Quatedex = ZenvaTro.OIC.Negocio.Controle.Quatedex;
-using ZenvaTro.OIC.Controles.RefControles.Rotinas;
 using System.Threading;
-using LaudoSpHtml.Biometria;
+using NumeroPlaca = ZenvaTro.ZALDENEX.Negocio.Dominio.NumeroPlaca.NumeroPlaca;
 
 namespace ZenvaTro.OIC.Controles.Formularios.Rotinas
 {
@@ -244,7 +243,7 @@ namespace ZenvaTro.OIC.Controles.Formularios.Rotinas
             // removes it.
             if (mskChassiDelivery.Text.Length == 17)
             {
-                txtQtdChassiDelivery.Image = Controles.Properties.Resources.small_success;
+                txtQtdChassiDelivery.Image = Properties.Resources.small_success;
                 txtQtdChassiDelivery.Text = new string(' ', 6) + txtQtdCaracteresChassi.Text;
             }
             else
@@ -259,7 +258,7 @@ namespace ZenvaTro.OIC.Controles.Formularios.Rotinas
 
             if (mskNumChassi.Text.Length == 17)
             {
-                txtQtdNumChassi.Image = Controles.Properties.Resources.small_success;
+                txtQtdNumChassi.Image = Properties.Resources.small_success;
                 txtQtdNumChassi.Text = new string(' ', 6) + txtQtdCaracteresNumChassi.Text;
             }
             else
@@ -325,7 +324,7 @@ namespace ZenvaTro.OIC.Controles.Formularios.Rotinas
                     {
                         ExecutaMetodo("Enviando fotos do aplicativo", string.Empty, () =>
                         {
-                            ((InspecaoLaudo)_inspecaoSP).EnviarInspecaoMovel((Image)Controles.Properties.Resources.vistoria_movel);
+                            ((InspecaoLaudo)_inspecaoSP).EnviarInspecaoMovel((Image)Properties.Resources.vistoria_movel);
                         });
                     }
 
@@ -377,10 +376,11 @@ namespace ZenvaTro.OIC.Controles.Formularios.Rotinas
                                         // The checklist situation must be set before saving,
                                         // because the save builds the report from it.
                                         _inspecaoSP.SituacaoLaudoSP = ConverterParaLaudoSP(PopularSituacaoPlanilha());
-                                        ((InspecaoLaudo)_inspecaoSP).Laudo.CodigoMesaAnalise = _mesaAnalise?.Id;
+                                        _inspecaoSP.Laudo.CodigoMesaAnalise = _mesaAnalise?.Id;
                                         // The returned bytes are the report PDF. The form closes
                                         // only after the save and local storage succeed.
                                         byte[] arquivo = ((InspecaoLaudo)_inspecaoSP).SalvarZALDENEXComAnaliseProcede(_analiseProcede, true, null);
+                                        DebitarSaldo(((InspecaoLaudo)_inspecaoSP).Laudo.CPFVistoriador);
 
                                         SalvarLaudo(arquivo);
 

@@ -10,28 +10,17 @@ using System.Xml.Serialization;
 using AxWMPLib;
 using LaudoSpHtml.Dominio;
 using ZenvaTro.OIC.Controles.Dialogos;
-using ZenvaTro.OIC.Controles.Excecoes;
-using ZenvaTro.OIC.Controles.Formularios.Configuracoes;
-using ZenvaTro.OIC.Controles.Formularios.Configuracoes.Dispositivos;
-using ZenvaTro.OIC.Controles.Formularios.Configuracoes.Usuarios;
 using ZenvaTro.OIC.Controles.Formularios.Relatorios;
-using ZenvaTro.OIC.Controles.Format;
-using ZenvaTro.OIC.Controles.Jpeg;
-using ZenvaTro.OIC.Controles.Offline;
 using ZenvaTro.OIC.Controles.Properties;
-using ZenvaTro.OIC.Controles.Visualizar;
-using ZenvaTro.OIC.ControleMao.Dominio;
-using ZenvaTro.OIC.Negocio.Biometria.Dominio;
 using ZenvaTro.OIC.Negocio.Controle;
 using ZenvaTro.OIC.Negocio.Controle.Tmp;
-using ZenvaTro.OIC.Negocio.Dominio.Dispositivos;
 using ZenvaTro.OIC.Negocio.Dominio.InspecoesMoveis;
 using ZenvaTro.OIC.Negocio.RefZALDENEX;
 using ZenvaTro.ZALDENEX.Negocio.Dominio.NumeroPlaca;
-using ZenvaTro.ZALDENEX.Negocio.Dominio.Veiculo;
 using Application = System.Windows.Forms.Application;
 using ComboBox = System.Windows.Forms.ComboBox;
 using TextBox = System.Windows.Forms.TextBox;
+using NumeroPlaca = ZenvaTro.ZALDENEX.Negocio.Dominio.NumeroPlaca.NumeroPlaca;
 
 namespace ZenvaTro.OIC.Controles.Formularios.Rotinas
 {
@@ -59,7 +48,7 @@ namespace ZenvaTro.OIC.Controles.Formularios.Rotinas
                 CodigoSituacao = ConverterParaLaudoSP(PopularSituacaoPlanilha()),
                 DataInspecao = _inspecaoSP.Laudo.DataInspecao,
                 NumeroOSIntegracao = _inspecaoSP.Laudo.NumeroOSIntegracao,
-                CodAgendamento = _inspecaoSP.Laudo.CodAgendamento,
+                CodAgendamento = _inspecaoSP.CodAgendamento,
                 Proprietario = _inspecaoSP.Laudo.Proprietario,
                 CPFVistoriador = _inspecao.LoginUsuario,
                 VistoriadorNome = nomeUser,
@@ -93,7 +82,7 @@ namespace ZenvaTro.OIC.Controles.Formularios.Rotinas
                 RTB = _inspecaoSP.Laudo.RTB,
                 Remarcacao = _inspecaoSP.Laudo.Remarcacao,
                 KM = _inspecaoSP.Laudo.KM,
-                CidadeProprietario = _inspecaoSP.Laudo.CidadeProprietario,
+                CidadeProprietario = _inspecaoSP.Laudo.CidadeVeiculo,
                 TipoVistoriaNome = _inspecaoSP.EhVistoriaFixa ? "Fixa" : "Móvel",
                 TipoVistoriaId = _inspecaoSP.EhVistoriaFixa ? 1 : 2,
                 CPFCNPJ = _inspecaoSP.Laudo.CPFCNPJ,
@@ -356,7 +345,7 @@ namespace ZenvaTro.OIC.Controles.Formularios.Rotinas
         {
             // Only the seven-character format with letters in the first two positions counts as
             // Mercosul.
-            return _inspecaoSP.Laudo.Placa.Formato == NumeroPlaca.FormatoPlaca.Placa7CaracteresComLetrasNosDoisPrimeiros;
+            return ((NumeroPlaca)_inspecaoSP.Laudo.Placa).Formato == NumeroPlaca.FormatoPlaca.Placa7CaracteresComLetrasNosDoisPrimeiros;
         }
 
         private void PopularLacre()

@@ -7,16 +7,12 @@ using System.IO;
 using System.Linq;
 using System.Windows.Forms;
 using LaudoSpHtml;
-using ZenvaTro.OIC.Controles.Formularios.Formularios;
 using ZenvaTro.OIC.Negocio.Controle;
 using ZenvaTro.OIC.Negocio.Controle.Tmp;
-using ZenvaTro.OIC.Negocio.Dominio.Acesso;
 using ZenvaTro.OIC.Negocio.Dominio.InspecoesMoveis;
-using ZenvaTro.OIC.Negocio.Dominio.Vistorias;
 using ZenvaTro.OIC.Negocio.RefZALDENEX;
 using ZenvaTro.OIC.Negocio.Util;
 using ZenvaTro.OIC.Negocio.Util.Exceptions;
-using ZenvaTro.OIC.Util;
 
 namespace ZenvaTro.OIC.Controles.Formularios.Rotinas
 {
@@ -533,7 +529,7 @@ namespace ZenvaTro.OIC.Controles.Formularios.Rotinas
         private void DescarregarAtributos()
         {
             // Array.Clear sets every element to null but keeps the array and its length.
-            if (_inspecao.Laudo.Fotos != null) Array.Clear(_inspecaoSP.Laudo.Fotos, 0, _inspecaoSP.Laudo.Fotos.Length);
+            if (_inspecaoSP.Laudo.Fotos != null) Array.Clear(_inspecaoSP.Laudo.Fotos, 0, _inspecaoSP.Laudo.Fotos.Length);
 
             _inspecaoSP = null;
             // The image collection is detached while _inspecao is still reachable. After the next

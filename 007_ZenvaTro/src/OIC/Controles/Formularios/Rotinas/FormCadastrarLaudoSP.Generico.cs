@@ -3,6 +3,8 @@ namespace ZenvaTro.OIC.Controles.Formularios.Rotinas
 	using System.Linq;
 	using Negocio.Controle.Tmp;
 	using Negocio.RefZALDENEX;
+	// The photo groups are the photo types (SaidaInspecaoMovelFoto.TipoFoto).
+	using GrupoFoto = Negocio.Dominio.Enumeradores.TipoFoto;
 
 	public partial class FormCadastrarLaudoSP : FormCadastrarLaudo
 	{

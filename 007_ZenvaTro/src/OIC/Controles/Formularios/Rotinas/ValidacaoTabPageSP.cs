@@ -1,17 +1,12 @@
 using System;
 using System.Windows.Forms;
 using ZenvaTro.OIC.Negocio.Controle.Tmp;
-using ZenvaTro.OIC.Controles.Apresentacao.Formularios;
 using ZenvaTro.OIC.Negocio.Dominio;
 using ZALDENEX.Comum.Negocio.Dominio;
-using ZenvaTro.OIC.Negocio.Dominio.Personalizacoes.Personalizado;
-using ZenvaTro.OIC.Controles.Formularios.Apresentacao;
-using ZenvaTro.OIC.Comum;
-using ZenvaTro.OIC.Negocio.Modelo;
-using ZALDENEX.Comum.Negocio.Controle;
 using WMPLib;
 using ZenvaTro.OIC.Controles.Formularios;
 using ZenvaTro.OIC.Negocio.Dominio.InspecoesMoveis;
+using ZenvaTro.OIC.Negocio.RefZALDENEX;
 
 namespace ZenvaTro.OIC.Controles.Formularios.Rotinas
 {
@@ -61,7 +56,7 @@ namespace ZenvaTro.OIC.Controles.Formularios.Rotinas
         /// Same pass-through contract as ValidarDado. An input already false stays false even when
         /// the chassis is valid.
         /// </summary>
-        public bool ValidarChassi(bool retorno, string chassi, ErrorProvider provedorDeErro, TextBox mskChassi, string mensagemErro)
+        public bool ValidarChassi(bool retorno, string chassi, ErrorProvider provedorDeErro, TextBoxBase mskChassi, string mensagemErro)
         {
             if (!NumeroChassi.Validar(chassi))
             {

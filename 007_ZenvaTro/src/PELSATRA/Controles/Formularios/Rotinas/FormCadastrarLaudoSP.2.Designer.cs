@@ -1,4 +1,4 @@
-namespace ZenvaTro.PELSATRA.Controles.Formularios.Rotinas
+namespace ZenvaTro.OIC.Controles.Formularios.Rotinas
 {
     using System;
     using System.ComponentModel;
@@ -6,19 +6,16 @@ namespace ZenvaTro.PELSATRA.Controles.Formularios.Rotinas
     using System.Windows.Forms;
     using System.Security.Policy;
 
-    using ZenvaTro.PELSATRA.Utilitarios;
-    using ZenvaTro.PELSATRA.Negocio;
+    using ZenvaTro.OIC.Negocio;
 
     using Biometria;
 
     using System.Web;
 
-    using ZenvaTro.PELSATRA.Controles.Utilitarios.Esquemas;
     using AxWMPLib;
-    using ZenvaTro.PELSATRA.Negocio.RefZALDENEX;
+    using ZenvaTro.OIC.Negocio.RefZALDENEX;
     using LaudoSpHtml;
-    using ZenvaTro.PELSATRA.Negocio.RefGDE;
-    using ZenvaTro.PELSATRA.Negocio.Controle.Tmp;
+    using ZenvaTro.OIC.Negocio.Controle.Tmp;
 
     using Image = System.Drawing.Image;
 
@@ -783,11 +780,11 @@ namespace ZenvaTro.PELSATRA.Controles.Formularios.Rotinas
             // 
             // bsLaudo
             // 
-            this.bsLaudo.DataSource = typeof(ZenvaTro.PELSATRA.Negocio.RefZALDENEX.EntradaGravarLaudoExpress);
+            this.bsLaudo.DataSource = typeof(ZenvaTro.OIC.Negocio.RefZALDENEX.EntradaGravarLaudoExpress);
             // 
             // bsInsp
             // 
-            this.bsInsp.DataSource = typeof(ZenvaTro.PELSATRA.Negocio.Controle.Tmp.InspecaoLaudoSP);
+            this.bsInsp.DataSource = typeof(ZenvaTro.OIC.Negocio.Controle.Tmp.InspecaoLaudoSP);
             // 
             // Numero
             // 
@@ -866,7 +863,7 @@ namespace ZenvaTro.PELSATRA.Controles.Formularios.Rotinas
             // 
             // bsTentativas
             // 
-            this.bsTentativas.DataSource = typeof(ZenvaTro.PELSATRA.Negocio.RefZALDENEX.SaidaConsultaVeiculoTentativa);
+            this.bsTentativas.DataSource = typeof(ZenvaTro.OIC.Negocio.RefZALDENEX.SaidaConsultaVeiculoTentativa);
             // 
             // FormCadastrarLaudoSP
             // 

@@ -1,16 +1,16 @@
-using NEGOCIO;
 using System;
 using System.ComponentModel;
 using System.Windows.Forms;
 
 
-namespace ZenvaTro.PELSATRA.Controles.Formularios.Rotinas {
+namespace ZenvaTro.OIC.Controles.Formularios.Rotinas {
     public partial class FormCadastrarLaudoSP : FormCadastrarLaudo {
         /// <summary>
         /// Extends inherited layout and bindings; setup continues in InitializeComponentPart2
         /// through Part4.
         /// </summary>
         private void InitializeComponent() {
+            TrocarAbasPorAbasComValidacao();
             components = new Container();
             btnAnalisar = new Button();
             picAnaliseTraseira = new PictureBox();

@@ -1,4 +1,4 @@
-namespace ZenvaTro.PELSATRA.Controles.Formularios.Rotinas
+namespace ZenvaTro.OIC.Controles.Formularios.Rotinas
 {
     public partial class FormCadastrarLaudoSP : FormCadastrarLaudo
     {
@@ -54,7 +54,7 @@ namespace ZenvaTro.PELSATRA.Controles.Formularios.Rotinas
             // 
             // chkNumeracaoInacessivel
             // 
-            this.chkNumeracaoInacessivel.DataBindings.Add(new System.Windows.Forms.Binding("CheckState", this.bsLaudo, "NumeracaoInacessivel", true));
+            this.chkNumeracaoInacessivel.DataBindings.Add(new System.Windows.Forms.Binding("Checked", this.bsLaudo, "NumeracaoInacessivel", true));
             // 
             // lblMunicipioDestino
             // 
@@ -668,7 +668,7 @@ namespace ZenvaTro.PELSATRA.Controles.Formularios.Rotinas
             // lblToken
             // 
             this.lblToken.AutoEllipsis = true;
-            this.lblToken.Image = global::ZenvaTro.PELSATRA.Controles.Properties.Resources.ok;
+            this.lblToken.Image = global::ZenvaTro.OIC.Controles.Properties.Resources.ok;
             this.lblToken.ImageAlign = System.Drawing.ContentAlignment.MiddleLeft;
             this.lblToken.Location = new System.Drawing.Point(10, 55);
             this.lblToken.Name = "lblToken";
@@ -961,7 +961,7 @@ namespace ZenvaTro.PELSATRA.Controles.Formularios.Rotinas
             // label18
             // 
             this.label18.AutoSize = true;
-            this.label18.Image = global::ZenvaTro.PELSATRA.Controles.Properties.Resources.icone_info;
+            this.label18.Image = global::ZenvaTro.OIC.Controles.Properties.Resources.icone_info;
             this.label18.ImageAlign = System.Drawing.ContentAlignment.MiddleLeft;
             this.label18.Location = new System.Drawing.Point(3, 11);
             this.label18.Name = "label18";

@@ -11,7 +11,7 @@ using System.Windows.Forms;
 
 
 
-namespace ZenvaTro.PELSATRA.Controles.Formularios.Rotinas
+namespace ZenvaTro.OIC.Controles.Formularios.Rotinas
 
 {
     public partial class FormCadastrarLaudoSP : FormCadastrarLaudo
@@ -393,7 +393,7 @@ namespace ZenvaTro.PELSATRA.Controles.Formularios.Rotinas
             // 
             // label4
             // 
-            this.label4.Image = global::ZenvaTro.PELSATRA.Controles.Properties.Resources.icone_info;
+            this.label4.Image = global::ZenvaTro.OIC.Controles.Properties.Resources.icone_info;
             this.label4.ImageAlign = System.Drawing.ContentAlignment.TopLeft;
             this.label4.Location = new System.Drawing.Point(414, 339);
             this.label4.Name = "label4";
@@ -419,7 +419,7 @@ namespace ZenvaTro.PELSATRA.Controles.Formularios.Rotinas
             // chkNumeracaoInacessivelDelivery
             // 
             this.chkNumeracaoInacessivelDelivery.AutoSize = true;
-            this.chkNumeracaoInacessivelDelivery.DataBindings.Add(new System.Windows.Forms.Binding("CheckState", this.bsLaudo, "NumeracaoInacessivel", true));
+            this.chkNumeracaoInacessivelDelivery.DataBindings.Add(new System.Windows.Forms.Binding("Checked", this.bsLaudo, "NumeracaoInacessivel", true));
             this.chkNumeracaoInacessivelDelivery.Location = new System.Drawing.Point(533, 312);
             this.chkNumeracaoInacessivelDelivery.Name = "chkNumeracaoInacessivelDelivery";
             this.chkNumeracaoInacessivelDelivery.Size = new System.Drawing.Size(141, 17);

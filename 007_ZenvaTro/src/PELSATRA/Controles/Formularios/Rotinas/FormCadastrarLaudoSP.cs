@@ -4,26 +4,18 @@ using System.Drawing;
 using System.Linq;
 using System.Threading;
 using System.Windows.Forms;
-using ZenvaTro.PELSATRA.Controles.Dialogos;
-using ZenvaTro.PELSATRA.Controles.Formularios.Componentes;
-using ZenvaTro.PELSATRA.Controles.Properties;
-using ZenvaTro.PELSATRA.Negocio.Controle.Tmp;
-using ZenvaTro.PELSATRA.Negocio.Dominio.InspecoesMoveis;
+using ZenvaTro.OIC.Controles.Dialogos;
+using ZenvaTro.OIC.Controles.Properties;
+using ZenvaTro.OIC.Negocio.Controle.Tmp;
+using ZenvaTro.OIC.Negocio.Dominio.InspecoesMoveis;
 using System.Reflection;
-using ZenvaTro.PELSATRA.Negocio.Controle.Quatedex;
-using ZALDENEXComum;
-using ZALDENEXComum.Conversores;
-using ZenvaTro.PELSATRA.Negocio.RefZALDENEX;
-using ZenvaTro.PELSATRA.Negocio.Controle;
-using ZenvaTro.PELSATRA.Negocio.Enumeradores;
+using ZenvaTro.OIC.Negocio.Controle.Quatedex;
+using ZenvaTro.OIC.Negocio.RefZALDENEX;
+using ZenvaTro.OIC.Negocio.Controle;
 using LaudoSpHtml;
-using ControleMao;
 using Biometria;
-using ControleMao.Exceptions;
-using ZenvaTro.PELSATRA.Repositorio;
-using Pelsatra.Seguranca;
 
-namespace ZenvaTro.PELSATRA.Controles.Formularios.Rotinas
+namespace ZenvaTro.OIC.Controles.Formularios.Rotinas
 {
     public partial class FormCadastrarLaudoSP : FormCadastrarLaudo
     {
@@ -96,8 +88,8 @@ namespace ZenvaTro.PELSATRA.Controles.Formularios.Rotinas
                 {
                     if (_inspecao.EhVistoriaFixa)
                     {
-                        picAnaliseMotor.Image = _inspecao.ObterFotoLaudo(CategoriaInspecaoMovelFoto.Motor).Imagem;
-                        picAnaliseChassi.Image = _inspecao.ObterFotoLaudo(CategoriaInspecaoMovelFoto.ChassiCabine).Imagem;
+                        picAnaliseMotor.Image = _inspecao.ObterFotoLaudo(CategoriaInspecaoMovelFoto.Motor)?.Imagem;
+                        picAnaliseChassi.Image = _inspecao.ObterFotoLaudo(CategoriaInspecaoMovelFoto.ChassiCabine)?.Imagem;
                     }
                     else
                     {
@@ -105,17 +97,17 @@ namespace ZenvaTro.PELSATRA.Controles.Formularios.Rotinas
                         // of engine and chassis.
                         if (_inspecao.TipoInspecaoMovel == _inspecao.Modalidades.Delivery.Id)
                         {
-                            picAnaliseMotor.Image = _inspecao.ObterFotoLaudo(CategoriaInspecaoMovelFoto.DeliveryCompartimento).Imagem;
-                            picAnaliseChassi.Image = _inspecao.ObterFotoLaudo(CategoriaInspecaoMovelFoto.DeliveryFrenteDireita).Imagem;
+                            picAnaliseMotor.Image = _inspecao.ObterFotoLaudo(CategoriaInspecaoMovelFoto.DeliveryCompartimento)?.Imagem;
+                            picAnaliseChassi.Image = _inspecao.ObterFotoLaudo(CategoriaInspecaoMovelFoto.DeliveryFrenteDireita)?.Imagem;
                         }
                         else
                         {
-                            picAnaliseMotor.Image = _inspecao.ObterFotoLaudo(CategoriaInspecaoMovelFoto.Motor).Imagem;
-                            picAnaliseChassi.Image = _inspecao.ObterFotoLaudo(CategoriaInspecaoMovelFoto.ChassiCabine).Imagem;
+                            picAnaliseMotor.Image = _inspecao.ObterFotoLaudo(CategoriaInspecaoMovelFoto.Motor)?.Imagem;
+                            picAnaliseChassi.Image = _inspecao.ObterFotoLaudo(CategoriaInspecaoMovelFoto.ChassiCabine)?.Imagem;
                         }
                     }
 
-                    picAnaliseTraseira.Image = _inspecao.ObterFotoLaudo(CategoriaInspecaoMovelFoto.Traseira).Imagem;
+                    picAnaliseTraseira.Image = _inspecao.ObterFotoLaudo(CategoriaInspecaoMovelFoto.Traseira)?.Imagem;
 
                     AlteraRotuloRequisito(lblAnaliseTraseira, string.Join("\n", preLaudo.AvaliacoesTraseira.ToArray()), false, false);
                     AlteraRotuloRequisito(lblAnaliseMotor, string.Join("\n", preLaudo.AvaliacoesMotor.ToArray()), false, false);
@@ -207,7 +199,7 @@ namespace ZenvaTro.PELSATRA.Controles.Formularios.Rotinas
                     // for analysis.
                     ExecutaMetodo("Enviando fotos do aplicativo", string.Empty, () =>
                     {
-                        _inspecaoSP.EnviarInspecaoMovel(ZenvaTro.PELSATRA.Controles.Properties.Resources.vistoria_movel);
+                        _inspecaoSP.EnviarInspecaoMovel(ZenvaTro.OIC.Controles.Properties.Resources.vistoria_movel);
                     });
 
                     ExecutaMetodo("Enviando laudo para análise", string.Empty, () =>
@@ -287,7 +279,7 @@ namespace ZenvaTro.PELSATRA.Controles.Formularios.Rotinas
         {
             // A cleared selection also clears the inspector CPF on the report.
             if (((ComboBox)sender).SelectedItem != null)
-                _inspecaoSP.Laudo.CPFVistoriador = ((ZenvaTro.PELSATRA.Negocio.RefZALDENEX.SaidaUsuario)((ComboBox)sender).SelectedItem).CPF;
+                _inspecaoSP.Laudo.CPFVistoriador = ((ZenvaTro.OIC.Negocio.RefZALDENEX.SaidaUsuario)((ComboBox)sender).SelectedItem).CPF;
             else
                 _inspecaoSP.Laudo.CPFVistoriador = null;
         }
@@ -479,7 +471,7 @@ namespace ZenvaTro.PELSATRA.Controles.Formularios.Rotinas
 
             ExecutaMetodo("Enviando fotos do aplicativo", string.Empty, () =>
             {
-                _inspecaoSP.EnviarInspecaoMovel(ZenvaTro.PELSATRA.Controles.Properties.Resources.vistoria_movel);
+                _inspecaoSP.EnviarInspecaoMovel(ZenvaTro.OIC.Controles.Properties.Resources.vistoria_movel);
             });
             
 
@@ -496,7 +488,7 @@ namespace ZenvaTro.PELSATRA.Controles.Formularios.Rotinas
             {
                 // Only Id, DataInsercao and Situacao are known right after sending. Date, notes
                 // and media arrive later through ExecutarConsultaMesaAnalise.
-                _mesaAnalise = new ZenvaTro.PELSATRA.Negocio.RefZALDENEX.Analise()
+                _mesaAnalise = new ZenvaTro.OIC.Negocio.RefZALDENEX.Analise()
                 {
                     Id = retorno.Conteudo.Id,
                     DataInsercao = retorno.Conteudo.DataInsercao,

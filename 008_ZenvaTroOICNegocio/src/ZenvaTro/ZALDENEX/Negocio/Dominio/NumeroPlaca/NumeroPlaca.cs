@@ -60,6 +60,33 @@ namespace ZenvaTro.ZALDENEX.Negocio.Dominio.NumeroPlaca
             return regex.IsMatch(placa);
         }
 
+        /// <summary>
+        /// The layouts a plate is read in: the old Brazilian one (three letters and four digits)
+        /// or, for any other seven characters starting with two letters, the Mercosul one (e.g.
+        /// ABC1D23).
+        /// </summary>
+        public enum FormatoPlaca
+        {
+            Desconhecido,
+            Antiga,
+            Placa7CaracteresComLetrasNosDoisPrimeiros,
+            MERCOSUL = Placa7CaracteresComLetrasNosDoisPrimeiros
+        }
+
+        /// <summary>
+        /// The plate's layout; an empty or invalid plate is Desconhecido.
+        /// </summary>
+        public FormatoPlaca Formato
+        {
+            get
+            {
+                if (!Validar(_valor)) return FormatoPlaca.Desconhecido;
+                var regexOptions = System.Text.RegularExpressions.RegexOptions.IgnoreCase;
+                if (System.Text.RegularExpressions.Regex.IsMatch(_valor, "^[A-Z]{3}[0-9]{4}$", regexOptions)) return FormatoPlaca.Antiga;
+                return System.Text.RegularExpressions.Regex.IsMatch(_valor, "^[A-Z]{2}", regexOptions) ? FormatoPlaca.Placa7CaracteresComLetrasNosDoisPrimeiros : FormatoPlaca.Desconhecido;
+            }
+        }
+
         public static implicit operator NumeroPlaca(string valor)
         {
             // Converting invalid text throws ArgumentException, and null gives an empty plate.

@@ -1,0 +1,220 @@
+using System;
+using System.Collections.Generic;
+using System.Drawing;
+using System.Drawing.Imaging;
+using System.IO;
+using System.Linq;
+using System.Reflection;
+using System.Windows.Forms;
+using Xunit;
+using ZenvaTro.OIC.Controles.Controles;
+using ZenvaTro.OIC.Controles.Formularios.Paineis;
+using ZenvaTro.OIC.Controles.Formularios.Relatorios;
+using ZenvaTro.OIC.Controles.Formularios.Rotinas;
+using ZenvaTro.OIC.Negocio.Controle;
+using ZenvaTro.OIC.Negocio.Controle.Tmp;
+using ZenvaTro.OIC.Negocio.RefZALDENEX;
+
+namespace ZenvaTro.Tests
+{
+    /// <summary>
+    /// The SP company's jobs from its panel, under Xvfb against the stand-ins: a new report (BIN
+    /// lookup, the app's photos and video, the checklist) analysed on the Occhio desk by the
+    /// stand-in's analyst, sent with the fingerprint and listed with its PDF in "Consultar Laudo";
+    /// and a report sent without the app's photos, which the form's check stops.
+    /// </summary>
+    [Collection("Servidor")]
+    public class LaudoSPTests : IDisposable
+    {
+        const string Placa = "ABC1D23";
+        readonly string dedo = Path.GetFullPath("dedo-sp.png");
+
+        public LaudoSPTests()
+        {
+            // The fingerprint reader that confirms the sending (stubs/ReaderSDKs).
+            using (var imagem = new Bitmap(20, 20))
+                imagem.Save(dedo, ImageFormat.Png);
+            Environment.SetEnvironmentVariable("LEITOR_DIGITAL_IMAGEM", dedo);
+        }
+
+        public void Dispose()
+        {
+            Environment.SetEnvironmentVariable("LEITOR_DIGITAL_IMAGEM", null);
+        }
+
+        [Fact]
+        public void LaudoAnalisadoEEnviado_ListadoNaConsultaComPDF()
+        {
+            SaidaDispositivo dispositivo = Ambiente.Usar(Ambiente.SP);
+            Ambiente.Logar();
+            int saldo = InspecaoLaudo.ObterSaldoPrePago(0).QuantidadeDisponivel;
+            var mensagens = new List<string>();
+            string video = null, analise = null;
+            string pasta = Directory.CreateDirectory(Path.GetFullPath("laudos-sp-" + Guid.NewGuid().ToString("N"))).FullName;
+            string[] exportados = null;
+            using (var painel = NovoPainel(dispositivo))
+            {
+                painel.Show();
+                Janelas.Quando<FormRelatorioInspecaoMovel>(f => InspecaoMovelTests.Escolher(f, Placa));
+                AoAbrir(laudo =>
+                {
+                    PreencherEConsultar(laudo);
+                    Aba(laudo, "tabFotosAplicativo");
+                    Janelas.Controle<Button>(laudo, "btnBuscarInspecaoMovel").PerformClick();
+                    Janelas.Controle<TabControl>(laudo, "tbFotos").SelectedTab = Janelas.Controle<TabPage>(laudo, "tabVideoUnico");
+                    Janelas.Controle<Button>(laudo, "btnBuscarVideoFim").PerformClick();
+                    video = Janelas.Controle<Control>(laudo, "wmpVideo3").Text;
+                    AprovarChecklist(laudo);
+
+                    // The desk is ready once the form has asked it for the plate's analysis.
+                    Janelas.Esperar(() => Janelas.Controle<Panel>(laudo, "pnlChat").Visible, 10);
+                    Janelas.Esperar(() => false, 3);
+                    Aba(laudo, "tabAnalises");
+                    Janelas.Controle<Button>(laudo, "btnAnalisar").PerformClick();
+                    var resultado = Janelas.Controle<Label>(laudo, "lblResultado");
+                    Janelas.Esperar(() => !string.IsNullOrEmpty(resultado.Text), 60);
+                    analise = resultado.Text;
+
+                    Janelas.Esperar(() => Janelas.Controle<Button>(laudo, "btnCadastrar").Enabled, 10);
+                    using (Pastas(null))
+                        Janelas.Controle<Button>(laudo, "btnCadastrar").PerformClick();
+                    if (laudo.Visible) laudo.Close();
+                });
+                using (Janelas.ResponderTodas(DialogResult.OK, mensagens))
+                    Menu(painel, "mnuOperacoes", "mnuNovoLaudo").PerformClick();
+
+                Janelas.Quando<FormRelatorioLaudoSP>(consulta =>
+                {
+                    Janelas.Controle<MaskedTextBox>(consulta, "mskPlaca").Text = Placa;
+                    Janelas.Controle<DateTimePicker>(consulta, "dtpInspecaoInicio").Value = DateTime.Today.AddDays(-1);
+                    Janelas.Controle<DateTimePicker>(consulta, "dtpInspecaoFim").Value = DateTime.Today.AddDays(1);
+                    Janelas.Controle<Button>(consulta, "btnPesquisar").PerformClick();
+                    var grade = Janelas.Controle<DataGridView>(consulta, "gridMestre");
+                    if (grade.Rows.Count == 1)
+                    {
+                        typeof(DataGridView).GetMethod("OnCellClick", BindingFlags.Instance | BindingFlags.NonPublic).Invoke(grade, new object[] { new DataGridViewCellEventArgs(0, 0) });
+                        using (Pastas(pasta))
+                            ((ToolStripItem)Janelas.Campo(consulta, "btnExportar")).PerformClick();
+                        exportados = Directory.GetFiles(pasta).Select(Path.GetFileName).OrderBy(x => x).ToArray();
+                    }
+                    consulta.Close();
+                });
+                using (Janelas.ResponderTodas(DialogResult.OK, mensagens))
+                    Menu(painel, "mnuConsultas", "mnuConsultarLaudo").PerformClick();
+                painel.Close();
+            }
+
+            Assert.Equal("Com Restrição", analise);
+            Assert.Equal(saldo - 1, InspecaoLaudo.ObterSaldoPrePago(0).QuantidadeDisponivel);
+            SaidaLaudoSP enviado = TratadorLaudoSP.Listar(Placa, null, null, DateTime.Today.AddDays(-1), DateTime.Today.AddDays(1)).Single();
+            Assert.EndsWith(".mp4", video);
+            string numero = enviado.NumeroLaudo.Replace("/", string.Empty);
+            Assert.Equal(new[] { "LaudoSP-" + numero + ".pdf", "LaudoSP" + numero + "-Anexo.pdf" }, exportados);
+            Assert.All(exportados, f => Assert.StartsWith("%PDF", File.ReadAllText(Path.Combine(pasta, f)).Substring(0, 4)));
+            Assert.Contains("1 laudo exportado com sucesso.", mensagens);
+        }
+
+        [Fact]
+        public void EnvioSemAsFotosDoAplicativo_MostraAMensagemENaoEnvia()
+        {
+            SaidaDispositivo dispositivo = Ambiente.Usar(Ambiente.SP);
+            Ambiente.Logar();
+            int enviados = TratadorLaudoSP.Listar(Placa, null, null, DateTime.Today.AddDays(-1), DateTime.Today.AddDays(1)).Length;
+            var mensagens = new List<string>();
+            string erroLacre = null, aba = null;
+            using (var painel = NovoPainel(dispositivo))
+            {
+                painel.Show();
+                AoAbrir(laudo =>
+                {
+                    PreencherEConsultar(laudo);
+                    AprovarChecklist(laudo);
+                    Janelas.Esperar(() => Janelas.Controle<Button>(laudo, "btnCadastrar").Enabled, 10);
+                    Janelas.Controle<Button>(laudo, "btnCadastrar").PerformClick();
+                    var erros = (ErrorProvider)Janelas.Campo(laudo, "errorProvider1");
+                    erroLacre = erros.GetError(Janelas.Controle<PictureBox>(laudo, "picLacre"));
+                    aba = Janelas.Controle<TabControl>(laudo, "tabControl1").SelectedTab.Name;
+                    laudo.Close();
+                });
+                using (Janelas.ResponderTodas(DialogResult.OK, mensagens))
+                    Menu(painel, "mnuOperacoes", "mnuNovoLaudo").PerformClick();
+                painel.Close();
+            }
+
+            Assert.Contains("Verifique o preenchimento do formulário!", mensagens);
+            Assert.False(string.IsNullOrEmpty(erroLacre));
+            Assert.Equal("tabFotosAplicativo", aba);
+            Assert.Equal(enviados, TratadorLaudoSP.Listar(Placa, null, null, DateTime.Today.AddDays(-1), DateTime.Today.AddDays(1)).Length);
+        }
+
+        static FormPainelECVSP NovoPainel(SaidaDispositivo dispositivo)
+        {
+            return new FormPainelECVSP { Dispositivo = dispositivo, Parametro = TratadorParametro.ObterParametro(false), DadosBasicos = Ambiente.DadosBasicos };
+        }
+
+        static ToolStripItem Menu(FormPainel painel, string menu, string item)
+        {
+            return ((ToolStripMenuItem)Janelas.Campo(painel, menu)).DropDownItems[item];
+        }
+
+        /// <summary>
+        /// A new report asks its plate while it loads; the steps run once that is answered.
+        /// </summary>
+        static void AoAbrir(Action<FormCadastrarLaudoSP> passos)
+        {
+            Janelas.Quando<FormCorrigirPlaca>(placa =>
+            {
+                Janelas.Controle<MaskedTextBox>(placa, "mskPlaca").Text = Placa;
+                Janelas.Controle<Button>(placa, "btnSalvar").PerformClick();
+                Janelas.Quando(passos);
+            });
+        }
+
+        /// <summary>
+        /// RENAVAM and inspector typed, then the DETRAN-SP lookup (BIN).
+        /// </summary>
+        static void PreencherEConsultar(FormCadastrarLaudoSP laudo)
+        {
+            var renavam = Janelas.Controle<MaskedTextBox>(laudo, "mskRenavam");
+            renavam.Text = "00123456789";
+            renavam.DataBindings["Text"].WriteValue();
+            var vistoriador = Janelas.Controle<ComboBox>(laudo, "cmbVistoriador");
+            vistoriador.SelectedIndex = vistoriador.Items.Cast<SaidaUsuario>().ToList().FindIndex(u => u.CPF == Ambiente.Cpf);
+            Janelas.Controle<Button>(laudo, "btnConsultarBIN").PerformClick();
+        }
+
+        static void AprovarChecklist(FormCadastrarLaudoSP laudo)
+        {
+            var planilha = Janelas.Controle<PlanilhaTeste>(laudo, "planilhaTeste1");
+            planilha.AprovarOutros(planilha.CondicoesMarcadas);
+        }
+
+        /// <summary>
+        /// Shows the tab, as the user does before using its controls.
+        /// </summary>
+        static void Aba(Form laudo, string aba)
+        {
+            Janelas.Controle<TabControl>(laudo, "tabControl1").SelectedTab = Janelas.Controle<TabPage>(laudo, aba);
+        }
+
+        /// <summary>
+        /// Answers the folder choices (Mono's FolderBrowserDialog form) until disposed: with the
+        /// folder given, or cancelled when there is none.
+        /// </summary>
+        static IDisposable Pastas(string pasta)
+        {
+            var timer = new Timer { Interval = 200 };
+            timer.Tick += delegate
+            {
+                foreach (Form f in Application.OpenForms.OfType<Form>().Where(f => f.Visible && f.GetType().Name == "DialogForm").ToList())
+                {
+                    var dialogo = Janelas.Campo(f, "owner") as FolderBrowserDialog;
+                    if (dialogo != null && pasta != null) dialogo.SelectedPath = pasta;
+                    f.DialogResult = pasta != null ? DialogResult.OK : DialogResult.Cancel;
+                }
+            };
+            timer.Start();
+            return timer;
+        }
+    }
+}
