@@ -147,6 +147,48 @@ namespace ZenvaTro.Tests
             Assert.Equal(enviados, TratadorLaudoSP.Listar(Placa, null, null, DateTime.Today.AddDays(-1), DateTime.Today.AddDays(1)).Length);
         }
 
+        [Fact]
+        public void LaudoSalvoLocalmente_ReabertoPeloPainelComOsDadosEAsFotos()
+        {
+            SaidaDispositivo dispositivo = Ambiente.Usar(Ambiente.SP);
+            Ambiente.Logar();
+            var mensagens = new List<string>();
+            string marcaModelo = null;
+            int fotos = 0;
+            using (var painel = NovoPainel(dispositivo))
+            {
+                painel.Show();
+                Janelas.Quando<FormRelatorioInspecaoMovel>(f => InspecaoMovelTests.Escolher(f, Placa));
+                AoAbrir(laudo =>
+                {
+                    PreencherEConsultar(laudo);
+                    Aba(laudo, "tabFotosAplicativo");
+                    Janelas.Controle<Button>(laudo, "btnBuscarInspecaoMovel").PerformClick();
+                    Janelas.Esperar(() => Janelas.Controle<Panel>(laudo, "pnlChat").Visible, 10);
+                    Janelas.Controle<Button>(laudo, "btnSalvarLocalmente").PerformClick();
+                });
+                using (Janelas.ResponderTodas(DialogResult.OK, mensagens))
+                    Menu(painel, "mnuOperacoes", "mnuNovoLaudo").PerformClick();
+
+                ListViewItem miniatura = painel.listaMovimentos.Items.Cast<ListViewItem>().Single(i => i.Text.Contains(Placa));
+                Janelas.Quando<FormCadastrarLaudoSP>(laudo =>
+                {
+                    Janelas.Esperar(() => Janelas.Controle<Panel>(laudo, "pnlChat").Visible, 10);
+                    marcaModelo = Janelas.Controle<TextBox>(laudo, "txtMarcaModelo").Text;
+                    fotos = laudo._inspecaoSP.FotosInspecaoMovel.Length;
+                    laudo.Close();
+                });
+                miniatura.Selected = true;
+                using (Janelas.ResponderTodas(DialogResult.OK, mensagens))
+                    painel.Cadastrar();
+                painel.Close();
+            }
+
+            Assert.Contains("Laudo salvo localmente com sucesso!", mensagens);
+            Assert.Equal("VW/GOL 1.0", marcaModelo);
+            Assert.Equal(18, fotos);
+        }
+
         static FormPainelECVSP NovoPainel(SaidaDispositivo dispositivo)
         {
             return new FormPainelECVSP { Dispositivo = dispositivo, Parametro = TratadorParametro.ObterParametro(false), DadosBasicos = Ambiente.DadosBasicos };

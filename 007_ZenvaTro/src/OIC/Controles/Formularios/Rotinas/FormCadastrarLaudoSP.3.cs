@@ -212,11 +212,11 @@ namespace ZenvaTro.OIC.Controles.Formularios.Rotinas
                     }
                     else
                     {
-                        entrada.Fotos.Dianteira = ImagemHelper.ImageToBytes(_inspecao.ObterFotoLaudo(CategoriaInspecaoMovelFoto.DEtiqueta).Imagem);
-                        entrada.Fotos.Traseira = ImagemHelper.ImageToBytes(_inspecao.ObterFotoLaudo(CategoriaInspecaoMovelFoto.DPlaca).Imagem);
-                        entrada.Fotos.Lacre = ImagemHelper.ImageToBytes(_inspecao.ObterFotoLaudo(CategoriaInspecaoMovelFoto.MDLacreHodometro).Imagem);
-                        entrada.Fotos.Chassi = ImagemHelper.ImageToBytes(_inspecao.ObterFotoLaudo(CategoriaInspecaoMovelFoto.DChassi).Imagem);
-                        entrada.Fotos.Motor = ImagemHelper.ImageToBytes(_inspecao.ObterFotoLaudo(CategoriaInspecaoMovelFoto.DMotor).Imagem);
+                        entrada.Fotos.Dianteira = _inspecaoSP.ObterFoto(CategoriaInspecaoMovelFoto.DEtiqueta);
+                        entrada.Fotos.Traseira = _inspecaoSP.ObterFoto(CategoriaInspecaoMovelFoto.DPlaca);
+                        entrada.Fotos.Lacre = _inspecaoSP.ObterFoto(CategoriaInspecaoMovelFoto.MDLacreHodometro);
+                        entrada.Fotos.Chassi = _inspecaoSP.ObterFoto(CategoriaInspecaoMovelFoto.DChassi);
+                        entrada.Fotos.Motor = _inspecaoSP.ObterFoto(CategoriaInspecaoMovelFoto.DMotor);
                     }
 
                     entrada.GruposItensVistoria = new List<GrupoItensVistoria>();
@@ -296,7 +296,7 @@ namespace ZenvaTro.OIC.Controles.Formularios.Rotinas
                         if (_browserControl == null) _browserControl = new BrowserControl(webBrowser1, null, null);
                         // Loads the fixed file name from the same folder the generator just wrote
                         // to.
-                        webBrowser1.Url = new Uri(System.IO.Path.Combine(TratadorConfiguracao.ObterPastaVisualizacao(), "laudosptemp.html"));
+                        webBrowser1.Url = new Uri(System.IO.Path.GetFullPath(System.IO.Path.Combine(TratadorConfiguracao.ObterPastaVisualizacao(), "laudosptemp.html")));
                         // Forces windows-1252 on the loaded page and refreshes so it renders with
                         // that encoding.
                         webBrowser1.Document.Encoding = "windows-1252";
