@@ -83,6 +83,8 @@ namespace ZenvaTro.OIC.Controles
                     return new FormPainelECVMS();
                 case "ES":
                     return new FormPainelECVES();
+                case "SP":
+                    return new FormPainelECVSP();
                 default:
                     var painel = new FormPainel();
                     painel.Load += delegate { painel.Inicializa(); };

@@ -44,6 +44,10 @@ namespace ZenvaTro.OIC.Controles.Formularios
                 catch (ObjectDisposedException)
                 {
                 }
+                catch (InvalidOperationException) when (!IsHandleCreated)
+                {
+                    // The window is already gone (closed while the thread ran).
+                }
             }
             else
             {

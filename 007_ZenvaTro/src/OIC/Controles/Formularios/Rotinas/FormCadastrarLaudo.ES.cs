@@ -36,8 +36,6 @@ namespace ZenvaTro.OIC.Controles.Formularios.Rotinas
         protected int _codServico;
 
         protected internal RadioButton rbtTransferenciaFixa;
-        protected internal Label lblPlaca;
-        protected internal Label lblRenavam;
         protected internal TextBox txtRenavam;
         protected internal Label lblCambio;
         protected internal TextBox txtCambio;
@@ -61,8 +59,6 @@ namespace ZenvaTro.OIC.Controles.Formularios.Rotinas
         private void InitializeComponentES()
         {
             rbtTransferenciaFixa = new RadioButton { Name = "rbtTransferenciaFixa", Text = "Transferência Fixa", Size = new Size(180, 21) };
-            lblPlaca = Rotulo("lblPlaca", "Placa:", new Point(10, 5));
-            lblRenavam = Rotulo("lblRenavam", "RENAVAM:", new Point(420, 5));
             txtRenavam = Campo("txtRenavam");
             lblCambio = Rotulo("lblCambio", "Câmbio:", Point.Empty);
             txtCambio = Campo("txtCambio");
@@ -86,7 +82,6 @@ namespace ZenvaTro.OIC.Controles.Formularios.Rotinas
             listagemChecklist = new ListagemChecklist { Name = "listagemChecklist", Location = new Point(3, 3), Size = new Size(723, 385), Visible = false };
 
             grpInspecao.Controls.Add(rbtTransferenciaFixa);
-            grpIdentificacao.Controls.AddRange(new Control[] { lblPlaca, lblRenavam });
             grpVeiculo.Controls.AddRange(new Control[] { txtRenavam, lblCambio, txtCambio, label4lblEixos, txtEixos, lblUF, txtUF, lblRTB, txtRTB });
             tabFotosLacre.Controls.Add(lblLacre);
             grpOrdemServico.Controls.Add(lblOS);
@@ -130,13 +125,6 @@ namespace ZenvaTro.OIC.Controles.Formularios.Rotinas
         }
 
         /// <summary>
-        /// Writes "engine numbering inaccessible" to the report.
-        /// </summary>
-        protected virtual void SetarNumeracaoMotorInacessivel(bool value)
-        {
-        }
-
-        /// <summary>
         /// Takes the panoramic photo from the chosen IP camera; true when one was taken.
         /// </summary>
         protected virtual bool CapturarPanoramicaIP()
@@ -154,46 +142,6 @@ namespace ZenvaTro.OIC.Controles.Formularios.Rotinas
         #endregion
 
         #region Helpers
-
-        /// <summary>
-        /// Opens the vehicle tab with the focus on what comes first: the plate while there is no
-        /// valid one, then the vehicle lookup.
-        /// </summary>
-        protected void FocarPrimeiroCampo()
-        {
-            tabControl1.SelectedTab = tabVeiculo;
-            ActiveControl = NumeroPlaca.Validar(_inspecao.Laudo.Placa) ? btnConsultarBIN : btnCorrigirPlaca;
-        }
-
-        /// <summary>
-        /// Shows the company's credits for the service, looked up off the UI thread; offline there
-        /// is nothing to ask.
-        /// </summary>
-        protected void VerificaCreditosThread()
-        {
-            if (_offLine) return;
-            RodaEmThread(() =>
-            {
-                SaldoEmpresa saldo = InspecaoLaudo.ObterSaldoPrePago(_codServico);
-                RodaThreadControles(() =>
-                {
-                    lblCreditos.Text = string.Format("Créditos ZALDENEX: {0}", saldo.QuantidadeDisponivel);
-                    lblCreditos.Visible = true;
-                });
-            });
-        }
-
-        /// <summary>
-        /// The report goes out only with the fingerprint of its inspector: a business error when no
-        /// one was confirmed or the confirmed user is not the report's inspector.
-        /// </summary>
-        protected void ValidaBiometriaUsuarioLogado()
-        {
-            if (_usuarioBiometria == null)
-                throw new NegocioException("Biometria do vistoriador não confirmada!");
-            if (Digitos(_usuarioBiometria.CPF) != Digitos(_inspecao.Laudo.CPFVistoriador))
-                throw new NegocioException(string.Format("A biometria confirmada ({0}) não é do vistoriador da vistoria.", _usuarioBiometria.Nome));
-        }
 
         private static string Digitos(string texto)
         {
@@ -238,17 +186,6 @@ namespace ZenvaTro.OIC.Controles.Formularios.Rotinas
             _inspecao.FotoPanoramicaFixa = foto;
             _inspecao.ImgPanoramicaFixa = ImagemHelper.BytesToImage(foto);
             ResetarBindings();
-        }
-
-        /// <summary>
-        /// Shows the destination city: its state, whose towns the state's list then holds, and the
-        /// town itself.
-        /// </summary>
-        protected void InicializarMunicipio(SaidaCidade cidade, ComboBox cmbUF, ComboBox cmbMunicipio)
-        {
-            if (cidade == null) return;
-            cmbUF.SelectedItem = cidade.UF;
-            cmbMunicipio.SelectedItem = cmbMunicipio.Items.OfType<SaidaCidade>().FirstOrDefault(c => c.Codigo == cidade.Codigo);
         }
 
         protected void AnexaFotoChassi() { AnexarArquivo(_inspecao.AnexaChassi); }

@@ -66,6 +66,7 @@ namespace ZenvaTro.OIC.Controles.Formularios.Rotinas
         {
             InitializeComponent();
             InitializeComponentES();
+            InitializeComponentSP();
         }
 
         #region Steps each state form overrides
