@@ -33,7 +33,7 @@ namespace ZenvaTro.OIC.Controles.Formularios.Rotinas
     {
         private System.ComponentModel.IContainer components = null;
 
-        protected InspecaoLaudo _inspecao;
+        protected internal InspecaoLaudo _inspecao;
         protected SaidaParametro _parametro;
         protected SaidaDispositivo _dispositivo;
         protected SaidaDadosBasicosOIC _dadosBasicos;
@@ -162,8 +162,26 @@ namespace ZenvaTro.OIC.Controles.Formularios.Rotinas
             return true;
         }
 
+        /// <summary>
+        /// The conditions marked on the sheet become the report's; every required item needs one
+        /// (several conditions of one item count once), and one Reprovado condition makes the
+        /// report not conforming.
+        /// </summary>
         protected virtual bool ValidarCondicoes(int itensRequisitados)
         {
+            List<SaidaCondicaoVistoria> condicoes = planilhaTeste1.CondicoesMarcadas;
+            if (condicoes == null || condicoes.Count == 0)
+            {
+                errorProvider1.SetError(planilhaTeste1, "Nenhuma condição de itens de vistoria marcada");
+                return false;
+            }
+            _inspecao.Condicoes = condicoes;
+            _inspecao.Laudo.Conforme = condicoes.All(x => x.Resultado() != EnResultado.Reprovado);
+            if (condicoes.Select(x => new { x.CodigoItem, x.CodigoGrupo }).Distinct().Count() != itensRequisitados)
+            {
+                errorProvider1.SetError(planilhaTeste1, "Marque no mínimo uma condição para cada item de vistoria");
+                return false;
+            }
             return true;
         }
 

@@ -10,7 +10,6 @@ namespace ZenvaTro.OIC.Controles.Formularios.Rotinas {
         /// through Part4.
         /// </summary>
         private void InitializeComponent() {
-            TrocarAbasPorAbasComValidacao();
             components = new Container();
             btnAnalisar = new Button();
             picAnaliseTraseira = new PictureBox();
