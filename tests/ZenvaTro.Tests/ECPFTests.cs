@@ -10,7 +10,7 @@ namespace ZenvaTro.Tests
     /// <summary>
     /// "Testar e-CPF" (FormECPF) under Mono, with the e-CPF installed as the README says: a PFX
     /// that certmgr reads, in the user's store of a temporary home (XDG_CONFIG_HOME, read by Mono
-    /// when the process first opens a store) and the machine's store, both under the name "MY".
+    /// when the process first opens a store) and the machine's store, both under the name "My".
     /// </summary>
     [Collection("Servidor")]
     public class ECPFTests
@@ -22,13 +22,13 @@ namespace ZenvaTro.Tests
         {
             string home = Path.Combine(Path.GetTempPath(), "ecpf-" + Guid.NewGuid().ToString("N"));
             string anterior = Environment.GetEnvironmentVariable("XDG_CONFIG_HOME");
-            bool criarMaquina = !Directory.Exists(Maquina + "/MY");
+            bool criarMaquina = !Directory.Exists(Maquina + "/My");
             Environment.SetEnvironmentVariable("XDG_CONFIG_HOME", Path.Combine(home, ".config"));
             try
             {
                 // Both stores, empty, under the name Certificados opens.
-                Shell("mkdir -p " + home + "/.config/.mono/certs/My && ln -s My " + home + "/.config/.mono/certs/MY");
-                if (criarMaquina) Shell("mkdir -p " + Maquina + "/My && ln -s My " + Maquina + "/MY");
+                Shell("mkdir -p " + home + "/.config/.mono/certs/My");
+                if (criarMaquina) Shell("mkdir -p " + Maquina + "/My");
                 Ambiente.Logar();
                 Assert.Equal("e-CPF válido do vistoriador " + Ambiente.Cpf + " não encontrado!", Testar(false));
 
@@ -41,7 +41,7 @@ namespace ZenvaTro.Tests
             finally
             {
                 Environment.SetEnvironmentVariable("XDG_CONFIG_HOME", anterior);
-                if (criarMaquina) Shell("rm -f " + Maquina + "/MY && rmdir " + Maquina + "/My");
+                if (criarMaquina) Shell("rmdir " + Maquina + "/My");
                 Directory.Delete(home, true);
             }
         }
