@@ -10,6 +10,8 @@ namespace LaudoSpHtml.Dominio
 
         AprovadoComApontamentos = 2,
 
-        Reprovado = 3
+        Reprovado = 3,
+
+        NaoEfetuado = 4
     }
 }

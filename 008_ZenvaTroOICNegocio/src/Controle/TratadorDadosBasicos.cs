@@ -170,6 +170,23 @@ namespace ZenvaTro.OIC.Negocio.Controle
                                }).ToList();
         }
 
+        /// <summary>
+        /// Os grupos do checklist de MG para o tipo de veículo: cada grupo com os itens ligados a
+        /// esse tipo, em qualquer serviço.
+        /// </summary>
+        public static List<SaidaGrupoVistoria> BuscarTodosTipoVeiculoMG(this SaidaDadosBasicosOIC dadosBasicos, SaidaTipoVeiculo tipo)
+        {
+            return dadosBasicos.GruposVistoria
+                               .Select(grupo => new SaidaGrupoVistoria
+                               {
+                                   Codigo = grupo.Codigo,
+                                   CodigoDETRANSP = grupo.CodigoDETRANSP,
+                                   Descricao = grupo.Descricao,
+                                   Itens = grupo.Itens.Where(item => item.TiposVeiculoSP != null && item.TiposVeiculoSP.Any(y => y.CodigoTipoVeiculo == tipo.Codigo)).ToArray()
+                               })
+                               .Where(grupo => grupo.Itens.Length > 0).ToList();
+        }
+
         public static List<TabFotoModalidade> BuscarTabFotoModalidadeDetran(bool usarCache)
         {
             if (!usarCache || _tabsFotoModalidade == null)

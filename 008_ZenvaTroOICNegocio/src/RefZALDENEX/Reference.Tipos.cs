@@ -7832,4 +7832,347 @@ namespace ZenvaTro.OIC.Negocio.RefZALDENEX {
             }
         }
     }
+    
+    /// <remarks>
+    /// The MG report form's parameters: fingerprint at emission, facial recognition and filming checks, a new service order when the vehicle has none, e-CPF signing.
+    /// </remarks>
+    public partial class SaidaParametro {
+        
+        private bool utilizaBiometriaFimField;
+        
+        private bool reconhecimentoFacialMGField;
+        
+        private bool verificarVideoFilmagemField;
+        
+        private bool habilitarNovaOSEmissaoCertificadosField;
+        
+        private bool utilizaECPFMGField;
+        
+        private bool utilizarECPFMesmoVistoriadorField;
+        
+        /// <remarks/>
+        public bool UtilizaBiometriaFim {
+            get {
+                return this.utilizaBiometriaFimField;
+            }
+            set {
+                this.utilizaBiometriaFimField = value;
+            }
+        }
+        
+        /// <remarks/>
+        public bool ReconhecimentoFacialMG {
+            get {
+                return this.reconhecimentoFacialMGField;
+            }
+            set {
+                this.reconhecimentoFacialMGField = value;
+            }
+        }
+        
+        /// <remarks/>
+        public bool VerificarVideoFilmagem {
+            get {
+                return this.verificarVideoFilmagemField;
+            }
+            set {
+                this.verificarVideoFilmagemField = value;
+            }
+        }
+        
+        /// <remarks/>
+        public bool HabilitarNovaOSEmissaoCertificados {
+            get {
+                return this.habilitarNovaOSEmissaoCertificadosField;
+            }
+            set {
+                this.habilitarNovaOSEmissaoCertificadosField = value;
+            }
+        }
+        
+        /// <remarks/>
+        public bool UtilizaECPFMG {
+            get {
+                return this.utilizaECPFMGField;
+            }
+            set {
+                this.utilizaECPFMGField = value;
+            }
+        }
+        
+        /// <remarks/>
+        public bool UtilizarECPFMesmoVistoriador {
+            get {
+                return this.utilizarECPFMesmoVistoriadorField;
+            }
+            set {
+                this.utilizarECPFMesmoVistoriadorField = value;
+            }
+        }
+    }
+    
+    /// <remarks>
+    /// The PDF of the MG report just sent.
+    /// </remarks>
+    public partial class SaidaGravarLaudoMG {
+        
+        private byte[] binarioField;
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlElementAttribute(DataType="base64Binary")]
+        public byte[] Binario {
+            get {
+                return this.binarioField;
+            }
+            set {
+                this.binarioField = value;
+            }
+        }
+    }
+    
+    /// <remarks>
+    /// Status of a mobile inspection's filming upload (Id 2: sent).
+    /// </remarks>
+    public partial class SaidaStatusEnvioFilmagem {
+        
+        private int idField;
+        
+        private string descricaoField;
+        
+        /// <remarks/>
+        public int Id {
+            get {
+                return this.idField;
+            }
+            set {
+                this.idField = value;
+            }
+        }
+        
+        /// <remarks/>
+        public string Descricao {
+            get {
+                return this.descricaoField;
+            }
+            set {
+                this.descricaoField = value;
+            }
+        }
+    }
+    
+    /// <remarks>
+    /// The MG report's owner address and phone, and what the inspection found changed on the vehicle.
+    /// </remarks>
+    public partial class EntradaGravarLaudoExpressMG {
+        
+        private string cepProprietarioField;
+        
+        private string logradouroProprietarioField;
+        
+        private string numeroEnderecoProprietarioField;
+        
+        private string complementoEnderecoProprietarioField;
+        
+        private string bairroProprietarioField;
+        
+        private string telefoneProprietarioField;
+        
+        private bool alteracaoCorField;
+        
+        private SaidaCor novaCorField;
+        
+        private bool alteracaoCategoriaField;
+        
+        private SaidaCategoriaVeiculo novaCategoriaField;
+        
+        private bool chassiRemarcadoField;
+        
+        private bool motorDivergenteField;
+        
+        private bool possuiCSVField;
+        
+        private bool trocaPlacaMauEstadoField;
+        
+        private bool trocaPlacaVoluntariaField;
+        
+        private string observacaoECVField;
+        
+        /// <remarks/>
+        public string CepProprietario {
+            get {
+                return this.cepProprietarioField;
+            }
+            set {
+                this.cepProprietarioField = value;
+            }
+        }
+        
+        /// <remarks/>
+        public string LogradouroProprietario {
+            get {
+                return this.logradouroProprietarioField;
+            }
+            set {
+                this.logradouroProprietarioField = value;
+            }
+        }
+        
+        /// <remarks/>
+        public string NumeroEnderecoProprietario {
+            get {
+                return this.numeroEnderecoProprietarioField;
+            }
+            set {
+                this.numeroEnderecoProprietarioField = value;
+            }
+        }
+        
+        /// <remarks/>
+        public string ComplementoEnderecoProprietario {
+            get {
+                return this.complementoEnderecoProprietarioField;
+            }
+            set {
+                this.complementoEnderecoProprietarioField = value;
+            }
+        }
+        
+        /// <remarks/>
+        public string BairroProprietario {
+            get {
+                return this.bairroProprietarioField;
+            }
+            set {
+                this.bairroProprietarioField = value;
+            }
+        }
+        
+        /// <remarks/>
+        public string TelefoneProprietario {
+            get {
+                return this.telefoneProprietarioField;
+            }
+            set {
+                this.telefoneProprietarioField = value;
+            }
+        }
+        
+        /// <remarks/>
+        public bool AlteracaoCor {
+            get {
+                return this.alteracaoCorField;
+            }
+            set {
+                this.alteracaoCorField = value;
+            }
+        }
+        
+        /// <remarks/>
+        public SaidaCor NovaCor {
+            get {
+                return this.novaCorField;
+            }
+            set {
+                this.novaCorField = value;
+            }
+        }
+        
+        /// <remarks/>
+        public bool AlteracaoCategoria {
+            get {
+                return this.alteracaoCategoriaField;
+            }
+            set {
+                this.alteracaoCategoriaField = value;
+            }
+        }
+        
+        /// <remarks/>
+        public SaidaCategoriaVeiculo NovaCategoria {
+            get {
+                return this.novaCategoriaField;
+            }
+            set {
+                this.novaCategoriaField = value;
+            }
+        }
+        
+        /// <remarks/>
+        public bool ChassiRemarcado {
+            get {
+                return this.chassiRemarcadoField;
+            }
+            set {
+                this.chassiRemarcadoField = value;
+            }
+        }
+        
+        /// <remarks/>
+        public bool MotorDivergente {
+            get {
+                return this.motorDivergenteField;
+            }
+            set {
+                this.motorDivergenteField = value;
+            }
+        }
+        
+        /// <remarks/>
+        public bool PossuiCSV {
+            get {
+                return this.possuiCSVField;
+            }
+            set {
+                this.possuiCSVField = value;
+            }
+        }
+        
+        /// <remarks/>
+        public bool TrocaPlacaMauEstado {
+            get {
+                return this.trocaPlacaMauEstadoField;
+            }
+            set {
+                this.trocaPlacaMauEstadoField = value;
+            }
+        }
+        
+        /// <remarks/>
+        public bool TrocaPlacaVoluntaria {
+            get {
+                return this.trocaPlacaVoluntariaField;
+            }
+            set {
+                this.trocaPlacaVoluntariaField = value;
+            }
+        }
+        
+        /// <remarks/>
+        public string ObservacaoECV {
+            get {
+                return this.observacaoECVField;
+            }
+            set {
+                this.observacaoECVField = value;
+            }
+        }
+    }
+    
+    /// <remarks>
+    /// The code of the fingerprint image the user gave to issue a report, sent with the report.
+    /// </remarks>
+    public partial class SaidaUsuario {
+        
+        private System.Nullable<int> codBinarioBiometriaInspecaoField;
+        
+        /// <remarks/>
+        public System.Nullable<int> CodBinarioBiometriaInspecao {
+            get {
+                return this.codBinarioBiometriaInspecaoField;
+            }
+            set {
+                this.codBinarioBiometriaInspecaoField = value;
+            }
+        }
+    }
 }

@@ -81,7 +81,7 @@ namespace ZenvaTro.OIC.Negocio.Util
             return imagemFinal;
         }
 
-        public static Image BytesToImage(byte[] imagem)
+        public static Image BytesToImage(this byte[] imagem)
         {
             var ms = new MemoryStream(imagem);
             var _img = Image.FromStream(ms);

@@ -77,6 +77,8 @@ namespace ZenvaTro.OIC.Controles
             {
                 case "MS":
                     return new FormPainelECVMS();
+                case "MG":
+                    return new FormPainelECVMG();
                 default:
                     var painel = new FormPainel();
                     painel.Load += delegate { painel.Inicializa(); };

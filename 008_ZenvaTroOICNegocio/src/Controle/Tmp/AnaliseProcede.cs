@@ -47,9 +47,10 @@ namespace ZenvaTro.OIC.Negocio.Controle.Tmp
 
         /// <summary>
         /// Sends the report once; a later call while the verdict is still pending only polls, so
-        /// the same report is not posted twice.
+        /// the same report is not posted twice. The forms pass the number of photo tabs they show;
+        /// the request carries the photos (or the mobile inspection) themselves, not that count.
         /// </summary>
-        public void Analisar(InspecaoLaudoES inspecao)
+        public void Analisar(InspecaoLaudo inspecao, int quantidadeFotos)
         {
             //Caso o laudo tenha sido enviado para análise e o parecer foi apenas verificado
             if (CodigoLaudo != 0 && !DataHoraParecer.HasValue)

@@ -208,6 +208,22 @@ namespace ZenvaTro.OIC.Negocio.Controle.Tmp
 		}
 
 		/// <summary>
+		/// A imagem da foto da categoria, ou null quando não há foto.
+		/// </summary>
+		public Image ObterImagemLaudo(CategoriaInspecaoMovelFoto categoria)
+		{
+			return ObterFotoLaudo(categoria)?.Imagem;
+		}
+
+		/// <summary>
+		/// Se a foto da câmera IP (panorâmica) da vistoria fixa já está no laudo.
+		/// </summary>
+		public bool FotoFixaLaudo
+		{
+			get { return FotoPanoramicaFixa != null; }
+		}
+
+		/// <summary>
 		/// Os bytes (JPEG) da foto da categoria, ou null quando não há foto.
 		/// </summary>
 		public byte[] ObterImagemInspecaoMovel(CategoriaInspecaoMovelFoto categoria)

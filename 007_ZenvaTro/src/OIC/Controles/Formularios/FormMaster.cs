@@ -25,6 +25,19 @@ namespace ZenvaTro.OIC.Controles.Formularios
 
         #endregion
 
+        #region - Abertura
+
+        /// <summary>
+        /// Abre o formulário como diálogo, a não ser que ele tenha se fechado enquanto era montado
+        /// (um formulário que recusa abrir, como o laudo cuja biometria falhou, se descarta).
+        /// </summary>
+        public void AbrirForm()
+        {
+            if (!IsDisposed) ShowDialog();
+        }
+
+        #endregion
+
         #region - Threads
 
         /// <summary>

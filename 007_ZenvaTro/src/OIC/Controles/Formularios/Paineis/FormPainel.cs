@@ -231,6 +231,15 @@ namespace ZenvaTro.OIC.Controles.Formularios.Paineis
             movimentos.Remove(m);
         }
 
+        /// <summary>
+        /// Takes the capture off the list and deletes its stored copy (gone already, or expired).
+        /// </summary>
+        protected void RemoverItem(MovimentoPainel m, TratadorMovimentosPainel ctl)
+        {
+            RemoverItem(m);
+            ctl.Excluir(m);
+        }
+
         public void ConfiguraItem(ListViewItem i, MovimentoPainel m, int grupo = 0)
         {
             StringBuilder sb = new StringBuilder();
@@ -867,7 +876,7 @@ namespace ZenvaTro.OIC.Controles.Formularios.Paineis
         #region Código gerado pelo Visual Studio
         private System.ComponentModel.IContainer components = null;
         private System.Windows.Forms.ToolTip toolTip1;
-        private System.Windows.Forms.ToolStripButton btnCadastrar;
+        protected System.Windows.Forms.ToolStripButton btnCadastrar;
         private System.Windows.Forms.ToolStripButton btnDescartar;
         private System.Windows.Forms.Panel pnlTopo;
         private System.Windows.Forms.PictureBox pctLogo;
@@ -903,7 +912,7 @@ namespace ZenvaTro.OIC.Controles.Formularios.Paineis
         public System.Windows.Forms.ToolStrip tslBotoes;
         private System.Windows.Forms.ToolStripButton btnImportar;
         private System.Windows.Forms.ToolStripMenuItem mnuTestarECPF;
-        private System.Windows.Forms.ToolStripButton toolStripButton1;
+        protected System.Windows.Forms.ToolStripButton toolStripButton1;
         private System.Windows.Forms.ToolStripMenuItem mnuTestarConexao;
         private System.Windows.Forms.TabControl tabControl1;
         private System.Windows.Forms.TabPage tabComunicado;

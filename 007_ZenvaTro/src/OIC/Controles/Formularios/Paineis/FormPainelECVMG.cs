@@ -17,7 +17,8 @@ using ZenvaTro.OIC.Negocio.Controle.Tmp;
 using ZenvaTro.OIC.Negocio.Dominio;
 using ZenvaTro.OIC.Negocio.RefZALDENEX;
 using ZenvaTro.OIC.Negocio.Util;
-using ZenvaTro.ZALDENEX.Negocio.Dominio.NumeroPlaca;
+using NumeroPlaca = ZenvaTro.ZALDENEX.Negocio.Dominio.NumeroPlaca.NumeroPlaca;
+using NumeroRENAVAM = ZALDENEX.Comum.Negocio.Dominio.NumeroRENAVAM;
 
 
 namespace ZenvaTro.OIC.Controles.Formularios.Paineis
@@ -355,7 +356,7 @@ namespace ZenvaTro.OIC.Controles.Formularios.Paineis
             this.AutoScaleDimensions = new System.Drawing.SizeF(6F, 13F);
             this.AutoScaleMode = System.Windows.Forms.AutoScaleMode.Font;
             this.ClientSize = new System.Drawing.Size(1004, 580);
-            this.Name = "FormPainelECVRN";
+            this.Name = "FormPainelECVMG";
             this.Text = "";
             this.Load += new System.EventHandler(this.FormPainelECVRN_Load);
             ((System.ComponentModel.ISupportInitialize)(this.errorProvider1)).EndInit();

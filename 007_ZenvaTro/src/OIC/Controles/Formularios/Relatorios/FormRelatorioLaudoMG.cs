@@ -7,7 +7,7 @@ using System.Windows.Forms;
 using ZenvaTro.OIC.Controles.Dialogos;
 using ZenvaTro.OIC.Negocio.Controle;
 using ZenvaTro.OIC.Negocio.RefZALDENEX;
-using ZenvaTro.ZALDENEX.Negocio.Dominio.NumeroPlaca;
+using NumeroPlaca = ZenvaTro.ZALDENEX.Negocio.Dominio.NumeroPlaca.NumeroPlaca;
 
 namespace ZenvaTro.OIC.Controles.Formularios.Relatorios
 {

@@ -3,7 +3,7 @@ using System.Linq;
 using System.Windows.Forms;
 using ZenvaTro.OIC.Controles.Formularios.Rotinas;
 using ZenvaTro.OIC.Negocio.RefZALDENEX;
-using ZenvaTro.ZALDENEX.Negocio.Dominio.NumeroPlaca;
+using NumeroPlaca = ZenvaTro.ZALDENEX.Negocio.Dominio.NumeroPlaca.NumeroPlaca;
 using ZALDENEX.Comum.Negocio.Dominio;
 
 namespace ZenvaTro.OIC.Controles.Formularios.Relatorios
@@ -21,7 +21,7 @@ namespace ZenvaTro.OIC.Controles.Formularios.Relatorios
         private Label lblChassi;
         private MaskedTextBox mskChassi;
 
-        public FormRelatorioOS(SaidaOrdemServico[] lista, NumeroPlaca placa, SaidaDadosBasicosOIC dadosBasicos, SaidaParametro parametro, int codigoConsulta)
+        public FormRelatorioOS(SaidaOrdemServico[] lista, NumeroPlaca placa, NumeroChassi chassi, SaidaDadosBasicosOIC dadosBasicos, SaidaParametro parametro, int codigoConsulta)
         {
             InitializeComponent();
             this.dadosBasicos = dadosBasicos;
@@ -30,6 +30,7 @@ namespace ZenvaTro.OIC.Controles.Formularios.Relatorios
             this.placa = placa;
             this.codigoConsulta = codigoConsulta;
             mskPlaca.Text = (string)placa;
+            mskChassi.Text = (string)chassi;
             CarregaGrid();
             // With no orders, Selecionar and Fechar are hidden and Nova takes Fechar's place.
             if (lista == null || !lista.Any())

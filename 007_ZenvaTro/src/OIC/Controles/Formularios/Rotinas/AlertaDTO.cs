@@ -10,5 +10,6 @@ namespace ZenvaTro.OIC.Controles.Formularios.Rotinas
         public bool SemFotoFixa { get; set; } 
         public bool SemFotosApp { get; set; }
         public bool SemReconhecimento { get; set; }
+        public bool SemVideoFilmagem { get; set; }
     }
 }

@@ -33,7 +33,7 @@ namespace ZenvaTro.OIC.Controles.Formularios.Rotinas
     {
         private System.ComponentModel.IContainer components = null;
 
-        protected InspecaoLaudo _inspecao;
+        protected internal InspecaoLaudo _inspecao;
         protected SaidaParametro _parametro;
         protected SaidaDispositivo _dispositivo;
         protected SaidaDadosBasicosOIC _dadosBasicos;
@@ -65,6 +65,7 @@ namespace ZenvaTro.OIC.Controles.Formularios.Rotinas
         public FormCadastrarLaudo()
         {
             InitializeComponent();
+            InitializeComponentMG();
         }
 
         #region Steps each state form overrides

@@ -3,24 +3,10 @@
 using System;
 using System.Drawing;
 using System.Windows.Forms;
-using Biometria.Controles;
-using ControleMao;
-using ControleMao.Model;
-using ZALDENEXComum.Controles.Util;
 using System.Drawing.Imaging;
-using Tipos.Enumeracoes;
-using ZALDENEXComum.Controles.Controles.Formularios.Basicos;
-using ZenvaTro.Comum;
-using ZenvaTro.Negocio;
-using ZenvaTro.OIC.Controles.ControlesDeUsuario.Formularios;
 using ZenvaTro.OIC.Controles.Formularios;
-using ZenvaTro.OIC.Controles.Formularios.Basicos;
-using ZenvaTro.OIC.Controles.Formularios.Rotinas.VideoVistoria;
-using ZenvaTro.OIC.Controles.Util;
-using ZenvaTro.OIC.Controles.Validacoes;
 using ZenvaTro.OIC.Negocio;
 using ZenvaTro.OIC.Negocio.RefZALDENEX;
-using ZenvaTroControle;
 
 #endregion
 

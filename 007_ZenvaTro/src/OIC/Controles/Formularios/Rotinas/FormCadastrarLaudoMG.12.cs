@@ -1,14 +1,11 @@
 using System.Windows.Forms;
 using ZenvaTro.OIC.Negocio.Dominio;
-using ZenvaTro.OIC.Negocio.Controle.Integradora.Layout;
 using ZenvaTro.OIC.Negocio.Controle;
 using ZenvaTro.OIC.Negocio.RefZALDENEX;
-using ZenvaTro.ZALDENEX.Server;
 using ZenvaTro.OIC.Negocio;
-using ZenvaTro.OIC.Negocio.Controle.Integradora;
 using ZenvaTro.OIC.Negocio.Util;
-using GeradorLaudoMG.Dominio;
-using GeradorLaudoMG.Html;
+using GeradorLaudoMGDominio;
+using GeradorLaudoMGHtml;
 
 namespace ZenvaTro.OIC.Controles.Formularios.Rotinas
 {

@@ -6,27 +6,13 @@ using System.Linq;
 using System.Windows.Forms;
 using ZenvaTro.OIC.Negocio.Controle;
 using ZenvaTro.OIC.Negocio.Util;
-using ZALDENEX.Comum.GeradorFormulario.Negocio;
 using ZenvaTro.OIC.Controles.Dialogos;
-using ZenvaTro.OIC.Usuario.Controle;
 using ZenvaTro.OIC.Negocio.Dominio;
-using ZenvaTro.OIC.Controles.Geradores.MG;
-using ZenvaTro.OIC.Infrastructure.Log;
-using VistoriaExpress.OIC.Controles.Formularios;
-using ZenvaTro.OIC.Controles.Classes_Stand_Alone;
-using ZenvaTro.OIC.Controles.ROMG;
-using ZenvaTro.OIC.Controles.Formularios.Dialogos;
 using ZenvaTro.OIC.Negocio.Controle.Tmp;
 using System.Xml.Linq;
-using ZenvaTro.OIC.Biometria;
 using ZenvaTro.OIC.Negocio.RefZALDENEX;
-using ZALDENEX.Comum.Componentes;
 using ZALDENEX.Comum;
-using VistoriaExpress.OIC.Controles.Utils;
-using ZenvaTro.OIC.ControleMao;
 using ZenvaTro.OIC.Controles.Formularios.Paineis;
-using ZenvaTro.OIC.Negocio.Util.MG.FiitIntegracao;
-using ZenvaTro.OIC.Negocio.Util.MG.FIIT;
 
 namespace ZenvaTro.OIC.Controles.Formularios.Rotinas
 {

@@ -1,6 +1,3 @@
-using Biometria.Negocio.Dominio.ReconhecimentoFacial;
-using Biometria.Negocio.Dominio.ReconhecimentoFacial.input;
-using Biometria.Negocio.Dominio.ReconhecimentoFacial.output;
 using System;
 using System.Collections.Generic;
 using System.Drawing;
@@ -8,17 +5,14 @@ using System.Linq;
 using System.Reflection;
 using System.Windows.Forms;
 using ZenvaTro.OIC.Controles.Dialogos;
-using ZenvaTro.OIC.Controles.Formularios.DadosColeta;
 using ZenvaTro.OIC.Controles.Formularios.Util;
 using ZenvaTro.OIC.Controles.Properties;
 using ZenvaTro.OIC.Negocio.Controle;
-using ZenvaTro.OIC.Negocio.Controle.Log;
 using ZenvaTro.OIC.Negocio.Controle.Tmp;
 using ZenvaTro.OIC.Negocio.Dominio;
 using ZenvaTro.OIC.Negocio.Dominio.InspecoesMoveis;
 using ZenvaTro.OIC.Negocio.RefZALDENEX;
 using ZenvaTro.OIC.Negocio.Util;
-using ZenvaTro.OIC.Negocio.Validacao;
 
 namespace ZenvaTro.OIC.Controles.Formularios.Rotinas
 {
@@ -406,7 +400,7 @@ namespace ZenvaTro.OIC.Controles.Formularios.Rotinas
         {
             // The crop form gets the stripe lines for this inspection, so crops are shown with
             // them.
-            var frmCrop = new ImageCropForm(foto.Foto.BytesToImage(), true, false, _inspecao.ObterLinhasTarja(_inspecaoMG));
+            var frmCrop = new ImageCropForm(foto.Foto.BytesToImage(), true, false, _inspecao.ObterLinhasTarja());
             if (frmCrop.ShowDialog() == DialogResult.OK)
             {
                 ObterDadosFotoEditada(categoria, picturebox, editar, foto, frmCrop);

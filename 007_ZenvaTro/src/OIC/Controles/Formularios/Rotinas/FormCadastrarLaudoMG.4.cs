@@ -1,15 +1,12 @@
 using System;
 using System.Collections.Generic;
 using System.Linq;
-using ControleMao.Componentes;
 using ZenvaTro.OIC.Controles.Dialogos;
-using ZenvaTro.OIC.Controles.Formularios.Relatorio;
 using ZenvaTro.OIC.Controles.Formularios.Relatorios;
 using ZenvaTro.OIC.Controles.Formularios.Util;
 using ZenvaTro.OIC.Controles.Properties;
 using ZenvaTro.OIC.Negocio.Controle;
 using ZenvaTro.OIC.Negocio.Controle.Tmp;
-using ZenvaTro.OIC.Negocio.Dominio.Generico;
 using InspecaoMovel = ZenvaTro.OIC.Negocio.Dominio.InspecoesMoveis.TipoInspecaoMovel;
 
 
@@ -40,7 +37,7 @@ namespace ZenvaTro.OIC.Controles.Formularios.Rotinas
                 BuscarStatusEnvioFilmagem();
                 // The flag is overwritten from _inspecao, so the save button follows the server
                 // status rather than the local check.
-                alertaDTO.SemVideoFilmagem = !_inspecao.VideoFilmagemEnviado;
+                alertaDTO.SemVideoFilmagem = !_inspecaoMG.VideoFilmagemEnviado;
             }
         
             AlteraRotuloRequisito(lblStatusFilmagem, alertaDTO.SemVideoFilmagem ? "Filmagem pendente" : "Filmagem registrada");

@@ -12,14 +12,15 @@ using ZenvaTro.OIC.Negocio.Controle.Tmp;
 using ZenvaTro.OIC.Negocio.Dominio.InspecoesMoveis;
 using ZenvaTro.OIC.Negocio.RefZALDENEX;
 using ZenvaTro.OIC.Negocio.Util;
-using ZenvaTro.ZALDENEX.Negocio.Dominio.NumeroPlaca;
+using NumeroPlaca = ZenvaTro.ZALDENEX.Negocio.Dominio.NumeroPlaca.NumeroPlaca;
 using Veiculo = GeradorLaudoMGDominio.Veiculo;
+using GrupoTeste = GeradorLaudoMGDominio.GrupoTeste;
+using ItemTeste = GeradorLaudoMGDominio.ItemTeste;
 
 namespace ZenvaTro.OIC.Controles.Formularios.Rotinas
 {
     public partial class FormCadastrarLaudoMG : FormCadastrarLaudo
     {
-        public InspecaoLaudoMG _inspecaoMG { get; set; }
 
         protected override void VisualizaImpressao()
         {

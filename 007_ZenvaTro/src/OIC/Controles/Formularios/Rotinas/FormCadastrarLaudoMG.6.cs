@@ -2,25 +2,17 @@ using System;
 using System.Drawing;
 using System.Windows.Forms;
 using ZenvaTro.OIC.Controles.Dialogos;
-using ZenvaTro.OIC.Controles.Formularios.Padrao;
 using ZenvaTro.OIC.Controles.Properties;
-using ZenvaTro.OIC.Controles.Util;
-using ZenvaTro.OIC.Negocio.Controle.Dispositivo;
 using ZenvaTro.OIC.Negocio.Controle.Tmp;
 using ZenvaTro.OIC.Negocio.Controle.Quatedex;
-using ZenvaTro.OIC.Negocio.Controle.Vistoriador;
 using ZenvaTro.OIC.Negocio.Dominio.InspecoesMoveis;
 using ZenvaTro.OIC.Negocio.RefZALDENEX;
 using ZenvaTro.OIC.Negocio.Util;
 using ZenvaTro.OIC.Negocio.Util.Exceptions;
 using System.Linq;
-using GeradorLaudoMGDominio.Dominio;
 using LaudoSpHtml.Dominio;
 using System.Collections.Generic;
-using LaudoSpHtml.Dominio.Requisitos;
-using ControleMao;
-using ZenvaTro.OIC.Controles.ControlosBasicos;
-using ZenvaTro.ZALDENEX.Negocio.Dominio.NumeroPlaca;
+using NumeroPlaca = ZenvaTro.ZALDENEX.Negocio.Dominio.NumeroPlaca.NumeroPlaca;
 
 namespace ZenvaTro.OIC.Controles.Formularios.Rotinas
 {
@@ -729,13 +721,13 @@ namespace ZenvaTro.OIC.Controles.Formularios.Rotinas
         {
             switch (planilhaTeste1.Resultado)
             {
-                case Negocio.Controle.Tmp.EnResultado.Nenhum:
-                case Negocio.Controle.Tmp.EnResultado.Aprovado:
-                case Negocio.Controle.Tmp.EnResultado.AprovadoComObs:
-                case Negocio.Controle.Tmp.EnResultado.Alerta:
+                case Negocio.RefZALDENEX.EnResultado.Nenhum:
+                case Negocio.RefZALDENEX.EnResultado.Aprovado:
+                case Negocio.RefZALDENEX.EnResultado.AprovadoComObs:
+                case Negocio.RefZALDENEX.EnResultado.Alerta:
                     return LaudoSpHtml.Dominio.SituacaoLaudo.Aprovado;
-                case Negocio.Controle.Tmp.EnResultado.Reprovado:
-                case Negocio.Controle.Tmp.EnResultado.Suspeito:
+                case Negocio.RefZALDENEX.EnResultado.Reprovado:
+                case Negocio.RefZALDENEX.EnResultado.Suspeito:
                     return LaudoSpHtml.Dominio.SituacaoLaudo.Reprovado;
                 default:
                     return LaudoSpHtml.Dominio.SituacaoLaudo.Aprovado;

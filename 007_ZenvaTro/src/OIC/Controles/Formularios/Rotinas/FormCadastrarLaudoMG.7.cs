@@ -2,12 +2,8 @@ using System;
 using System.Drawing;
 using System.Linq;
 using System.Windows.Forms;
-using ZenvaTro.OIC.Controles.Formularios.Geral;
-using ZenvaTro.OIC.Controles.Helpers;
 using ZenvaTro.OIC.Negocio.Controle.Tmp;
-using ZenvaTro.OIC.Negocio.Controle.Tmp.TratamentoImagem;
 using ZenvaTro.OIC.Negocio.Dominio.InspecoesMoveis;
-using ZenvaTro.OIC.Negocio.Rotinas;
 using ZenvaTro.OIC.Negocio.RefZALDENEX;
 
 namespace ZenvaTro.OIC.Controles.Formularios.Rotinas

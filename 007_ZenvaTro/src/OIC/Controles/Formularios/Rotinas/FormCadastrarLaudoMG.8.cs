@@ -292,8 +292,8 @@ namespace ZenvaTro.OIC.Controles.Formularios.Rotinas
         /// </summary>
         private void DescarregarAtributos()
         {
-            if (((InspecaoLaudo)_inspecao).Laudo.Fotos != null)
-                Array.Clear(((InspecaoLaudo)_inspecaoMG).Laudo.Fotos, 0, ((InspecaoLaudo)_inspecaoMG).Laudo.Fotos.Length);
+            if (_inspecaoMG.Laudo.Fotos != null)
+                Array.Clear(_inspecaoMG.Laudo.Fotos, 0, _inspecaoMG.Laudo.Fotos.Length);
             // From here on both inspection fields are null, and any handler still firing would
             // fail on the casts above.
             _inspecaoMG = null;

@@ -5,16 +5,13 @@ using System.Threading.Tasks;
 using System.Windows.Forms;
 using ZALDENEX.Comum.Negocio.Dominio;
 using ZenvaTro.OIC.Controles.Dialogos;
-using ZenvaTro.OIC.Controles.Extencao;
-using ZenvaTro.OIC.Controles.Formularios.Base;
 using ZenvaTro.OIC.Controles.Formularios.Util;
 using ZenvaTro.OIC.Controles.Formularios.Relatorios;
-using ZenvaTro.OIC.Controles.Util;
 using ZenvaTro.OIC.Negocio.Controle;
 using ZenvaTro.OIC.Negocio.Controle.Tmp;
 using ZenvaTro.OIC.Negocio.RefZALDENEX;
 using ZenvaTro.OIC.Negocio.Util;
-using ZenvaTro.ZALDENEX.Negocio.Dominio.NumeroPlaca;
+using NumeroPlaca = ZenvaTro.ZALDENEX.Negocio.Dominio.NumeroPlaca.NumeroPlaca;
 
 namespace ZenvaTro.OIC.Controles.Formularios.Rotinas
 {
@@ -104,7 +101,7 @@ namespace ZenvaTro.OIC.Controles.Formularios.Rotinas
         private void cmbMotivoVistoria_SelectedIndexChanged(object sender, EventArgs e)
         {
             if (_inicializado)
-                _inspecaoMG.Laudo.Motivo = ((Controles.Formularios.Rotinas.FormCadastrarLaudoMG.MotivoVistoria)cmbMotivoVistoria.SelectedItem).Codigo.ToString();
+                _inspecaoMG.Laudo.Motivo = ((MotivoVistoria)cmbMotivoVistoria.SelectedItem).Codigo.ToString();
         }
 
         private void chkVeiculoImportado_CheckedChanged(object sender, EventArgs e)

@@ -11,7 +11,7 @@ using ZenvaTro.OIC.Negocio.Controle.Tmp;
 using ZenvaTro.OIC.Negocio.Dominio.InspecoesMoveis;
 using ZenvaTro.OIC.Negocio.RefZALDENEX;
 using ZenvaTro.OIC.Negocio.Util;
-using ZenvaTro.ZALDENEX.Negocio.Dominio.NumeroPlaca;
+using NumeroPlaca = ZenvaTro.ZALDENEX.Negocio.Dominio.NumeroPlaca.NumeroPlaca;
 
 #endregion Namespaces
 
@@ -179,7 +179,7 @@ namespace ZenvaTro.OIC.Controles.Formularios.Rotinas
         {
             // Assumes Laudo is an EntradaGravarLaudoExpress with a non-null Placa; otherwise the
             // cast or access throws.
-            return ((EntradaGravarLaudoExpress)_inspecaoMG.Laudo).Placa.Formato == NumeroPlaca.FormatoPlaca.MERCOSUL;
+            return ((NumeroPlaca)((EntradaGravarLaudoExpress)_inspecaoMG.Laudo).Placa).Formato == NumeroPlaca.FormatoPlaca.MERCOSUL;
         }
                 
         private void PopularLacre()
@@ -267,7 +267,7 @@ namespace ZenvaTro.OIC.Controles.Formularios.Rotinas
                 // The chosen inspection is loaded first, and its photos are downloaded before the
                 // steps below, which rebuild bindings and fill picture boxes from those photos.
                 _inspecao.SelecionarInspecaoMovel(form.Inspecao, Properties.Resources.vistoria_movel, _dadosBasicos, form.Inspecao.Condicoes);
-                _inspecao.BaixarFotos();
+                _inspecaoMG.BaixarFotos();
                 ResetarStatusEnvioFilmagem();
                 ResetarBindings();
                 CarregarFotosExtra();
@@ -294,7 +294,7 @@ namespace ZenvaTro.OIC.Controles.Formularios.Rotinas
             DesabilitaSalvar();
             // Status 1 with a 2000 ms interval restarts the filming send check, and saving stays
             // disabled until that check allows it.
-            _inspecao.StatusEnvioFilmagem = 1;
+            _inspecaoMG.StatusEnvioFilmagem = 1;
             timerStatusFilmagem.Interval = 2000;
         }
 

@@ -1,15 +1,9 @@
 using System.Collections.Generic;
 using System.Threading;
 using System.Windows.Forms;
-using ZenvaTro.OIC.Controles.Componentes;
 using ZenvaTro.OIC.Controles.Formularios.Autenticacao;
-using ZenvaTro.OIC.Controles.Rotinas;
-using ZenvaTro.OIC.Negocio.Comparadores;
 using ZenvaTro.OIC.Negocio.Controle;
-using ZenvaTro.OIC.Negocio.Controle.GrupoInspecao;
-using ZenvaTro.OIC.Negocio.Controle.Logs;
 using ZenvaTro.OIC.Negocio.Controle.Tmp;
-using ZenvaTro.OIC.Negocio.Controle.Util;
 using ZenvaTro.OIC.Negocio.Controle.Quatedex;
 using ZenvaTro.OIC.Negocio.Dominio;
 

@@ -4,7 +4,6 @@ using System.Windows.Forms;
 using ZALDENEX.Comum.Negocio.Dominio;
 using ZenvaTro.OIC.Negocio.Controle.Tmp;
 using ZenvaTro.OIC.Negocio.Dominio.InspecoesMoveis;
-using ZenvaTro.OIC.Negocio.RN;
 using ZenvaTro.OIC.Negocio.RefZALDENEX;
 
 namespace ZenvaTro.OIC.Controles.Formularios.Rotinas
@@ -56,7 +55,7 @@ namespace ZenvaTro.OIC.Controles.Formularios.Rotinas
         /// Same accumulator rule as ValidarDado. A chassis rejected by NumeroChassi.Validar forces
         /// false and flags the control. An accepted one returns retorno as it came in.
         /// </summary>
-        public bool ValidarChassi(bool retorno, string chassi, ErrorProvider provedorDeErro, TextBox mskChassi, string mensagemErro)
+        public bool ValidarChassi(bool retorno, string chassi, ErrorProvider provedorDeErro, TextBoxBase mskChassi, string mensagemErro)
         {
             if (!NumeroChassi.Validar(chassi))
             {
@@ -397,6 +396,33 @@ namespace ZenvaTro.OIC.Controles.Formularios.Rotinas
             if (string.IsNullOrEmpty(((EntradaGravarLaudoExpress)formCadastrarLaudo2._inspecao.Laudo).Lacre) && !formCadastrarLaudo2.VerificarPlacaMercosul()) retorno = DispararMensagemDeErro(formCadastrarLaudo2.errorProvider1, formCadastrarLaudo2.txtNumLacre, "Digite o numero do lacre ou marque como numeração inacessível.");
             // Checking chkSemKm only skips the error. Quilometragem is left as it is.
             if (!((EntradaGravarLaudoExpress)formCadastrarLaudo2._inspecao.Laudo).Quilometragem.HasValue && !formCadastrarLaudo2.chkSemKm.Checked) retorno = DispararMensagemDeErro(formCadastrarLaudo2.errorProvider1, formCadastrarLaudo2.txtKm, "Digite o numero da quilometragem.");
+
+            return retorno;
+        }
+
+        /// <summary>
+        /// The inspection video in the base player; MG shows no video tab, so nothing calls it.
+        /// </summary>
+        public bool ValidarTabFotosVideo(FormCadastrarLaudo formCadastrarLaudo)
+        {
+            bool retorno = true;
+            FormCadastrarLaudoMG formCadastrarLaudoMG = formCadastrarLaudo as FormCadastrarLaudoMG;
+
+            retorno = ValidarDado(retorno, formCadastrarLaudoMG.wmpVideo, formCadastrarLaudoMG.errorProvider1, formCadastrarLaudoMG.wmpVideo, "Vídeo Inválido.");
+
+            return retorno;
+        }
+
+        /// <summary>
+        /// The single-video player of the MG form (wmpVideo3); MG shows no video tab, so nothing
+        /// calls it.
+        /// </summary>
+        public bool ValidarTabFotosVideoUnico(FormCadastrarLaudo formCadastrarLaudo)
+        {
+            bool retorno = true;
+            FormCadastrarLaudoMG formCadastrarLaudoMG = formCadastrarLaudo as FormCadastrarLaudoMG;
+
+            retorno = ValidarDado(retorno, formCadastrarLaudoMG.wmpVideo3, formCadastrarLaudoMG.errorProvider1, formCadastrarLaudoMG.wmpVideo3, "Vídeo Inválido.");
 
             return retorno;
         }

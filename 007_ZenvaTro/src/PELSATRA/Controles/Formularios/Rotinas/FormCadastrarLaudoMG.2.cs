@@ -8,15 +8,9 @@ using AxWMPLib;
 using GeradorLaudoMGDominio;
 using GeradorLaudoMGHtml;
 using LaudoSpHtml;
-using ZALDENEX.Comum.Seguranca;
-using ZALDENEX.Comum.Utilidades;
-using ZALDENEX.Comum.Utilidades.Textos;
-using ZenvaTro.PELSATRA.Controles.Utils;
-using ZenvaTroNegocioExpress.Laudos;
 using Biometria;
-using ControleMao;
 
-namespace ZenvaTro.PELSATRA.Controles.Formularios.Rotinas
+namespace ZenvaTro.OIC.Controles.Formularios.Rotinas
 {
     public partial class FormCadastrarLaudoMG : FormCadastrarLaudo
     {
@@ -97,7 +91,7 @@ namespace ZenvaTro.PELSATRA.Controles.Formularios.Rotinas
 			this.grpProprietario.TabStop = false;
 			this.grpProprietario.Text = "Dados do proprietário atual";
 
-			this.btnBuscarCEPProprietarioAtual.BackgroundImage = global::ZenvaTro.PELSATRA.Controles.Properties.Resources.busca;
+			this.btnBuscarCEPProprietarioAtual.BackgroundImage = global::ZenvaTro.OIC.Controles.Properties.Resources.busca;
 			this.btnBuscarCEPProprietarioAtual.FlatAppearance.BorderSize = 0;
 			this.btnBuscarCEPProprietarioAtual.FlatStyle = System.Windows.Forms.FlatStyle.Flat;
 			this.btnBuscarCEPProprietarioAtual.ImageAlign = System.Drawing.ContentAlignment.MiddleLeft;
@@ -376,7 +370,7 @@ namespace ZenvaTro.PELSATRA.Controles.Formularios.Rotinas
 			this.timerStatusFilmagem.Interval = 2000;
 			this.timerStatusFilmagem.Tick += new System.EventHandler(this.timerStatusFilmagem_Tick);
 
-			this.btnMarcaModelo.BackgroundImage = global::ZenvaTro.PELSATRA.Controles.Properties.Resources.busca;
+			this.btnMarcaModelo.BackgroundImage = global::ZenvaTro.OIC.Controles.Properties.Resources.busca;
 			this.btnMarcaModelo.FlatAppearance.BorderSize = 0;
 			this.btnMarcaModelo.FlatStyle = System.Windows.Forms.FlatStyle.Flat;
 			this.btnMarcaModelo.ImageAlign = System.Drawing.ContentAlignment.MiddleLeft;

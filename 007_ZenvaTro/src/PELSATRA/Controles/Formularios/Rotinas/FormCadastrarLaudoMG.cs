@@ -2,20 +2,19 @@ using System;
 using System.Linq;
 using ZALDENEX.Comum.Negocio.Dominio;
 using System.Windows.Forms;
-using ZenvaTro.PELSATRA.Controles.Dialogos;
-using ZenvaTro.PELSATRA.Controles.Properties;
-using ZenvaTro.PELSATRA.Negocio.Controle;
-using ZenvaTro.PELSATRA.Negocio.Controle.Tmp;
-using ZenvaTro.PELSATRA.Negocio.RefZALDENEX;
-using ZenvaTro.PELSATRA.Negocio.Util;
-using ZenvaTro.PELSATRA.Negocio.Util.Exceptions;
+using ZenvaTro.OIC.Controles.Dialogos;
+using ZenvaTro.OIC.Controles.Properties;
+using ZenvaTro.OIC.Negocio.Controle;
+using ZenvaTro.OIC.Negocio.Controle.Tmp;
+using ZenvaTro.OIC.Negocio.RefZALDENEX;
+using ZenvaTro.OIC.Negocio.Util;
+using ZenvaTro.OIC.Negocio.Util.Exceptions;
 using System.Drawing;
-using ZenvaTro.PELSATRA.Controles.Formularios.Autenticacao;
+using ZenvaTro.OIC.Controles.Formularios.Autenticacao;
 using System.IO;
 using System.Collections.Generic;
-using ZenvaTro.PELSATRA.Controles.Formularios.Equipamento;
 
-namespace ZenvaTro.PELSATRA.Controles.Formularios.Rotinas
+namespace ZenvaTro.OIC.Controles.Formularios.Rotinas
 {
     public partial class FormCadastrarLaudoMG : FormCadastrarLaudo
     {
@@ -167,31 +166,31 @@ namespace ZenvaTro.PELSATRA.Controles.Formularios.Rotinas
                 errorProvider1.SetError(txtNomeProprietario, "Informe o Nome do proprietário.");
             }
 
-            if (string.IsNullOrEmpty(_inspecao.Laudo.CepProprietario))
+            if (string.IsNullOrEmpty(_inspecaoMG.Laudo.CepProprietario))
             {
                 validou = false;
                 errorProvider1.SetError(btnBuscarCEPProprietarioAtual, "Informe o CEP do proprietário.");
             }
 
-            if (string.IsNullOrEmpty(_inspecao.Laudo.LogradouroProprietario))
+            if (string.IsNullOrEmpty(_inspecaoMG.Laudo.LogradouroProprietario))
             {
                 validou = false;
                 errorProvider1.SetError(txtLogradouro, "Informe o Logradouro do proprietário.");
             }
 
-            if (string.IsNullOrEmpty(_inspecao.Laudo.BairroProprietario))
+            if (string.IsNullOrEmpty(_inspecaoMG.Laudo.BairroProprietario))
             {
                 validou = false;
                 errorProvider1.SetError(txtBairro, "Informe o Bairro do proprietário.");
             }
 
-            if (string.IsNullOrEmpty(_inspecao.Laudo.NumeroEnderecoProprietario))
+            if (string.IsNullOrEmpty(_inspecaoMG.Laudo.NumeroEnderecoProprietario))
             {
                 validou = false;
                 errorProvider1.SetError(txtNumero, "Informe o Número do Endereço do proprietário.");
             }
 
-            if (string.IsNullOrEmpty(_inspecao.Laudo.TelefoneProprietario))
+            if (string.IsNullOrEmpty(_inspecaoMG.Laudo.TelefoneProprietario))
             {
                 validou = false;
                 errorProvider1.SetError(txtTelefone, "Informe o Número do Telefone do proprietário.");
@@ -203,7 +202,7 @@ namespace ZenvaTro.PELSATRA.Controles.Formularios.Rotinas
                 errorProvider1.SetError(txtCPFCNPJ, "Informe o Número do Documento do proprietário.");
             }
 
-            if (_inspecao.Laudo.CidadeProprietario == null)
+            if (_inspecaoMG.Laudo.CidadeProprietario == null)
             {
                 validou = false;
                 errorProvider1.SetError(cmbMunicipio, "Informe o Munícipio do proprietário.");
@@ -547,7 +546,7 @@ namespace ZenvaTro.PELSATRA.Controles.Formularios.Rotinas
             {
                 _inspecao.CodAgendamento = 0;
                 _inspecaoMG.CodAgendamento = 0;
-                _inspecao.Laudo.CodAgendamento = 0;
+                _inspecaoMG.Laudo.CodAgendamento = 0;
                 _inspecaoMG.Laudo.CodAgendamento = 0;
                 ResetarBindings();
             }

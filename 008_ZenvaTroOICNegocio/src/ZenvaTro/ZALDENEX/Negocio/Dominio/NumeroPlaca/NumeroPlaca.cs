@@ -60,6 +60,23 @@ namespace ZenvaTro.ZALDENEX.Negocio.Dominio.NumeroPlaca
             return regex.IsMatch(placa);
         }
 
+        /// <summary>
+        /// Formato da placa: a do Mercosul tem uma letra na quinta posição (ABC1D23)
+        /// </summary>
+        public enum FormatoPlaca
+        {
+            ANTIGO,
+            MERCOSUL
+        }
+
+        /// <summary>
+        /// Formato da placa; uma placa vazia conta como antiga
+        /// </summary>
+        public FormatoPlaca Formato
+        {
+            get { return !Vazio && char.IsLetter(_valor[4]) ? FormatoPlaca.MERCOSUL : FormatoPlaca.ANTIGO; }
+        }
+
         public static implicit operator NumeroPlaca(string valor)
         {
             // Converting invalid text throws ArgumentException, and null gives an empty plate.
