@@ -36,6 +36,13 @@ namespace ZALDENEX.Substituto
         // Report credits each company starts with, and the fee per report.
         public int SaldoLaudosInicial = 50;
         public decimal Taxa = 0m;
+        // MG: the photo tabs of each modality, the appointments, the companies allowed to issue
+        // damage reports, the damage items of each vehicle group and the app's damage inspections.
+        public ModalidadeTabs[] TabsFotoModalidade = new ModalidadeTabs[0];
+        public AgendamentoCadastrado[] Agendamentos = new AgendamentoCadastrado[0];
+        public int[] EmpresasAvarias = new int[0];
+        public ItemAvaria1[] ItensAvaria = new ItemAvaria1[0];
+        public AvariaCadastrada[] Avarias = new AvariaCadastrada[0];
         // ObtemPrazoLimite: minutes for [fixed, mobile] drafts.
         public int MinutosPrazoMovel = 120;
         public int MinutosPrazoFixa = 60;
@@ -206,6 +213,47 @@ namespace ZALDENEX.Substituto
         }
     }
 
+    // The photo tabs (TabPage names) the report form shows for a modality (service code).
+    [XmlType(Namespace = DadosServidor.Ns)]
+    public class ModalidadeTabs
+    {
+        public int Modalidade;
+        public string Nome;
+        public string[] Abas = new string[0];
+    }
+
+    // An appointment of the MG company for today, at Hora o'clock; Situacao 1 is open.
+    [XmlType(Namespace = DadosServidor.Ns)]
+    public class AgendamentoCadastrado
+    {
+        public int Id;
+        public string CNPJEmpresa, CPFVistoriador, NomeVistoriador;
+        public string Placa, Chassi, Renavam;
+        public string CodigoMotivoVistoria, TipoDocumentoCliente, DocumentoCliente, NomeCliente, Telefone;
+        public string CEP, Logradouro, Numero, Bairro, Complemento, Municipio, UF;
+        public int CodigoTOM;
+        public int Hora = 9;
+        public int Situacao = 1;
+    }
+
+    // A damage inspection the app has uploaded for a company, still without a report.
+    [XmlType(Namespace = DadosServidor.Ns)]
+    public class AvariaCadastrada
+    {
+        public int CodigoEmpresa;
+        public InspecaoAvaria Avaria;
+
+        // Uploaded an hour before the server started, with its codes.
+        public AvariaGuardada Guardar(Estado estado)
+        {
+            Avaria.Codigo = estado.NovoCodigo();
+            Avaria.CodigoInspecao = estado.NovoCodigo();
+            Avaria.DataCadastro = DateTime.Now.AddHours(-1);
+            Avaria.ItensAvaria = Avaria.ItensAvaria ?? new ZenvaTro.OIC.Negocio.RefZALDENEX.InspecaoAvariaItem[0];
+            return new AvariaGuardada { CodigoEmpresa = CodigoEmpresa, Avaria = Avaria };
+        }
+    }
+
     // ---- What the program sends, kept in memory ----
 
     public class MovimentoGuardado
@@ -260,6 +308,21 @@ namespace ZALDENEX.Substituto
         }
     }
 
+    public class OrdemServicoGuardada
+    {
+        public int CodigoEmpresa;
+        public string Placa, Chassi;
+        public SaidaOrdemServico Saida;
+    }
+
+    // A damage report (Emitido once saved by the program) or an app's damage inspection.
+    public class AvariaGuardada
+    {
+        public int CodigoEmpresa;
+        public bool Emitido;
+        public InspecaoAvaria Avaria;
+    }
+
     public class InspecaoMovelGuardada
     {
         public SaidaInspecaoMovel Inspecao;
@@ -279,6 +342,8 @@ namespace ZALDENEX.Substituto
         public readonly Dictionary<string, int> Sequenciais = new Dictionary<string, int>();
         public readonly List<string> Erros = new List<string>();
         public readonly Dictionary<string, DateTime> EstouVivo = new Dictionary<string, DateTime>();
+        public readonly List<OrdemServicoGuardada> OrdensServico = new List<OrdemServicoGuardada>();
+        public readonly List<AvariaGuardada> Avarias = new List<AvariaGuardada>();
         int proximo = 1000;
 
         public int NovoCodigo() { return ++proximo; }

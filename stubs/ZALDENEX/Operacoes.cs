@@ -13,7 +13,7 @@ using ZenvaTro.OIC.Negocio.RefZALDENEX;
 
 namespace ZALDENEX.Substituto
 {
-    public class Operacoes
+    public partial class Operacoes
     {
         const string Interestadual = "INTERESTADUAL";   // the client's setting "Interestadual"
         const string Estadual = "ESTADUAL";
@@ -28,6 +28,7 @@ namespace ZALDENEX.Substituto
             versaoAtual = dados.Parametro.VersaoAtual;
             foreach (var d in dados.Dispositivos) estado.Saldos[d.Empresa.Codigo] = dados.SaldoLaudosInicial;
             foreach (var i in dados.InspecoesMoveis) estado.InspecoesMoveis.Add(i.Guardar(estado));
+            foreach (var a in dados.Avarias) estado.Avarias.Add(a.Guardar(estado));
         }
 
         // ---------------------------------------------------------------- helpers

@@ -412,9 +412,10 @@ namespace ZenvaTro.OIC.Controles.Formularios.Rotinas
         {
             // With no image list at all every category gives the "not applicable" picture, but
             // with a list and no match the result is null, which leaves the PictureBox empty. The
-            // first image whose Nome equals the enum name wins when names repeat.
+            // first image whose Nome equals the enum name wins when names repeat. The photos are
+            // read from a copy of the list, which the download thread may still be filling.
             var imagem = _inspecaoMG.Imagens != null ?
-                _inspecaoMG.Imagens.Where(w => w?.Nome == categoria.ToString())?.FirstOrDefault()?.Imagem : Properties.Resources.nao_aplicavel;
+                _inspecaoMG.Imagens.ToArray().Where(w => w?.Nome == categoria.ToString())?.FirstOrDefault()?.Imagem : Properties.Resources.nao_aplicavel;
 
             return imagem;
         }

@@ -574,6 +574,14 @@ namespace ZenvaTro.OIC.Controles.Formularios.Rotinas
             InitializeComponentPart3();
             InitializeComponentPart4();
             InitializeComponentPart5();
+            // Mono's binding formatter does not turn the report's bool into a CheckState (and
+            // back) as .NET's does.
+            foreach (CheckBox caixa in new[] { chkNumeracaoInacessivel, chkNumeracaoInacessivelDelivery })
+            {
+                Binding ligacao = caixa.DataBindings["CheckState"];
+                ligacao.Format += (s, e) => { if (e.Value is bool) e.Value = (bool)e.Value ? CheckState.Checked : CheckState.Unchecked; };
+                ligacao.Parse += (s, e) => { if (e.Value is CheckState) e.Value = (CheckState)e.Value == CheckState.Checked; };
+            }
         }
 
         /// <summary>
