@@ -33,6 +33,17 @@ namespace ZALDENEX.Substituto
             return Ok(new SaidaStatusEnvioFilmagem { Id = enviado ? 2 : 1, Descricao = enviado ? "Filmagem enviada" : "Filmagem não enviada" });
         }
 
+        // The make/model catalog: those of the vehicle tables, whose name contains the filter.
+        public SaidaOfListarMarcaModeloResult ListarMarcaModelo(EntradaOfString e)
+        {
+            string filtro = (e.Valor ?? "").Trim();
+            var marcas = dados.Veiculos.GroupBy(v => v.CodigoMarcaModelo).Select(g => g.First())
+                .Where(v => v.MarcaModelo.IndexOf(filtro, StringComparison.OrdinalIgnoreCase) >= 0)
+                .OrderBy(v => v.MarcaModelo)
+                .Select(v => new Marca { Codigo = v.CodigoMarcaModelo, CodigoSpecified = true, DescricaoMarca = v.MarcaModelo });
+            return Ok(new SaidaOfListarMarcaModeloResult { Valor = new ListarMarcaModeloResult { Sucesso = true, SucessoSpecified = true, Marcas = marcas.ToArray() } });
+        }
+
         // The inspector's face at the end of the mobile inspection; none when the app sent none.
         public SaidaOfArrayOfByte ObterFotoInspecaoMovelFaceFim(EntradaOfInt32 e)
         {

@@ -48,7 +48,7 @@ namespace ZenvaTro.Tests
             return timer;
         }
 
-        static void Quando<T>(Action<T> passo, Func<T, bool> filtro) where T : Form
+        public static void Quando<T>(Action<T> passo, Func<T, bool> filtro) where T : Form
         {
             var timer = new Timer { Interval = 200 };
             timer.Tick += delegate
@@ -87,6 +87,19 @@ namespace ZenvaTro.Tests
                 if (f != null) return f.GetValue(objeto);
             }
             throw new MissingFieldException(objeto.GetType().Name, nome);
+        }
+
+        /// <summary>
+        /// Calls a private method, such as a grid's click handler, as the event would.
+        /// </summary>
+        public static object Invocar(object objeto, string nome, params object[] argumentos)
+        {
+            for (Type t = objeto.GetType(); t != null; t = t.BaseType)
+            {
+                MethodInfo m = t.GetMethod(nome, BindingFlags.Instance | BindingFlags.NonPublic | BindingFlags.Public | BindingFlags.DeclaredOnly);
+                if (m != null) return m.Invoke(objeto, argumentos);
+            }
+            throw new MissingMethodException(objeto.GetType().Name, nome);
         }
 
         /// <summary>

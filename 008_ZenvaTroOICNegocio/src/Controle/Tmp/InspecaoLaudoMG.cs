@@ -37,6 +37,14 @@ namespace ZenvaTro.OIC.Negocio.Controle.Tmp
             TipoInspecaoMovel = Modalidades.Fixa.Id;
         }
                 
+        /// <summary>
+        /// The owner's city as the form shows it ("Belo Horizonte/MG"); empty without one.
+        /// </summary>
+        public string CidadeProprietarioDescricao
+        {
+            get { return Laudo.CidadeProprietario == null ? string.Empty : Laudo.CidadeProprietario.Nome + "/" + Laudo.CidadeProprietario.UF; }
+        }
+
         public int StatusEnvioFilmagem { get; set; }
         public bool VideoFilmagemEnviado
         {

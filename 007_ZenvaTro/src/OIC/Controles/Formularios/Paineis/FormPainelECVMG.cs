@@ -42,6 +42,9 @@ namespace ZenvaTro.OIC.Controles.Formularios.Paineis
         private void FormPainelECVRN_Load(object sender, EventArgs e)
         {            
             Inicializa();
+            // The make/model picker of the report form lists the catalog of the server.
+            if (MarcasModelo == null && !OffLine)
+                MarcasModelo = TratadorLaudoSP.ListarMarcaModelo(string.Empty).Select(m => new SaidaMarcaModelo { Codigo = (int)m.Codigo, Nome = m.DescricaoMarca }).ToList();
             this.prazoLimite = TratadorInspecaoMovel.ObtemPrazoLimite(this.Dispositivo.Empresa.Codigo);
             this.Text = String.Concat(ComputadorHelper.TituloModulo, " - ", ComputadorHelper.Versao);
 

@@ -287,6 +287,8 @@ namespace ZenvaTro.OIC.Controles.Formularios.Rotinas
                 ResetarBindings();
 
                 InicializarControlesVeiculo();
+                // The lookup brings the vehicle type, whose items the checklist shows.
+                GeraPlanilhaTeste();
             });
         }
 

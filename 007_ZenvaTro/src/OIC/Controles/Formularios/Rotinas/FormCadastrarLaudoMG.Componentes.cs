@@ -574,6 +574,25 @@ namespace ZenvaTro.OIC.Controles.Formularios.Rotinas
             InitializeComponentPart3();
             InitializeComponentPart4();
             InitializeComponentPart5();
+            // Parts 2 to 5 configure these controls of the MG form without placing them.
+            this.pnlRequisitosAnalise.Controls.AddRange(new Control[] { this.pnlAnalise, this.pnlChat, this.pnlAnaliseProcede });
+            this.pnlAnalise.Controls.Add(this.pctLogoOcchio);
+            this.grpIdentificacao.Controls.AddRange(new Control[] { this.lblConsulta, this.lblNumeroConsulta, this.label24, this.txtChassi, this.label8, this.cmbVistoriador,
+                this.lblCPFCNPJ, this.cmbTipoDocumento, this.txtCPFCNPJ, this.lblMotivoVistoria, this.cmbMotivoVistoria, this.btnConsultarBin });
+            this.grpVeiculo.Controls.AddRange(new Control[] { this.btnMarcaModelo, this.lblMarcaModelo, this.chkAlteracaoCategoria, this.chkAlteracaoCor, this.cmbNovaCor,
+                this.lblCambio, this.txtCambio, this.numCilindradas, this.numCapacidadeCarga, this.numPassageiros, this.chkVeiculoImportado, this.chkPossuiCSV });
+            this.tabVeiculo.Controls.Add(this.grpProprietario);
+            this.grpProprietario.Controls.Add(this.txtMunicipioProprietario);
+            this.tabVistoria.Controls.AddRange(new Control[] { this.grpAgendamento, this.chkChassiRemarcado, this.chkMotorDivergente, this.chkObservacaoECV, this.lblObservacaoECV, this.txtObservacaoECV });
+            this.rbtTransferenciaEstadual.Parent.Controls.Add(this.rbtInfracaoTransito);
+            this.tabFotosChassiMotor.Controls.AddRange(new Control[] { this.picChassiIntacto, this.picChassiDescaracterizado, this.btnVerificarPadrao });
+            this.tabFotosLacre.Controls.AddRange(new Control[] { this.picLacreCortado, this.lblBlankDianteiro, this.txtBlankDianteiro, this.lblBlankTraseiro, this.txtBlankTraseiro,
+                this.lblBlankOpcional, this.txtBlankOpcional, this.lblLacreOpcional, this.txtLacreOpcional });
+            this.tabFotosFixa.Controls.AddRange(new Control[] { this.lblSelecioneCamera, this.cmbListaCameras });
+            // Mono binds a control's DataBindings only when its BindingContext changes, and a
+            // binding made while its source held only a type stays unbound; a new context binds
+            // them once the report is the source.
+            this.Load += delegate { LigarBindings(this); };
             // Mono's binding formatter does not turn the report's bool into a CheckState (and
             // back) as .NET's does.
             foreach (CheckBox caixa in new[] { chkNumeracaoInacessivel, chkNumeracaoInacessivelDelivery })
@@ -581,6 +600,18 @@ namespace ZenvaTro.OIC.Controles.Formularios.Rotinas
                 Binding ligacao = caixa.DataBindings["CheckState"];
                 ligacao.Format += (s, e) => { if (e.Value is bool) e.Value = (bool)e.Value ? CheckState.Checked : CheckState.Unchecked; };
                 ligacao.Parse += (s, e) => { if (e.Value is CheckState) e.Value = (CheckState)e.Value == CheckState.Checked; };
+            }
+        }
+
+        private void LigarBindings(Control controle)
+        {
+            foreach (Control filho in controle.Controls)
+            {
+                // Mono's binding fails on an empty report field shown in a MaskedTextBox.
+                if (filho is MaskedTextBox)
+                    foreach (Binding ligacao in filho.DataBindings) ligacao.NullValue = string.Empty;
+                if (filho.DataBindings.Count > 0) filho.BindingContext = this.BindingContext;
+                LigarBindings(filho);
             }
         }
 
