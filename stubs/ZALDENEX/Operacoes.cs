@@ -804,7 +804,7 @@ namespace ZALDENEX.Substituto
             PreencherDeEntrada(l, e);
             Emitir(l);
             l.PdfGerado = PdfDe(l);
-            return Ok(new SaidaGravarLaudoMG { CodigoInspecao = l.Codigo, NumeroLaudo = l.NumeroLaudo });
+            return Ok(new SaidaGravarLaudoMG { CodigoInspecao = l.Codigo, NumeroLaudo = l.NumeroLaudo, Binario = l.PdfGerado });
         }
 
         static SaidaLaudoMG ParaSaidaMG(LaudoGuardado l)

@@ -66,52 +66,100 @@ namespace ZenvaTro.Tests
             }, f => f.GetType().Name == "DialogForm" && Janelas.Campo(f, "owner") is FolderBrowserDialog);
         }
 
-        [Fact]
-        public void LaudoDaInspecaoImportada_SalvoEnviadoEListadoComPDF()
+        /// <summary>
+        /// Runs the menu item of the panel's menu strip with this text.
+        /// </summary>
+        static void Menu(Form painel, string texto)
         {
-            var mensagens = new List<string>();
+            var menus = ((MenuStrip)Janelas.Campo(painel, "menuStripEx1")).Items.OfType<ToolStripMenuItem>();
+            menus.SelectMany(m => m.DropDownItems.OfType<ToolStripMenuItem>()).First(i => i.Text == texto).PerformClick();
+        }
+
+        /// <summary>
+        /// Fills the report of the imported inspection as the user does: the appointment (owner,
+        /// reason), the vehicle lookup, the make/model picker and the checklist.
+        /// </summary>
+        static void Preencher(FormCadastrarLaudoMG laudo)
+        {
+            Janelas.Quando<FormAgendamento>(f =>
+            {
+                // The period starts empty (2010); "Limpar" sets today.
+                Janelas.Controle<Button>(f, "btnLimpar").PerformClick();
+                Janelas.Controle<Button>(f, "btnPesquisar").PerformClick();
+                Janelas.Invocar(f, "dataGridView1_CellClick", Janelas.Controle<DataGridView>(f, "gridMestre"), new DataGridViewCellEventArgs(0, 0));
+            });
+            Clicar(laudo, "btnAgendamento");
+            Clicar(laudo, "btnConsultarBin");
+            Janelas.Quando<FormMarcaModelo>(f =>
+            {
+                Janelas.Controle<TextBox>(f, "txtBusca").Text = "CG 160";
+                Janelas.Controle<Button>(f, "btnPesquisar").PerformClick();
+                Janelas.Invocar(f, "dataGridView1_CellClick", Janelas.Controle<DataGridView>(f, "gridMestre"), new DataGridViewCellEventArgs(1, 0));
+            });
+            Clicar(laudo, "btnMarcaModelo");
+            var planilha = C<PlanilhaTeste>(laudo, "planilhaTeste1");
+            planilha.AprovarOutros(planilha.CondicoesMarcadas);
+        }
+
+        static FormCadastrarLaudoMG Importar(FormPainelECVMG painel, Action<FormCadastrarLaudoMG> passo)
+        {
+            FormCadastrarLaudoMG aberto = null;
+            Janelas.Quando<FormRelatorioInspecaoMovel>(f => InspecaoMovelTests.Escolher(f, "GMG2A34"));
+            Janelas.Quando<FormCadastrarLaudoMG>(laudo =>
+            {
+                aberto = laudo;
+                passo(laudo);
+                if (laudo.Visible) laudo.Close();
+            });
+            ((ToolStripItem)Janelas.Campo(painel, "btnImportar")).PerformClick();
+            return aberto;
+        }
+
+        static string NovaPasta()
+        {
             string pasta = Path.Combine(Path.GetTempPath(), "laudos-mg-" + Guid.NewGuid().ToString("N"));
             Directory.CreateDirectory(pasta);
+            return pasta;
+        }
+
+        [Fact]
+        public void LaudoDaInspecaoImportada_EnviadoEListadoComPDF()
+        {
+            var mensagens = new List<string>();
+            string pastaLaudo = NovaPasta(), pastaConsulta = NovaPasta();
+            string placa = null;
             using (var painel = Painel())
+            using (Janelas.ResponderTodas(DialogResult.OK, mensagens))
             {
                 painel.Show();
-                Janelas.Quando<FormRelatorioInspecaoMovel>(f => InspecaoMovelTests.Escolher(f, "GMG2A34"));
-                Janelas.Quando<FormCadastrarLaudoMG>(laudo =>
+                Importar(painel, laudo =>
                 {
-                    Janelas.Quando<FormAgendamento>(f =>
-                    {
-                        // The period starts empty (2010); "Limpar" sets today.
-                        Janelas.Controle<Button>(f, "btnLimpar").PerformClick();
-                        Janelas.Controle<Button>(f, "btnPesquisar").PerformClick();
-                        Janelas.Invocar(f, "dataGridView1_CellClick", Janelas.Controle<DataGridView>(f, "gridMestre"), new DataGridViewCellEventArgs(0, 0));
-                    });
-                    Clicar(laudo, "btnAgendamento");
-                    C<TabControl>(laudo, "tabControl1").SelectedTab = C<TabPage>(laudo, "tabVeiculo");
-                    Janelas.Esperar(() => C<TextBox>(laudo, "txtChassi").Text.Length > 0, 2);
-                    var bb = C<Button>(laudo, "btnConsultarBin"); mensagens.Add("bin vis=" + bb.Visible + " en=" + bb.Enabled + " can=" + bb.CanSelect + " chassi=" + C<TextBox>(laudo, "txtChassi").Text + " doc=" + C<ComboBox>(laudo, "cmbTipoDocumento").SelectedIndex + " rbt=" + C<RadioButton>(laudo, "rbtTransferenciaEstadual").Checked + "/" + C<RadioButton>(laudo, "rbtTransferenciaEstadual").Enabled);
-                    Clicar(laudo, "btnConsultarBin");
-                    Janelas.Quando<FormMarcaModelo>(f =>
-                    {
-                        Janelas.Controle<Button>(f, "btnPesquisar").PerformClick();
-                        Janelas.Invocar(f, "dataGridView1_CellClick", Janelas.Controle<DataGridView>(f, "gridMestre"), new DataGridViewCellEventArgs(1, 0));
-                    });
-                    Clicar(laudo, "btnMarcaModelo");
-                    var planilha = C<PlanilhaTeste>(laudo, "planilhaTeste1");
-                    planilha.AprovarOutros(planilha.CondicoesMarcadas);
+                    Preencher(laudo);
+                    placa = C<Label>(laudo, "lblMarcaModelo").Text;
                     Janelas.Esperar(() => C<Button>(laudo, "btnCadastrar").Enabled, 10);
-                    EscolherPasta(pasta);
+                    EscolherPasta(pastaLaudo);
                     Clicar(laudo, "btnCadastrar");
-                    var ep = (ErrorProvider)Janelas.Campo(laudo, "errorProvider1");
-                    foreach (var n in new[] { "lblMarcaModelo", "cmbEspecie", "cmbCarrocaria", "cmbTipoVeiculo", "cmbCor", "txtNomeProprietario", "btnBuscarCEPProprietarioAtual", "txtLogradouro", "txtBairro", "txtNumero", "txtTelefone", "txtCPFCNPJ", "cmbMunicipio", "txtObs", "cmbMotivoVistoria", "btnBuscarInspecaoMovel", "btnCorrigirPlaca", "txtChassi", "mskRenavam", "lblAnaliseProcede" })
-                        mensagens.Add(n + "=" + ep.GetError(C<Control>(laudo, n)));
-                    mensagens.Add("tab=" + C<TabControl>(laudo, "tabControl1").SelectedTab.Name + " tipo=" + ((FormCadastrarLaudoMG)laudo)._inspecaoMG.Laudo.TipoVeiculo + " serv=" + laudo._inspecaoMG.Laudo.CodigoServico + " ServRN=" + C<PlanilhaTeste>(laudo, "planilhaTeste1").ServicoRN + " prazo=" + laudo._inspecaoMG.LaudoNoPrazo(TratadorParametro.ObterParametro(false)));
-                    if (laudo.Visible) laudo.Close();
                 });
-                using (Janelas.ResponderTodas(DialogResult.OK, mensagens))
-                    ((ToolStripItem)Janelas.Campo(painel, "btnImportar")).PerformClick();
+                Janelas.Quando<FormRelatorioLaudoMG>(f =>
+                {
+                    Janelas.Controle<Button>(f, "btnLimpar").PerformClick();
+                    Janelas.Controle<Button>(f, "btnPesquisar").PerformClick();
+                    var grade = Janelas.Controle<DataGridView>(f, "gridMestre");
+                    EscolherPasta(pastaConsulta);
+                    Janelas.Invocar(f, "dataGridView1_CellClick", grade, new DataGridViewCellEventArgs(grade.Columns.Count - 1, 0));
+                    f.Close();
+                });
+                Menu(painel, "&Consultar Laudo");
                 painel.Close();
             }
-            Assert.True(false, string.Join(" | ", mensagens) + " | " + string.Join(",", Directory.GetFiles(pasta)));
+            Assert.Equal("HONDA/CG 160 FAN", placa);
+            // The report and, as the parameters ask, its annex.
+            string pdf = Directory.GetFiles(pastaLaudo, "LaudoMG*.pdf").Single(f => !f.EndsWith("-Anexo.pdf"));
+            Assert.StartsWith("%PDF", File.ReadAllText(pdf));
+            Assert.True(File.Exists(pdf.Replace(".pdf", "-Anexo.pdf")));
+            string consultado = Directory.GetFiles(pastaConsulta, "LaudoMG-*.pdf").Single();
+            Assert.Equal(Path.GetFileName(pdf).Replace("LaudoMG", "LaudoMG-"), Path.GetFileName(consultado));
+            Assert.Contains("Laudo exportado com sucesso.", mensagens);
         }
     }
 }
