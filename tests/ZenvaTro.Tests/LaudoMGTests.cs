@@ -143,6 +143,9 @@ namespace ZenvaTro.Tests
                 Janelas.Quando<FormRelatorioLaudoMG>(f =>
                 {
                     Janelas.Controle<Button>(f, "btnLimpar").PerformClick();
+                    // The inspection may have been made yesterday.
+                    Janelas.Controle<DateTimePicker>(f, "dtpInspecaoInicio").Value = DateTime.Today.AddDays(-1);
+                    Janelas.Controle<DateTimePicker>(f, "dtpInspecaoFim").Value = DateTime.Today.AddDays(2);
                     Janelas.Controle<Button>(f, "btnPesquisar").PerformClick();
                     var grade = Janelas.Controle<DataGridView>(f, "gridMestre");
                     EscolherPasta(pastaConsulta);
@@ -160,6 +163,114 @@ namespace ZenvaTro.Tests
             string consultado = Directory.GetFiles(pastaConsulta, "LaudoMG-*.pdf").Single();
             Assert.Equal(Path.GetFileName(pdf).Replace("LaudoMG", "LaudoMG-"), Path.GetFileName(consultado));
             Assert.Contains("Laudo exportado com sucesso.", mensagens);
+        }
+
+        [Fact]
+        public void OrdemDeServicoCriadaDoLaudo_FicaNoLaudo()
+        {
+            var mensagens = new List<string>();
+            int numero = 0, integracao = 0;
+            SaidaOrdemServico[] listadas = null;
+            using (var painel = Painel())
+            using (Janelas.ResponderTodas(DialogResult.OK, mensagens))
+            {
+                painel.Show();
+                Importar(painel, laudo =>
+                {
+                    Janelas.Quando<FormRelatorioOS>(os =>
+                    {
+                        Janelas.Quando<FormCadastrarOS>(nova =>
+                        {
+                            Janelas.Controle<ComboBox>(nova, "cmbFormaPagamento").SelectedIndex = 0;
+                            Janelas.Controle<Button>(nova, "btnSalvar").PerformClick();
+                        });
+                        Janelas.Controle<Button>(os, "btnNova").PerformClick();
+                    });
+                    Clicar(laudo, "btnConsultarOS");
+                    numero = laudo._inspecaoMG.NumeroOSEmpresa;
+                    integracao = laudo._inspecaoMG.Laudo.NumeroOSIntegracao;
+                    listadas = TratadorOrdemServico.ListarOrdemServico("GMG2A34", null, false);
+                });
+                painel.Close();
+            }
+            Assert.Empty(mensagens);
+            var ordem = Assert.Single(listadas);
+            Assert.Equal(ordem.Numero, numero);
+            Assert.Equal(ordem.Codigo, integracao);
+            Assert.Equal(150m, ordem.ValorTotal);
+        }
+
+        [Fact]
+        public void CepQueNaoTemOitoDigitos_MostraAMensagemDoFormulario()
+        {
+            var mensagens = new List<string>();
+            string logradouro = null;
+            using (var painel = Painel())
+            using (Janelas.ResponderTodas(DialogResult.OK, mensagens))
+            {
+                painel.Show();
+                Importar(painel, laudo =>
+                {
+                    C<MaskedTextBox>(laudo, "txtCEP").Text = "3013001";
+                    Clicar(laudo, "btnBuscarCEPProprietarioAtual");
+                    Janelas.Esperar(() => mensagens.Count > 0, 5);
+                    C<MaskedTextBox>(laudo, "txtCEP").Text = "30130010";
+                    Clicar(laudo, "btnBuscarCEPProprietarioAtual");
+                    logradouro = laudo._inspecaoMG.Laudo.LogradouroProprietario;
+                });
+                painel.Close();
+            }
+            Assert.Equal(new[] { "Digite um CEP válido." }, mensagens);
+            Assert.Equal("Praça Sete de Setembro", logradouro);
+        }
+
+        [Fact]
+        public void RelatorioDeAvariasDoAplicativo_SalvoEListadoComPDF()
+        {
+            var mensagens = new List<string>();
+            string pasta = NovaPasta(), pastaConsulta = NovaPasta();
+            int linhas = -1;
+            using (var painel = Painel())
+            using (Janelas.ResponderTodas(DialogResult.OK, mensagens))
+            {
+                painel.Show();
+                Janelas.Quando<FormRelatorioInspecaoMovel>(f =>
+                {
+                    var tipo = Janelas.Controle<ComboBox>(f, "cmbTipoInspecao");
+                    tipo.SelectedIndex = tipo.FindStringExact("Avarias");
+                    Janelas.Controle<Button>(f, "btnPesquisar").PerformClick();
+                    InspecaoMovelTests.Escolher(f, "GMG2A34");
+                });
+                Janelas.Quando<FormCadastrarAvarias>(f =>
+                {
+                    var itens = Janelas.Controle<DataGridView>(f, "gridItens");
+                    itens.Rows[0].Cells[0].Value = true;
+                    itens.Rows[0].Cells[4].Value = "350,00";
+                    Janelas.Controle<TextBox>(f, "txtResponsavel").Text = "Sgt. Silva";
+                    Janelas.Controle<TextBox>(f, "txtNumeroBOAT").Text = "2024-0001";
+                    Janelas.Controle<TextBox>(f, "txtJustificativaFoto").Text = "Veículo removido antes das fotos.";
+                    EscolherPasta(pasta);
+                    Janelas.Controle<Button>(f, "btnSalvar").PerformClick();
+                });
+                ((ToolStripItem)Janelas.Campo(painel, "btnImportar")).PerformClick();
+                Janelas.Quando<FormRelatorioAvarias>(f =>
+                {
+                    Janelas.Controle<Button>(f, "btnLimpar").PerformClick();
+                    Janelas.Controle<DateTimePicker>(f, "dtpDataFim").Value = DateTime.Today.AddDays(2);
+                    Janelas.Controle<Button>(f, "btnPesquisar").PerformClick();
+                    var grade = Janelas.Controle<DataGridView>(f, "gridMestre");
+                    linhas = grade.Rows.Count;
+                    EscolherPasta(pastaConsulta);
+                    Janelas.Invocar(f, "dataGridView1_CellClick", grade, new DataGridViewCellEventArgs(5, 0));
+                    f.Close();
+                });
+                Menu(painel, "&Consultar Relatório de Avarias");
+                painel.Close();
+            }
+            Assert.Contains(mensagens, m => m.StartsWith("Relatório de avarias nº "));
+            Assert.Single(Directory.GetFiles(pasta, "RelatorioAvarias-*.pdf"));
+            Assert.Equal(1, linhas);
+            Assert.StartsWith("%PDF", File.ReadAllText(Directory.GetFiles(pastaConsulta).Single()));
         }
     }
 }

@@ -76,15 +76,12 @@ namespace ZenvaTro.OIC.Controles.Formularios.Relatorios
         /// </summary>
         private void RemoveColunas()
         {
-            gridMestre.Columns[7].Width = 0;
-            gridMestre.Columns[0].Width = 0;
             gridMestre.Columns.RemoveAt(7);
             gridMestre.Columns.RemoveAt(0);
         }
 
         private void FormOrdemServico_Load(object sender, EventArgs e)
         {
-            RemoveColunas();
         }
 
 

@@ -20,7 +20,8 @@ namespace ZenvaTro.OIC.Controles.Formularios.Rotinas
     /// The damage report of a vehicle (InspecaoAvaria): the vehicle looked up on the server, the
     /// damaged items of its group with value and reason, four photos, the party that asked for it
     /// (military police or insurer) and notes. A new report, one from a mobile damage inspection
-    /// (by its code) or an issued one to rectify (by its number); saving sends it and keeps its PDF.
+    /// (by its code) or an issued one to rectify (by its number); saving sends it, keeps its PDF and
+    /// closes the form.
     /// </summary>
     public class FormCadastrarAvarias : FormConfiguracao
     {
@@ -211,7 +212,7 @@ namespace ZenvaTro.OIC.Controles.Formularios.Rotinas
             if (!string.IsNullOrEmpty(pasta) && retorno.Item1 != null)
                 VisualizarPDF(retorno.Item1, Path.Combine(pasta, "RelatorioAvarias-" + retorno.Item2.Replace("/", string.Empty) + ".pdf"), string.Empty, true);
             Dialogo.MostraInformacao("Relatório de avarias nº " + retorno.Item2 + " salvo com sucesso!");
-            DialogResult = DialogResult.OK;
+            // Closed without OK, like the report form: the panels show a form again on OK.
             Close();
         }
 
