@@ -43,6 +43,8 @@ namespace ZALDENEX.Substituto
         public int[] EmpresasAvarias = new int[0];
         public ItemAvaria1[] ItensAvaria = new ItemAvaria1[0];
         public AvariaCadastrada[] Avarias = new AvariaCadastrada[0];
+        // Reports issued before, whose file the server does not keep (the client asks for a second copy).
+        public LaudoAnteriorCadastrado[] LaudosAnteriores = new LaudoAnteriorCadastrado[0];
         // ObtemPrazoLimite: minutes for [fixed, mobile] drafts.
         public int MinutosPrazoMovel = 120;
         public int MinutosPrazoFixa = 60;
@@ -234,6 +236,26 @@ namespace ZALDENEX.Substituto
         public int CodigoTOM;
         public int Hora = 9;
         public int Situacao = 1;
+    }
+
+    // A report issued DiasAtras days before the server started, kept without its file.
+    [XmlType(Namespace = DadosServidor.Ns)]
+    public class LaudoAnteriorCadastrado
+    {
+        public int CodigoEmpresa;
+        public string UF, NumeroLaudo, Placa, Chassi, RENAVAM, Proprietario, MarcaModelo, CPFVistoriador;
+        public int DiasAtras;
+
+        public LaudoGuardado Guardar(Estado estado)
+        {
+            var data = DateTime.Now.AddDays(-DiasAtras);
+            return new LaudoGuardado
+            {
+                Codigo = estado.NovoCodigo(), UF = UF, CodigoEmpresa = CodigoEmpresa, NumeroLaudo = NumeroLaudo, Placa = Placa, Chassi = Chassi,
+                RENAVAM = RENAVAM, Proprietario = Proprietario, MarcaModelo = MarcaModelo, CPFVistoriador = CPFVistoriador,
+                Conforme = true, Emitido = true, DataVistoria = data, DataEmissao = data,
+            };
+        }
     }
 
     // A damage inspection the app has uploaded for a company, still without a report.

@@ -29,6 +29,7 @@ namespace ZALDENEX.Substituto
             foreach (var d in dados.Dispositivos) estado.Saldos[d.Empresa.Codigo] = dados.SaldoLaudosInicial;
             foreach (var i in dados.InspecoesMoveis) estado.InspecoesMoveis.Add(i.Guardar(estado));
             foreach (var a in dados.Avarias) estado.Avarias.Add(a.Guardar(estado));
+            foreach (var l in dados.LaudosAnteriores) estado.Laudos.Add(l.Guardar(estado));
         }
 
         // ---------------------------------------------------------------- helpers
@@ -812,7 +813,8 @@ namespace ZALDENEX.Substituto
             return new SaidaLaudoMG
             {
                 Codigo = l.Codigo, NumeroLaudo = l.NumeroLaudo, Placa = l.Placa, Chassi = l.Chassi, Situacao = l.Situacao,
-                DataVistoria = l.DataVistoria, DataEmissao = l.DataEmissao, BinarioOriginalId = l.Codigo,
+                // A report kept without its file has no file id, so the client asks for a second copy.
+                DataVistoria = l.DataVistoria, DataEmissao = l.DataEmissao, BinarioOriginalId = l.PdfGerado == null ? (int?)null : l.Codigo,
                 BinarioAssinadoId = l.PdfAssinado == null ? (int?)null : l.Codigo,
                 SituacaoDetran = l.Cancelado ? "Cancelado no DETRAN" : "Enviado ao DETRAN",
             };

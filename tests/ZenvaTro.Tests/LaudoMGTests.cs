@@ -148,8 +148,12 @@ namespace ZenvaTro.Tests
                     Janelas.Controle<DateTimePicker>(f, "dtpInspecaoFim").Value = DateTime.Today.AddDays(2);
                     Janelas.Controle<Button>(f, "btnPesquisar").PerformClick();
                     var grade = Janelas.Controle<DataGridView>(f, "gridMestre");
-                    EscolherPasta(pastaConsulta);
-                    Janelas.Invocar(f, "dataGridView1_CellClick", grade, new DataGridViewCellEventArgs(grade.Columns.Count - 1, 0));
+                    // The new report, then yesterday's, issued without a file kept: its second copy.
+                    foreach (int linha in new[] { 0, 1 })
+                    {
+                        EscolherPasta(pastaConsulta);
+                        Janelas.Invocar(f, "dataGridView1_CellClick", grade, new DataGridViewCellEventArgs(grade.Columns.Count - 1, linha));
+                    }
                     f.Close();
                 });
                 Menu(painel, "&Consultar Laudo");
@@ -160,8 +164,10 @@ namespace ZenvaTro.Tests
             string pdf = Directory.GetFiles(pastaLaudo, "LaudoMG*.pdf").Single(f => !f.EndsWith("-Anexo.pdf"));
             Assert.StartsWith("%PDF", File.ReadAllText(pdf));
             Assert.True(File.Exists(pdf.Replace(".pdf", "-Anexo.pdf")));
-            string consultado = Directory.GetFiles(pastaConsulta, "LaudoMG-*.pdf").Single();
-            Assert.Equal(Path.GetFileName(pdf).Replace("LaudoMG", "LaudoMG-"), Path.GetFileName(consultado));
+            string consultado = Path.Combine(pastaConsulta, Path.GetFileName(pdf).Replace("LaudoMG", "LaudoMG-"));
+            Assert.StartsWith("%PDF", File.ReadAllText(consultado));
+            string segundaVia = File.ReadAllText(Path.Combine(pastaConsulta, "LaudoMG-M0000422026.pdf"), System.Text.Encoding.GetEncoding("ISO-8859-1"));
+            Assert.Contains("M000042/2026 - 2ª via", segundaVia);
             Assert.Contains("Laudo exportado com sucesso.", mensagens);
         }
 
