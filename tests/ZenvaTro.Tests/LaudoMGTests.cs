@@ -123,11 +123,11 @@ namespace ZenvaTro.Tests
         }
 
         [Fact]
-        public void LaudoDaInspecaoImportada_EnviadoEListadoComPDF()
+        public void LaudoSalvoLocalmente_ReabertoDaMiniaturaEnviadoEListadoComPDFESegundaVia()
         {
             var mensagens = new List<string>();
             string pastaLaudo = NovaPasta(), pastaConsulta = NovaPasta();
-            string placa = null;
+            string placa = null, previa = null;
             using (var painel = Painel())
             using (Janelas.ResponderTodas(DialogResult.OK, mensagens))
             {
@@ -135,11 +135,22 @@ namespace ZenvaTro.Tests
                 Importar(painel, laudo =>
                 {
                     Preencher(laudo);
+                    C<TabControl>(laudo, "tabControl1").SelectedTab = C<TabPage>(laudo, "tabVisualizacao");
+                    previa = File.ReadAllText(Path.Combine(TratadorConfiguracao.ObterPastaVisualizacao(), "laudoMg_index.html"), System.Text.Encoding.GetEncoding(1252));
+                    Clicar(laudo, "btnSalvarLocalmente");
+                });
+                // The draft is the panel's stored capture; opening its thumbnail reopens the report.
+                Assert.True(Janelas.Esperar(() => painel.listaMovimentos.Items.Count == 1));
+                Janelas.Quando<FormCadastrarLaudoMG>(laudo =>
+                {
                     placa = C<Label>(laudo, "lblMarcaModelo").Text;
                     Janelas.Esperar(() => C<Button>(laudo, "btnCadastrar").Enabled, 10);
                     EscolherPasta(pastaLaudo);
                     Clicar(laudo, "btnCadastrar");
+                    if (laudo.Visible) laudo.Close();
                 });
+                painel.listaMovimentos.Items[0].Selected = true;
+                painel.Cadastrar();
                 Janelas.Quando<FormRelatorioLaudoMG>(f =>
                 {
                     Janelas.Controle<Button>(f, "btnLimpar").PerformClick();
@@ -160,6 +171,8 @@ namespace ZenvaTro.Tests
                 painel.Close();
             }
             Assert.Equal("HONDA/CG 160 FAN", placa);
+            Assert.Contains("SOMENTE CONFER", previa);
+            Assert.Contains("HONDA/CG 160 FAN", previa);
             // The report and, as the parameters ask, its annex.
             string pdf = Directory.GetFiles(pastaLaudo, "LaudoMG*.pdf").Single(f => !f.EndsWith("-Anexo.pdf"));
             Assert.StartsWith("%PDF", File.ReadAllText(pdf));
@@ -168,6 +181,7 @@ namespace ZenvaTro.Tests
             Assert.StartsWith("%PDF", File.ReadAllText(consultado));
             string segundaVia = File.ReadAllText(Path.Combine(pastaConsulta, "LaudoMG-M0000422026.pdf"), System.Text.Encoding.GetEncoding("ISO-8859-1"));
             Assert.Contains("M000042/2026 - 2ª via", segundaVia);
+            Assert.Contains("Laudo salvo localmente com sucesso!", mensagens);
             Assert.Contains("Laudo exportado com sucesso.", mensagens);
         }
 

@@ -128,8 +128,9 @@ namespace ZenvaTro.OIC.Negocio.Controle
         public static string ObterPastaAplicacao()
         {
             // Every other folder and settings file hangs off this one root under the common
-            // program files folder; changing it moves all local data.
-            string pastaAplicacao = Path.Combine(Environment.GetFolderPath(Environment.SpecialFolder.CommonProgramFiles), "zenvatro");
+            // program files folder; changing it moves all local data. Where that folder has no
+            // name (Mono), the root is ./zenvatro, made absolute as the preview's address needs.
+            string pastaAplicacao = Path.GetFullPath(Path.Combine(Environment.GetFolderPath(Environment.SpecialFolder.CommonProgramFiles), "zenvatro"));
 
             return pastaAplicacao;
         }

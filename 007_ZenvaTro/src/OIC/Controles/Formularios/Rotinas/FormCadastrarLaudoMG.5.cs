@@ -83,14 +83,14 @@ namespace ZenvaTro.OIC.Controles.Formularios.Rotinas
 
                     // The odometer photo is taken from _inspecaoMG already in its stored form,
                     // while the other photos come from _inspecao and are converted from images to
-                    // bytes; each of those calls assumes ObterFotoLaudo returns a photo for that
-                    // category.
+                    // bytes; the report keeps a photo (or the "not applicable" picture) under each
+                    // of these categories.
                     entrada.Vistoria.FotoHodometro = _inspecaoMG.ObterFoto(CategoriaInspecaoMovelFoto.FotoHodometro);
-                    entrada.Vistoria.FotoDianteira = ImagemHelper.ImageToBytes(_inspecao.ObterFotoLaudo(CategoriaInspecaoMovelFoto.Dianteira1).Imagem);
-                    entrada.Vistoria.FotoTraseira = ImagemHelper.ImageToBytes(_inspecao.ObterFotoLaudo(CategoriaInspecaoMovelFoto.Traseira1).Imagem);
-                    entrada.Vistoria.FotoLacre = ImagemHelper.ImageToBytes(_inspecao.ObterFotoLaudo(CategoriaInspecaoMovelFoto.Tmp_FotoLacre).Imagem);
-                    entrada.Vistoria.FotoChassi = ImagemHelper.ImageToBytes(_inspecao.ObterFotoLaudo(CategoriaInspecaoMovelFoto.ChassiDianteira).Imagem);
-                    entrada.Vistoria.FotoMotor = ImagemHelper.ImageToBytes(_inspecao.ObterFotoLaudo(CategoriaInspecaoMovelFoto.Motor).Imagem);
+                    entrada.Vistoria.FotoDianteira = ImagemHelper.ImageToBytes(_inspecao.ObterFotoLaudo(CategoriaInspecaoMovelFoto.Dianteira).Imagem);
+                    entrada.Vistoria.FotoTraseira = ImagemHelper.ImageToBytes(_inspecao.ObterFotoLaudo(CategoriaInspecaoMovelFoto.Traseira).Imagem);
+                    entrada.Vistoria.FotoLacre = ImagemHelper.ImageToBytes(_inspecao.ObterFotoLaudo(CategoriaInspecaoMovelFoto.Lacre).Imagem);
+                    entrada.Vistoria.FotoChassi = ImagemHelper.ImageToBytes(_inspecao.ObterFotoLaudo(CategoriaInspecaoMovelFoto.Chassi).Imagem);
+                    entrada.Vistoria.FotoMotor = ImagemHelper.ImageToBytes(_inspecao.ObterFotoLaudo(CategoriaInspecaoMovelFoto.NMotor).Imagem);
 
 
 
