@@ -53,6 +53,8 @@ namespace ZenvaTro.OIC.Controles
 
             SaidaParametro parametro = TratadorParametro.ObterParametro(offLine);
             SaidaDadosBasicosOIC dadosBasicos = TratadorDadosBasicos.ObterDadosBasicos(offLine, dispositivo.CodigoDadosBasicos);
+            // Every report also reads the ES catalog's modalities from the cache (InspecaoLaudo.Dispositivo).
+            TratadorDadosBasicos.ObterDadosBasicosES(offLine, 0);
             // O dispositivo não traz código de tema: 1 é o tema padrão (ZenvaTro).
             Tema.Instancia.AplicarTema(1, dispositivo.Empresa.Nome);
 

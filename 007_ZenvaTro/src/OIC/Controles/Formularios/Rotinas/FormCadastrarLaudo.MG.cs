@@ -108,6 +108,7 @@ namespace ZenvaTro.OIC.Controles.Formularios.Rotinas
             cmbCategoriaVeiculo = NovoCombo("cmbCategoriaVeiculo");
             cmbCombustivel = NovoCombo("cmbCombustivel");
             cmbCor = NovoCombo("cmbCor");
+            // The vehicle combos stay hidden behind the text boxes of the states that show those.
             grpVeiculo.Controls.AddRange(new Control[] { cmbEspecie, cmbTipoVeiculo, cmbCarrocaria, cmbCategoriaVeiculo, cmbCombustivel, cmbCor });
             foreach (ComboBox combo in new[] { cmbEspecie, cmbTipoVeiculo, cmbCarrocaria, cmbCategoriaVeiculo, cmbCombustivel, cmbCor })
                 combo.Visible = false;
