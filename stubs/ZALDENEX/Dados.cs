@@ -36,9 +36,18 @@ namespace ZALDENEX.Substituto
         // The photo tabs the SP report form shows per DETRAN-SP modality (Modalidade.Id is the
         // report's service code), by tab name.
         public ZenvaTro.OIC.Negocio.Dominio.TabFotoModalidade[] TabsFotoModalidade = new ZenvaTro.OIC.Negocio.Dominio.TabFotoModalidade[0];
+        public ZenvaTro.OIC.Negocio.Dominio.TabFotoModalidade[] TabsFotoModalidadeMG = new ZenvaTro.OIC.Negocio.Dominio.TabFotoModalidade[0];
         // Report credits each company starts with, and the fee per report.
         public int SaldoLaudosInicial = 50;
         public decimal Taxa = 0m;
+        // MG: the photo tabs of each modality, the appointments, the companies allowed to issue
+        // damage reports, the damage items of each vehicle group and the app's damage inspections.
+        public AgendamentoCadastrado[] Agendamentos = new AgendamentoCadastrado[0];
+        public int[] EmpresasAvarias = new int[0];
+        public ItemAvaria1[] ItensAvaria = new ItemAvaria1[0];
+        public AvariaCadastrada[] Avarias = new AvariaCadastrada[0];
+        // Reports issued before, whose file the server does not keep (the client asks for a second copy).
+        public LaudoAnteriorCadastrado[] LaudosAnteriores = new LaudoAnteriorCadastrado[0];
         // ObtemPrazoLimite: minutes for [fixed, mobile] drafts.
         public int MinutosPrazoMovel = 120;
         public int MinutosPrazoFixa = 60;
@@ -214,6 +223,58 @@ namespace ZALDENEX.Substituto
         }
     }
 
+    // An appointment of the MG company for today, at Hora o'clock; Situacao 1 is open.
+    [XmlType(Namespace = DadosServidor.Ns)]
+    public class AgendamentoCadastrado
+    {
+        public int Id;
+        public string CNPJEmpresa, CPFVistoriador, NomeVistoriador;
+        public string Placa, Chassi, Renavam;
+        public string CodigoMotivoVistoria, TipoDocumentoCliente, DocumentoCliente, NomeCliente, Telefone;
+        public string CEP, Logradouro, Numero, Bairro, Complemento, Municipio, UF;
+        public int CodigoTOM;
+        public int Hora = 9;
+        public int Situacao = 1;
+    }
+
+    // A report issued DiasAtras days before the server started, kept without its file.
+    [XmlType(Namespace = DadosServidor.Ns)]
+    public class LaudoAnteriorCadastrado
+    {
+        public int CodigoEmpresa;
+        public string UF, NumeroLaudo, Placa, Chassi, RENAVAM, Proprietario, MarcaModelo, CPFVistoriador;
+        public int DiasAtras;
+
+        public LaudoGuardado Guardar(Estado estado)
+        {
+            var data = DateTime.Now.AddDays(-DiasAtras);
+            return new LaudoGuardado
+            {
+                Codigo = estado.NovoCodigo(), UF = UF, CodigoEmpresa = CodigoEmpresa, NumeroLaudo = NumeroLaudo, Placa = Placa, Chassi = Chassi,
+                RENAVAM = RENAVAM, Proprietario = Proprietario, MarcaModelo = MarcaModelo, CPFVistoriador = CPFVistoriador,
+                Conforme = true, Emitido = true, DataVistoria = data, DataEmissao = data,
+            };
+        }
+    }
+
+    // A damage inspection the app has uploaded for a company, still without a report.
+    [XmlType(Namespace = DadosServidor.Ns)]
+    public class AvariaCadastrada
+    {
+        public int CodigoEmpresa;
+        public InspecaoAvaria Avaria;
+
+        // Uploaded an hour before the server started, with its codes.
+        public AvariaGuardada Guardar(Estado estado)
+        {
+            Avaria.Codigo = estado.NovoCodigo();
+            Avaria.CodigoInspecao = estado.NovoCodigo();
+            Avaria.DataCadastro = DateTime.Now.AddHours(-1);
+            Avaria.ItensAvaria = Avaria.ItensAvaria ?? new ZenvaTro.OIC.Negocio.RefZALDENEX.InspecaoAvariaItem[0];
+            return new AvariaGuardada { CodigoEmpresa = CodigoEmpresa, Avaria = Avaria };
+        }
+    }
+
     // ---- What the program sends, kept in memory ----
 
     public class MovimentoGuardado
@@ -269,6 +330,21 @@ namespace ZALDENEX.Substituto
         }
     }
 
+    public class OrdemServicoGuardada
+    {
+        public int CodigoEmpresa;
+        public string Placa, Chassi;
+        public SaidaOrdemServico Saida;
+    }
+
+    // A damage report (Emitido once saved by the program) or an app's damage inspection.
+    public class AvariaGuardada
+    {
+        public int CodigoEmpresa;
+        public bool Emitido;
+        public InspecaoAvaria Avaria;
+    }
+
     public class InspecaoMovelGuardada
     {
         public SaidaInspecaoMovel Inspecao;
@@ -288,6 +364,8 @@ namespace ZALDENEX.Substituto
         public readonly Dictionary<string, int> Sequenciais = new Dictionary<string, int>();
         public readonly List<string> Erros = new List<string>();
         public readonly Dictionary<string, DateTime> EstouVivo = new Dictionary<string, DateTime>();
+        public readonly List<OrdemServicoGuardada> OrdensServico = new List<OrdemServicoGuardada>();
+        public readonly List<AvariaGuardada> Avarias = new List<AvariaGuardada>();
         int proximo = 1000;
 
         public int NovoCodigo() { return ++proximo; }

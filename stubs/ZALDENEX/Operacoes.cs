@@ -13,7 +13,7 @@ using ZenvaTro.OIC.Negocio.RefZALDENEX;
 
 namespace ZALDENEX.Substituto
 {
-    public class Operacoes
+    public partial class Operacoes
     {
         const string Interestadual = "INTERESTADUAL";   // the client's setting "Interestadual"
         const string Estadual = "ESTADUAL";
@@ -30,6 +30,8 @@ namespace ZALDENEX.Substituto
             digitais = new Digitais(dados.Usuarios);
             foreach (var d in dados.Dispositivos) estado.Saldos[d.Empresa.Codigo] = dados.SaldoLaudosInicial;
             foreach (var i in dados.InspecoesMoveis) estado.InspecoesMoveis.Add(i.Guardar(estado));
+            foreach (var a in dados.Avarias) estado.Avarias.Add(a.Guardar(estado));
+            foreach (var l in dados.LaudosAnteriores) estado.Laudos.Add(l.Guardar(estado));
         }
 
         // ---------------------------------------------------------------- helpers
@@ -765,9 +767,11 @@ namespace ZALDENEX.Substituto
 
         // ---------------------------------------------------------------- SP report form
 
+        // The photo tabs per modality of the company's DETRAN: MG's, else SP's.
         public SaidaOfListOfTabFotoModalidade ListarTabFotoModalidadeDetran(BaseEntrada e)
         {
-            return Ok(new SaidaOfListOfTabFotoModalidade { Valor = dados.TabsFotoModalidade.ToList() });
+            var tabs = Empresa(e).UFCidade == "MG" ? dados.TabsFotoModalidadeMG : dados.TabsFotoModalidade;
+            return Ok(new SaidaOfListOfTabFotoModalidade { Valor = tabs.ToList() });
         }
 
         // The DETRAN-SP make/model table: the makes/models of the vehicles held ("MAKE/MODEL"),
@@ -883,7 +887,7 @@ namespace ZALDENEX.Substituto
             PreencherDeEntrada(l, e);
             Emitir(l);
             l.PdfGerado = PdfDe(l);
-            return Ok(new SaidaGravarLaudoMG { CodigoInspecao = l.Codigo, NumeroLaudo = l.NumeroLaudo });
+            return Ok(new SaidaGravarLaudoMG { CodigoInspecao = l.Codigo, NumeroLaudo = l.NumeroLaudo, Binario = l.PdfGerado });
         }
 
         static SaidaLaudoMG ParaSaidaMG(LaudoGuardado l)
@@ -891,7 +895,8 @@ namespace ZALDENEX.Substituto
             return new SaidaLaudoMG
             {
                 Codigo = l.Codigo, NumeroLaudo = l.NumeroLaudo, Placa = l.Placa, Chassi = l.Chassi, Situacao = l.Situacao,
-                DataVistoria = l.DataVistoria, DataEmissao = l.DataEmissao, BinarioOriginalId = l.Codigo,
+                // A report kept without its file has no file id, so the client asks for a second copy.
+                DataVistoria = l.DataVistoria, DataEmissao = l.DataEmissao, BinarioOriginalId = l.PdfGerado == null ? (int?)null : l.Codigo,
                 BinarioAssinadoId = l.PdfAssinado == null ? (int?)null : l.Codigo,
                 SituacaoDetran = l.Cancelado ? "Cancelado no DETRAN" : "Enviado ao DETRAN",
             };

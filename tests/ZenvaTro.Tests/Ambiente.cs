@@ -50,6 +50,9 @@ namespace ZenvaTro.Tests
         /// </summary>
         public static SaidaDispositivo Usar(string chave)
         {
+            // Another company is another start of the program: the catalogs the process keeps go.
+            foreach (string campo in new[] { "_checkListMS", "_tabsFotoModalidade" })
+                typeof(TratadorDadosBasicos).GetField(campo, System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Static).SetValue(null, null);
             File.WriteAllText(Path.Combine(TratadorConfiguracao.ObterPastaAplicacao(), "chave-acesso.txt"), chave);
             SaidaDispositivo dispositivo = TratadorDispositivo.ObterEmpresaDispositivo(TratadorConfiguracao.ObterChaveAcesso());
             TratadorConfiguracao.ConfigurarIdentificacaoEmpresa(dispositivo.Empresa.Codigo);

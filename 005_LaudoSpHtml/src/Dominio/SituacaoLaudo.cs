@@ -12,6 +12,8 @@ namespace LaudoSpHtml.Dominio
 
         AprovadoComAlerta = AprovadoComApontamentos,
 
-        Reprovado = 3
+        Reprovado = 3,
+
+        NaoEfetuado = 4
     }
 }

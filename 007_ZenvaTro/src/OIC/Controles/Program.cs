@@ -85,6 +85,8 @@ namespace ZenvaTro.OIC.Controles
                     return new FormPainelECVES();
                 case "SP":
                     return new FormPainelECVSP();
+                case "MG":
+                    return new FormPainelECVMG();
                 default:
                     var painel = new FormPainel();
                     painel.Load += delegate { painel.Inicializa(); };

@@ -208,6 +208,14 @@ namespace ZenvaTro.OIC.Negocio.Controle.Tmp
 		}
 
 		/// <summary>
+		/// A imagem da foto da categoria, ou null quando não há foto.
+		/// </summary>
+		public Image ObterImagemLaudo(CategoriaInspecaoMovelFoto categoria)
+		{
+			return ObterFotoLaudo(categoria)?.Imagem;
+		}
+
+		/// <summary>
 		/// Os bytes (JPEG) da foto da categoria, ou null quando não há foto.
 		/// </summary>
 		public byte[] ObterImagemInspecaoMovel(CategoriaInspecaoMovelFoto categoria)

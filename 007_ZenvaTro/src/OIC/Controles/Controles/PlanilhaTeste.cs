@@ -10,8 +10,9 @@ namespace ZenvaTro.OIC.Controles.Controles
     /// <summary>
     /// The inspection-items sheet of the SP, MS and MG reports: a tree of checklist groups, their
     /// items and the items' conditions, where the user checks the conditions found on the vehicle.
-    /// The groups are the MS checklist when ServicoSP is 1000, otherwise those of TipoDeVeiculo for
-    /// the service (ServicoRN for MG, ServicoSP for SP) in DadosBasicos.
+    /// The groups are the MS checklist when ServicoSP is 1000, those of TipoDeVeiculo in DadosBasicos
+    /// for MG (ServicoRN set, as the MG report counts them), else those of TipoDeVeiculo for the
+    /// service ServicoSP (SP).
     /// </summary>
     public class PlanilhaTeste : UserControl
     {
@@ -141,8 +142,10 @@ namespace ZenvaTro.OIC.Controles.Controles
         {
             if (_servicoSP == ServicoMS)
                 Grupos = TratadorDadosBasicos.ObterCheckListMS() ?? new List<SaidaGrupoVistoria>();
+            else if (_dadosBasicos != null && _tipoDeVeiculo != null && _servicoRN.HasValue)
+                Grupos = _dadosBasicos.BuscarTodosTipoVeiculoMG(_tipoDeVeiculo);
             else if (_dadosBasicos != null && _tipoDeVeiculo != null)
-                Grupos = TratadorDadosBasicos.BuscarTodosTipoVeiculoSP(_dadosBasicos, _tipoDeVeiculo, _servicoRN ?? _servicoSP);
+                Grupos = TratadorDadosBasicos.BuscarTodosTipoVeiculoSP(_dadosBasicos, _tipoDeVeiculo, _servicoSP);
             else
                 Grupos = new List<SaidaGrupoVistoria>();
 

@@ -923,7 +923,7 @@ namespace ZenvaTro.OIC.Controles.Formularios.Paineis
         #region Código gerado pelo Visual Studio
         private System.ComponentModel.IContainer components = null;
         private System.Windows.Forms.ToolTip toolTip1;
-        private System.Windows.Forms.ToolStripButton btnCadastrar;
+        protected System.Windows.Forms.ToolStripButton btnCadastrar;
         private System.Windows.Forms.ToolStripButton btnDescartar;
         private System.Windows.Forms.Panel pnlTopo;
         private System.Windows.Forms.PictureBox pctLogo;

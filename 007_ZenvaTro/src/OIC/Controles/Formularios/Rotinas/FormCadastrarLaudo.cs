@@ -67,6 +67,7 @@ namespace ZenvaTro.OIC.Controles.Formularios.Rotinas
             InitializeComponent();
             InitializeComponentES();
             InitializeComponentSP();
+            InitializeComponentMG();
         }
 
         #region Steps each state form overrides

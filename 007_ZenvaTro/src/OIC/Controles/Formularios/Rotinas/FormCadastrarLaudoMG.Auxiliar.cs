@@ -11,7 +11,7 @@ using ZenvaTro.OIC.Negocio.Controle.Tmp;
 using ZenvaTro.OIC.Negocio.Dominio.InspecoesMoveis;
 using ZenvaTro.OIC.Negocio.RefZALDENEX;
 using ZenvaTro.OIC.Negocio.Util;
-using ZenvaTro.ZALDENEX.Negocio.Dominio.NumeroPlaca;
+using NumeroPlaca = ZenvaTro.ZALDENEX.Negocio.Dominio.NumeroPlaca.NumeroPlaca;
 
 #endregion Namespaces
 
@@ -179,7 +179,7 @@ namespace ZenvaTro.OIC.Controles.Formularios.Rotinas
         {
             // Assumes Laudo is an EntradaGravarLaudoExpress with a non-null Placa; otherwise the
             // cast or access throws.
-            return ((EntradaGravarLaudoExpress)_inspecaoMG.Laudo).Placa.Formato == NumeroPlaca.FormatoPlaca.MERCOSUL;
+            return ((NumeroPlaca)((EntradaGravarLaudoExpress)_inspecaoMG.Laudo).Placa).Formato == NumeroPlaca.FormatoPlaca.MERCOSUL;
         }
                 
         private void PopularLacre()
@@ -267,7 +267,7 @@ namespace ZenvaTro.OIC.Controles.Formularios.Rotinas
                 // The chosen inspection is loaded first, and its photos are downloaded before the
                 // steps below, which rebuild bindings and fill picture boxes from those photos.
                 _inspecao.SelecionarInspecaoMovel(form.Inspecao, Properties.Resources.vistoria_movel, _dadosBasicos, form.Inspecao.Condicoes);
-                _inspecao.BaixarFotos();
+                _inspecaoMG.BaixarFotos();
                 ResetarStatusEnvioFilmagem();
                 ResetarBindings();
                 CarregarFotosExtra();
@@ -294,7 +294,7 @@ namespace ZenvaTro.OIC.Controles.Formularios.Rotinas
             DesabilitaSalvar();
             // Status 1 with a 2000 ms interval restarts the filming send check, and saving stays
             // disabled until that check allows it.
-            _inspecao.StatusEnvioFilmagem = 1;
+            _inspecaoMG.StatusEnvioFilmagem = 1;
             timerStatusFilmagem.Interval = 2000;
         }
 
@@ -412,9 +412,10 @@ namespace ZenvaTro.OIC.Controles.Formularios.Rotinas
         {
             // With no image list at all every category gives the "not applicable" picture, but
             // with a list and no match the result is null, which leaves the PictureBox empty. The
-            // first image whose Nome equals the enum name wins when names repeat.
+            // first image whose Nome equals the enum name wins when names repeat. The photos are
+            // read from a copy of the list, which the download thread may still be filling.
             var imagem = _inspecaoMG.Imagens != null ?
-                _inspecaoMG.Imagens.Where(w => w?.Nome == categoria.ToString())?.FirstOrDefault()?.Imagem : Properties.Resources.nao_aplicavel;
+                _inspecaoMG.Imagens.ToArray().Where(w => w?.Nome == categoria.ToString())?.FirstOrDefault()?.Imagem : Properties.Resources.nao_aplicavel;
 
             return imagem;
         }
