@@ -147,11 +147,9 @@ namespace ZenvaTro.OIC.Controles.Formularios.Paineis
                 }
                 else                
                 {
-                    // FormCadastrarAvarias (the MG issue's damage form) is not in the build yet:
-                    // this call joins it once it exists.
-                    //FormCadastrarAvarias frmAvarias = new FormCadastrarAvarias(frmInspecaoMovel.InspecaoAvaria.CodigoInspecao);
-                    //if (frmAvarias.ShowDialog() == DialogResult.OK)
-                    //    frmAvarias.ShowDialog();
+                    FormCadastrarAvarias frmAvarias = new FormCadastrarAvarias(frmInspecaoMovel.InspecaoAvaria.CodigoInspecao);
+                    if (frmAvarias.ShowDialog() == DialogResult.OK)
+                        frmAvarias.ShowDialog();
                 }
             }
 
