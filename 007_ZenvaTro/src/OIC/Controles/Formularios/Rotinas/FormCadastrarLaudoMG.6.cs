@@ -438,30 +438,30 @@ namespace ZenvaTro.OIC.Controles.Formularios.Rotinas
                     if (_inspecao.EhVistoriaFixa)
                     {
                         //Motor
-                        picAnaliseMotor.Image = _inspecao.ObterFotoLaudo(CategoriaInspecaoMovelFoto.FotoMotor).Imagem;
+                        picAnaliseMotor.Image = _inspecao.ObterFotoLaudo(CategoriaInspecaoMovelFoto.FotoMotor)?.Imagem;
                         //Chassi
-                        picAnaliseChassi.Image = _inspecao.ObterFotoLaudo(CategoriaInspecaoMovelFoto.FotoChassi).Imagem;
+                        picAnaliseChassi.Image = _inspecao.ObterFotoLaudo(CategoriaInspecaoMovelFoto.FotoChassi)?.Imagem;
                     }
                     else
                     {
                         if (_inspecao.TipoInspecaoMovel == _inspecao.Modalidades.Delivery.Id)
                         {
                             //Motor
-                            picAnaliseMotor.Image = _inspecao.ObterFotoLaudo(CategoriaInspecaoMovelFoto.FotoDeliveryVeiculoIntegro).Imagem;
+                            picAnaliseMotor.Image = _inspecao.ObterFotoLaudo(CategoriaInspecaoMovelFoto.FotoDeliveryVeiculoIntegro)?.Imagem;
                             //Chassi
-                            picAnaliseChassi.Image = _inspecao.ObterFotoLaudo(CategoriaInspecaoMovelFoto.FotoDeliveryVeiculoDanificado).Imagem;
+                            picAnaliseChassi.Image = _inspecao.ObterFotoLaudo(CategoriaInspecaoMovelFoto.FotoDeliveryVeiculoDanificado)?.Imagem;
                         }
                         else
                         {
                             //Motor
-                            picAnaliseMotor.Image = _inspecao.ObterFotoLaudo(CategoriaInspecaoMovelFoto.FotoMotor).Imagem;
+                            picAnaliseMotor.Image = _inspecao.ObterFotoLaudo(CategoriaInspecaoMovelFoto.FotoMotor)?.Imagem;
                             //Chassi
-                            picAnaliseChassi.Image = _inspecao.ObterFotoLaudo(CategoriaInspecaoMovelFoto.FotoChassi).Imagem;
+                            picAnaliseChassi.Image = _inspecao.ObterFotoLaudo(CategoriaInspecaoMovelFoto.FotoChassi)?.Imagem;
                         }
                     }
 
 					//Traseira
-					picAnaliseTraseira.Image = _inspecao.ObterFotoLaudo(CategoriaInspecaoMovelFoto.FotoTraseira).Imagem;
+					picAnaliseTraseira.Image = _inspecao.ObterFotoLaudo(CategoriaInspecaoMovelFoto.FotoTraseira)?.Imagem;
                     
                     AlteraRotuloRequisito(lblAnaliseTraseira, String.Join("\n", preLaudo.AvaliacoesTraseira.ToArray()), false, false);
                     AlteraRotuloRequisito(lblAnaliseMotor, String.Join("\n", preLaudo.AvaliacoesMotor.ToArray()), false, false);
