@@ -186,6 +186,33 @@ namespace ZenvaTro.Tests
         }
 
         [Fact]
+        public void PreLaudoAnalisadoPelaMesa_MostraOResultadoEAsAvaliacoes()
+        {
+            var mensagens = new List<string>();
+            string resultado = null, chassi = null;
+            using (var painel = Painel())
+            using (Janelas.ResponderTodas(DialogResult.OK, mensagens))
+            {
+                painel.Show();
+                Importar(painel, laudo =>
+                {
+                    // The desk is ready once the form has asked it for the plate's analysis.
+                    Janelas.Esperar(() => C<Panel>(laudo, "pnlChat").Visible, 10);
+                    Janelas.Esperar(() => false, 3);
+                    Clicar(laudo, "btnAnalisar");
+                    var rotulo = C<Label>(laudo, "lblResultado");
+                    Janelas.Esperar(() => !string.IsNullOrEmpty(rotulo.Text), 60);
+                    resultado = rotulo.Text;
+                    chassi = C<Label>(laudo, "lblAnaliseChassi").Text;
+                });
+                painel.Close();
+            }
+            Assert.Contains("Pré-laudo criado com sucesso! Aguarde a resposta do analista.", mensagens);
+            Assert.Equal("Com Restrição", resultado);
+            Assert.Equal("Foto repetida", chassi);
+        }
+
+        [Fact]
         public void OrdemDeServicoCriadaDoLaudo_FicaNoLaudo()
         {
             var mensagens = new List<string>();
