@@ -339,6 +339,13 @@ namespace ZALDENEX.Substituto
             return Ok(new SaidaOfListOfSaidaPainelMS { Valor = lista });
         }
 
+        // MS panel: a deleted capture's report goes from the server too; a code it does not hold deletes nothing.
+        public BaseSaida ExcluirMovimentoZALDENEX(EntradaOfString e)
+        {
+            estado.Laudos.RemoveAll(l => l.UF == "MS" && !l.Emitido && l.Codigo.ToString(CultureInfo.InvariantCulture) == e.Valor);
+            return Ok();
+        }
+
         // The analysis desk's notes on an MS inspection's photos (the tyres, item 35): this server
         // has no analysis desk, so an inspection has none.
         public SaidaOfListOfInspecaoMovelFotoItemAnalise ListarInspecaoMovelFotoItemAnalise(EntradaListarItemAnalise e)

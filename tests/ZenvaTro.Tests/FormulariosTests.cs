@@ -37,7 +37,7 @@ namespace ZenvaTro.Tests
         }
 
         [Fact]
-        public void ComunicadosListaOsDoServidorNoPeriodo()
+        public void ComunicadosListaOsDoServidorNoPeriodo_PesquisarListaOPeriodoEscolhido()
         {
             Ambiente.Usar(Ambiente.SP);
             var entrada = new EntradaAvisoPorEmpresa { DataInicio = DateTime.Today, DataFim = DateTime.Today.AddDays(1) };
@@ -47,6 +47,14 @@ namespace ZenvaTro.Tests
                 var grid = Janelas.Controle<DataGridView>(form, "gridMestre");
                 var avisos = grid.Rows.Cast<DataGridViewRow>().Select(r => (SaidaAviso)r.DataBoundItem).ToList();
                 Assert.Equal("Manutenção programada do servidor no domingo", Assert.Single(avisos).Mensagem);
+
+                // Pesquisar lists the period of the pickers.
+                Janelas.Controle<DateTimePicker>(form, "dtpDataIni").Value = DateTime.Today.AddDays(-50);
+                var mensagens = new System.Collections.Generic.List<string>();
+                using (Janelas.ResponderTodas(DialogResult.OK, mensagens))
+                    Janelas.Controle<Button>(form, "btnPesquisar").PerformClick();
+                Assert.Empty(mensagens);
+                Assert.Equal(2, grid.Rows.Count);
             }
         }
 

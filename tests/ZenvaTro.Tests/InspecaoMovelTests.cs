@@ -122,7 +122,7 @@ namespace ZenvaTro.Tests
         /// <summary>
         /// A new folder in the run's working folder (Ambiente), which goes away with it.
         /// </summary>
-        static string NovaPasta()
+        internal static string NovaPasta()
         {
             return Directory.CreateDirectory(Path.GetFullPath("rede-local-" + Guid.NewGuid().ToString("N"))).FullName;
         }
@@ -131,7 +131,7 @@ namespace ZenvaTro.Tests
         /// An inspection's sub-folder as the app leaves it (README): its data file, the rear and
         /// chassis photos with their MD5 and "&lt;hash /&gt;", and the video.
         /// </summary>
-        static string CriarVistoria(string raiz, int id, string placa, int empresa)
+        internal static string CriarVistoria(string raiz, int id, string placa, int empresa)
         {
             string pasta = Directory.CreateDirectory(Path.Combine(raiz, "Vistoria" + id)).FullName;
             var fotos = new StringBuilder();

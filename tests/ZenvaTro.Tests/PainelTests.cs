@@ -5,9 +5,11 @@ using Xunit;
 using ZenvaTro.OIC.Controles;
 using ZenvaTro.OIC.Controles.Formularios;
 using ZenvaTro.OIC.Controles.Formularios.Paineis;
+using ZenvaTro.OIC.Controles.Formularios.Relatorios;
 using ZenvaTro.OIC.Negocio.Controle;
 using ZenvaTro.OIC.Negocio.Dominio;
 using ZenvaTro.OIC.Negocio.RefZALDENEX;
+using ZenvaTro.OIC.Negocio.Servicos;
 
 namespace ZenvaTro.Tests
 {
@@ -21,7 +23,7 @@ namespace ZenvaTro.Tests
         const string UrlServidor = "ZenvaTroNegocio2_RefZALDENEX_WSOIC";
 
         [Fact]
-        public void InicioLogaEAbreOPainelDaEmpresa_ComServidorForaUsaODispositivoGuardado()
+        public void InicioLogaEAbreOPainelDaEmpresa_ComServidorForaAbreSemLoginComOsMovimentosGuardados()
         {
             SaidaDispositivo dispositivo = Ambiente.Usar(Ambiente.SP);
             TratadorLogin.UsuarioLogado = null;
@@ -42,18 +44,21 @@ namespace ZenvaTro.Tests
             configuracao[UrlServidor] = "http://127.0.0.1:1/WSOIC.asmx";
             try
             {
+                // The device comes from the cache and the panel opens with no login, with the captures kept locally.
                 TratadorLogin.UsuarioLogado = null;
-                string mensagem = null;
-                // The device comes from the cache, so the login opens; logging in needs the server.
-                Janelas.Quando<FormSenha>(login =>
+                var movimento = new MovimentoPainel { Codigo = Guid.NewGuid().ToString(), Placa = "OFF1L23", DataHoraAquisicaoServidor = DateTime.Now, ImgTraseira = new Bitmap(8, 6) };
+                new TratadorMovimentosPainel().Inserir(movimento);
+                using (FormPainel painel = Program.Iniciar())
                 {
-                    Janelas.Responder(DialogResult.OK, texto => mensagem = texto);
-                    Janelas.Entrar(login);
-                    login.Close();
-                });
-                Assert.Null(Program.Iniciar());
-                Assert.NotNull(mensagem);
-                Assert.Null(TratadorLogin.UsuarioLogado);
+                    painel.Show();
+                    Assert.True(painel.OffLine);
+                    Assert.Null(TratadorLogin.UsuarioLogado);
+                    var requisitos = Janelas.Controle<FlowLayoutPanel>(painel, "flowLayoutPanel1");
+                    Assert.True(Janelas.Esperar(() => requisitos.Controls.Count > 0 && painel.listaMovimentos.Items.ContainsKey(movimento.Codigo)));
+                    Assert.Equal("ZenvaTro - Oscilando", requisitos.Controls[0].Text.Trim());
+                    painel.Close();
+                }
+                new TratadorMovimentosPainel().Excluir(movimento);
             }
             finally
             {
@@ -69,6 +74,8 @@ namespace ZenvaTro.Tests
             Ambiente.Usar(Ambiente.SP);
             var movimento = new MovimentoPainel { Codigo = Guid.NewGuid().ToString(), Placa = "QRS3T45", DataHoraAquisicaoServidor = DateTime.Now, ImgTraseira = new Bitmap(8, 6) };
             new TratadorMovimentosPainel().Inserir(movimento);
+            string rascunho = System.IO.Path.Combine(TratadorConfiguracao.ObterPastaLaudos(), movimento.Codigo + ".xml");
+            System.IO.File.WriteAllText(rascunho, "<laudo />");
             Janelas.Quando<FormSenha>(login => Janelas.Entrar(login));
             using (FormPainel painel = Program.Iniciar())
             {
@@ -94,8 +101,60 @@ namespace ZenvaTro.Tests
                 Assert.Equal("Certeza que deseja excluir os dados selecionados do sistema ?", mensagem);
                 Assert.False(lista.Items.ContainsKey(movimento.Codigo));
                 Assert.DoesNotContain(new TratadorMovimentosPainel().Listar(new Bitmap(1, 1)), m => m.Codigo == movimento.Codigo);
+                Assert.False(System.IO.File.Exists(rascunho));
                 painel.Close();
             }
+        }
+
+        [Fact]
+        public void ExcecaoDeUmEventoMostraAMensagemEOProgramaSegue()
+        {
+            SaidaDispositivo dispositivo = Ambiente.Usar(Ambiente.MS);
+            TratadorConfiguracao.CaminhoImportarRedeLocal = InspecaoMovelTests.NovaPasta();
+            InspecaoMovelTests.CriarVistoria(TratadorConfiguracao.CaminhoImportarRedeLocal, 4, "QWE1R26", dispositivo.Empresa.Codigo + 1);
+            string mensagem = null;
+            Janelas.Quando<FormSenha>(login => Janelas.Entrar(login));
+            Janelas.Quando<FormPainelECVMS>(painel =>
+            {
+                // Importing another company's inspection throws out of the toolbar's handler.
+                Janelas.Quando<FormRelatorioInspecaoMovelRedeLocal>(f => InspecaoMovelTests.Escolher(f, "QWE1R26"));
+                Janelas.Responder(DialogResult.OK, texto =>
+                {
+                    mensagem = texto;
+                    Janelas.Quando<FormPainelECVMS>(p => p.Close());
+                });
+                try
+                {
+                    ((ToolStripItem)Janelas.Campo(painel, "toolStripButton1")).PerformClick();
+                }
+                catch (Exception ex)
+                {
+                    // What the message loop does with an exception out of a click's handler.
+                    Application.OnThreadException(ex);
+                }
+            });
+            Program.Main();
+            Assert.Equal("Vistoria realizada por outra empresa!", mensagem);
+        }
+
+        [Fact]
+        public void PainelMSExcluiOLaudoGuardadoNoServidor()
+        {
+            SaidaDispositivo dispositivo = Ambiente.Usar(Ambiente.MS);
+            Ambiente.Logar();
+            string codigo = WSEnvioZALDENEX.GravarLaudoMS(new EntradaGravarLaudoMSExpress { Placa = "DEF4567" }).ToString();
+            using (var painel = new FormPainelECVMS { Dispositivo = dispositivo, Parametro = TratadorParametro.ObterParametro(false), DadosBasicos = Ambiente.DadosBasicos })
+            {
+                painel.Show();
+                var lista = painel.listaMovimentos;
+                Assert.True(Janelas.Esperar(() => lista.Items.ContainsKey(codigo)), "O laudo do servidor não apareceu no painel.");
+                lista.Items[codigo].Selected = true;
+                Janelas.Responder(DialogResult.Yes, texto => { });
+                ((ToolStripItem)Janelas.Campo(painel, "btnDescartar")).PerformClick();
+                Assert.False(lista.Items.ContainsKey(codigo));
+                painel.Close();
+            }
+            Assert.DoesNotContain(TratadorMS.ListarSituacaoPainelMS(dispositivo.Empresa.Codigo), l => l.Codigo == codigo);
         }
     }
 }

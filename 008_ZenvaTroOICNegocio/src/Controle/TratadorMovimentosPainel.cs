@@ -43,12 +43,14 @@ namespace ZenvaTro.OIC.Negocio.Controle
         }
 
         /// <summary>
-        /// Without a movement (a report not opened from the panel) there is nothing to delete.
+        /// Without a movement (a report not opened from the panel) there is nothing to delete. The
+        /// report's draft, kept under the same code, goes with it.
         /// </summary>
         public void Excluir(MovimentoPainel movimento)
         {
             if (movimento == null) return;
             File.Delete(ObterCaminho(movimento));
+            File.Delete(Path.Combine(TratadorConfiguracao.ObterPastaLaudos(), movimento.Codigo + ".xml"));
         }
     }
 }

@@ -17,6 +17,8 @@ namespace ZenvaTro.OIC.Controles
         {
             Application.EnableVisualStyles();
             Application.SetCompatibleTextRenderingDefault(false);
+            // An exception that escapes an event handler shows its message and the program goes on.
+            Application.ThreadException += (s, e) => Dialogo.MostraAlerta(e.Exception.Message);
 
             FormPainel painel = Iniciar();
             if (painel != null)
@@ -25,7 +27,7 @@ namespace ZenvaTro.OIC.Controles
 
         /// <summary>
         /// Prepara pastas, conexão, dispositivo, parâmetros e tema, faz o login e devolve o painel
-        /// da empresa. Retorna null sem dispositivo ou quando o login é fechado.
+        /// da empresa (sem login quando offline). Retorna null sem dispositivo ou quando o login é fechado.
         /// </summary>
         public static FormPainel Iniciar()
         {
@@ -59,7 +61,8 @@ namespace ZenvaTro.OIC.Controles
             // O dispositivo não traz código de tema: 1 é o tema padrão (ZenvaTro).
             Tema.Instancia.AplicarTema(1, dispositivo.Empresa.Nome);
 
-            if (Logar(dispositivo.Empresa.UFCidade) != DialogResult.OK)
+            // Offline the panel runs with no logged user: logging in needs the server.
+            if (!offLine && Logar(dispositivo.Empresa.UFCidade) != DialogResult.OK)
                 return null;
 
             FormPainel painel = CriarPainel(dispositivo.Empresa.UFCidade);

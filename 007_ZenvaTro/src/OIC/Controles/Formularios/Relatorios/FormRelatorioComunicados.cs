@@ -44,6 +44,8 @@ namespace ZenvaTro.OIC.Controles.Formularios.Relatorios
         protected override void CarregaMestre()
         {
             gridMestre.Columns.Clear();
+            // Binding the same array again makes no columns: the grid is unbound first.
+            gridMestre.DataSource = null;
             gridMestre.DataSource = lista;
             gridMestre.AutoSize = true;
             // Headers are set by bound index before RemoveColunas drops column 0, so "Data" and
