@@ -118,6 +118,44 @@ namespace ZenvaTro.Tests
             }
         }
         [Fact]
+        public void LaudoSalvoLocalmenteAntesDaConsulta_ReabertoPelaMiniaturaComODigitado()
+        {
+            SaidaDispositivo dispositivo = Ambiente.Usar(Ambiente.MS);
+            Ambiente.Logar();
+            var mensagens = new List<string>();
+            string observacao = null;
+            using (var painel = new FormPainelECVMS { Dispositivo = dispositivo, Parametro = TratadorParametro.ObterParametro(false), DadosBasicos = Ambiente.DadosBasicos })
+            {
+                painel.Show();
+                Janelas.Quando<FormRelatorioInspecaoMovel>(f => InspecaoMovelTests.Escolher(f, "HTX4F56"));
+                Janelas.Quando<FormCadastrarLaudoMS>(laudo =>
+                {
+                    Janelas.Controle<TabControl>(laudo, "tabControl1").SelectedTab = Janelas.Controle<TabPage>(laudo, "tabVistoria");
+                    var obs = Janelas.Controle<TextBox>(laudo, "txtObs");
+                    obs.Text = "Rascunho antes da consulta";
+                    obs.DataBindings["Text"].WriteValue();
+                    Janelas.Controle<Button>(laudo, "btnSalvarLocalmente").PerformClick();
+                });
+                using (Janelas.ResponderTodas(DialogResult.OK, mensagens))
+                    ((ToolStripItem)Janelas.Campo(painel, "btnImportar")).PerformClick();
+
+                ListViewItem miniatura = null;
+                Assert.True(Janelas.Esperar(() => (miniatura = painel.listaMovimentos.Groups[0].Items.Cast<ListViewItem>().FirstOrDefault(i => i.Text.Contains("HTX4F56"))) != null));
+                Janelas.Quando<FormCadastrarLaudoMS>(laudo =>
+                {
+                    observacao = Janelas.Controle<TextBox>(laudo, "txtObs").Text;
+                    laudo.Close();
+                });
+                miniatura.Selected = true;
+                using (Janelas.ResponderTodas(DialogResult.OK, mensagens))
+                    painel.Cadastrar();
+                painel.Close();
+            }
+            Assert.Equal(new[] { "Laudo salvo localmente com sucesso!" }, mensagens);
+            Assert.Equal("Rascunho antes da consulta", observacao);
+        }
+
+        [Fact]
         public void InicioComChaveMSAbreOPainelMS_EnvioSemApontamentoAvisaENaoEnvia()
         {
             Ambiente.Usar(Ambiente.MS);

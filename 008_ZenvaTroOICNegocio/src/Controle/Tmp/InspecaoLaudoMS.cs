@@ -827,9 +827,9 @@ namespace ZenvaTro.OIC.Negocio.Controle.Tmp
             FotoFim = laudoSerializado.FotoFim;
             UsaRunFlat = laudoSerializado.UsaRunFlat;
 
-            // This requires CidadeVeiculo to be non-null, even though the null check for it only
-            // comes further down.
-            PopularTipoConsulta(dadosBasicos, Laudo.CidadeVeiculo.Codigo);
+            // A draft kept before the lookup has no city yet, and so no transfer type.
+            if (Laudo.CidadeVeiculo != null)
+                PopularTipoConsulta(dadosBasicos, Laudo.CidadeVeiculo.Codigo);
             CarregarTodasFotos();
 
             // Each lookup is swapped for the matching entry in the basic data, so that reference
