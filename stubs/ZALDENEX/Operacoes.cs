@@ -396,6 +396,8 @@ namespace ZALDENEX.Substituto
             if (i == null) return Erro<BaseSaida>("Inspeção móvel " + e.CodigoInspecaoMovel + " não encontrada.");
             if (e.Foto == null || e.Foto.Foto == null || e.Foto.Foto.Length == 0) return Erro<BaseSaida>("Foto não enviada.");
             e.Foto.Codigo = estado.NovoCodigo();
+            // Numbered in its category in the order kept, as the server's own inspections are (the MS report places the tyres by it).
+            e.Foto.NumeroAmostra = i.Fotos.Count(f => f.CodigoCategoriaFoto == e.Foto.CodigoCategoriaFoto) + 1;
             i.Fotos.Add(e.Foto);
             return Ok();
         }

@@ -28,11 +28,12 @@ namespace ZenvaTro.Tests
     public class InspecaoMovelTests
     {
         [Fact]
-        public void RedeLocalAbreOLaudoMSComAVistoriaDaPasta_EnviadaEComOCodigoGravadoNaPasta()
+        public void RedeLocalAbreOLaudoMSComAVistoriaDaPasta_EnviadaEComOCodigoGravadoNaPasta_LaudoEnviadoAMesa()
         {
             SaidaDispositivo dispositivo = Ambiente.Usar(Ambiente.MS);
             Ambiente.Logar();
-            string pasta = CriarVistoria(TratadorConfiguracao.CaminhoImportarRedeLocal = NovaPasta(), 1, "QWE1R23", dispositivo.Empresa.Codigo);
+            string pasta = CriarVistoria(TratadorConfiguracao.CaminhoImportarRedeLocal = NovaPasta(), 1, "DEF4567", dispositivo.Empresa.Codigo);
+            var mensagens = new System.Collections.Generic.List<string>();
             string placa = null;
             int fotos = -1, codigo = 0;
             using (var painel = new FormPainelECVMS
@@ -43,23 +44,30 @@ namespace ZenvaTro.Tests
             })
             {
                 painel.Show();
-                Janelas.Quando<FormRelatorioInspecaoMovelRedeLocal>(f => Escolher(f, "QWE1R23"));
+                Janelas.Quando<FormRelatorioInspecaoMovelRedeLocal>(f => Escolher(f, "DEF4567"));
                 Janelas.Quando<FormCadastrarLaudoMS>(laudo =>
                 {
                     placa = Janelas.Controle<Label>(laudo, "lblIdentificacao").Text;
                     fotos = Janelas.Controle<TabPage>(laudo, "tabFotosExtra").Controls[0].Controls.Count;
                     codigo = ((InspecaoLaudo)Janelas.Campo(laudo, "_inspecao")).CodigoInspecaoMovel;
-                    laudo.DialogResult = DialogResult.Cancel;
+                    Janelas.Controle<Button>(laudo, "btnConsultarBIN").PerformClick();
+                    // The uploaded inspection, picked from the server, brings the time it was taken.
+                    Janelas.Quando<FormRelatorioInspecaoMovel>(f => Escolher(f, "OS-REDE-1"));
+                    Janelas.Controle<TabControl>(laudo, "tabControl1").SelectedTab = Janelas.Controle<TabPage>(laudo, "tabFotosAplicativo");
+                    Janelas.Controle<Button>(laudo, "btnBuscarInspecaoMovel").PerformClick();
+                    LaudoMSTests.Enviar(laudo);
                 });
-                ((ToolStripItem)Janelas.Campo(painel, "toolStripButton1")).PerformClick();
+                using (Janelas.ResponderTodas(DialogResult.OK, mensagens))
+                    ((ToolStripItem)Janelas.Campo(painel, "toolStripButton1")).PerformClick();
                 painel.Close();
             }
-            Assert.Equal("QWE1R23", placa);
-            Assert.Equal(2, fotos);
+            Assert.Equal("DEF4567", placa);
+            Assert.Equal(12, fotos);
+            Assert.Equal(new[] { "Laudo enviado para a Mesa de Análise com sucesso!" }, mensagens);
 
             // The stand-in keeps what was sent: the inspection with its photos and video, under the code now in the folder.
-            Assert.Equal(2, TratadorInspecaoMovel.ListarInspecaoMovelFoto(codigo).Length);
-            var guardada = TratadorInspecaoMovel.ListarInspecaoMovel(DateTime.Now.AddHours(-1), DateTime.Now, 30, "QWE1R23").Single(i => i.Codigo == codigo);
+            Assert.Equal(12, TratadorInspecaoMovel.ListarInspecaoMovelFoto(codigo).Length);
+            var guardada = TratadorInspecaoMovel.ListarInspecaoMovel(DateTime.Now.AddHours(-1), DateTime.Now, 30, "DEF4567").Single(i => i.Codigo == codigo);
             Assert.Equal(new byte[] { 1, 2, 3 }, guardada.Video);
             Assert.Contains("<codInspecaoMovel>" + codigo + "</codInspecaoMovel>", File.ReadAllText(Path.Combine(pasta, "DadosVistoria1.xml")));
         }
@@ -128,14 +136,19 @@ namespace ZenvaTro.Tests
         }
 
         /// <summary>
-        /// An inspection's sub-folder as the app leaves it (README): its data file, the rear and
-        /// chassis photos with their MD5 and "&lt;hash /&gt;", and the video.
+        /// An inspection's sub-folder as the app leaves it (README): its data file (with DEF4567's
+        /// RENAVAM), the photos with their MD5 and "&lt;hash /&gt;", and the video.
         /// </summary>
         internal static string CriarVistoria(string raiz, int id, string placa, int empresa)
         {
             string pasta = Directory.CreateDirectory(Path.Combine(raiz, "Vistoria" + id)).FullName;
             var fotos = new StringBuilder();
-            foreach (var foto in new[] { new[] { "traseira.jpg", "11", "Traseira", "" }, new[] { "chassi.jpg", "13", "Chassi", "9BD15822786035911" } })
+            // The photos an MS report needs, by category: rear, front, chassis with its number, odometer with the km, CRLV,
+            // label, seal with its number, engine, engine number, a tyre, the spare and the warning triangle.
+            foreach (var foto in new[] { new[] { "traseira.jpg", "11", "Traseira", "" }, new[] { "dianteira.jpg", "12", "Dianteira", "" }, new[] { "chassi.jpg", "13", "Chassi", "9BD15822786035911" },
+                new[] { "hodometro.jpg", "30", "Hodômetro", "310500" }, new[] { "crlv.jpg", "36", "CRLV", "" }, new[] { "etiqueta.jpg", "39", "Etiqueta", "" },
+                new[] { "lacre.jpg", "40", "Lacre", "SP0067890" }, new[] { "motor.jpg", "200", "Motor", "" }, new[] { "numeromotor.jpg", "201", "Número do motor", "" },
+                new[] { "pneu.jpg", "202", "Pneu", "" }, new[] { "estepe.jpg", "203", "Estepe", "" }, new[] { "triangulo.jpg", "205", "Triângulo", "" } })
             {
                 var jpeg = new MemoryStream();
                 using (var imagem = new Bitmap(64, 48)) imagem.Save(jpeg, ImageFormat.Jpeg);
@@ -146,7 +159,7 @@ namespace ZenvaTro.Tests
             File.WriteAllBytes(Path.Combine(pasta, "video.mp4"), new byte[] { 1, 2, 3 });
             fotos.Append("<foto caminho=\"/sdcard/vistoria/video.mp4\" />");
             File.WriteAllText(Path.Combine(pasta, "DadosVistoria" + id + ".xml"),
-                $"<vistoria><tipoVistoria id=\"2\">Mera</tipoVistoria><placa>{placa}</placa><dataInicio>{DateTime.Now.AddMinutes(-20):s}</dataInicio>" +
+                $"<vistoria><tipoVistoria id=\"2\">Mera</tipoVistoria><placa>{placa}</placa><ordemServico>OS-REDE-{id}</ordemServico><renavam>00987654322</renavam><dataInicio>{DateTime.Now.AddMinutes(-20):s}</dataInicio>" +
                 $"<dataFim>{DateTime.Now.AddMinutes(-10):s}</dataFim><posicao>-20.46;-54.62</posicao><empresa>{empresa}</empresa><hash /><fotosVistoria>{fotos}</fotosVistoria></vistoria>");
             return pasta;
         }

@@ -48,19 +48,7 @@ namespace ZenvaTro.Tests
                     placa = Janelas.Controle<Label>(laudo, "lblIdentificacao").Text;
                     fotos = laudo.Controls.Find("tabFotosExtra", true).Single().Controls[0].Controls.Count;
                     Janelas.Controle<Button>(laudo, "btnConsultarBIN").PerformClick();
-                    Janelas.Controle<RadioButton>(laudo, "rbtTransferenciaEstadual").Checked = true;
-                    Janelas.Controle<TabControl>(laudo, "tabControl1").SelectedTab = Janelas.Controle<TabPage>(laudo, "tabFotosAplicativo");
-                    Janelas.Controle<TabControl>(laudo, "tbFotos").SelectedTab = Janelas.Controle<TabPage>(laudo, "tabFotosLacre");
-                    var apontamento = Janelas.Controle<ComboBox>(laudo, "cmbApontamento");
-                    apontamento.SelectedIndex = apontamento.Items.Cast<SaidaApontamentoMS>().ToList().FindIndex(a => a.Codigo == "N");
-                    // Leaving the field writes the choice to the report.
-                    apontamento.DataBindings["SelectedValue"].WriteValue();
-                    var planilha = Janelas.Controle<PlanilhaTeste>(laudo, "planilhaTeste1");
-                    planilha.AprovarOutros(planilha.CondicoesMarcadas);
-                    laudo.ValidateChildren();
-                    Janelas.Esperar(() => Janelas.Controle<Button>(laudo, "btnCadastrar").Enabled, 5);
-                    Janelas.Controle<Button>(laudo, "btnCadastrar").PerformClick();
-                    if (laudo.Visible) laudo.Close();
+                    Enviar(laudo);
                 });
                 using (Janelas.ResponderTodas(DialogResult.OK, mensagens))
                     ((ToolStripItem)Janelas.Campo(painel, "btnImportar")).PerformClick();
@@ -117,6 +105,27 @@ namespace ZenvaTro.Tests
                 Assert.StartsWith("%PDF", System.Text.Encoding.ASCII.GetString(File.ReadAllBytes(pdf), 0, 4));
             }
         }
+        /// <summary>
+        /// Fills what the report still lacks after the lookup (service, plate/seal note, checklist)
+        /// and sends it with "Salvar Mesa Análise".
+        /// </summary>
+        internal static void Enviar(FormCadastrarLaudoMS laudo)
+        {
+            Janelas.Controle<RadioButton>(laudo, "rbtTransferenciaEstadual").Checked = true;
+            Janelas.Controle<TabControl>(laudo, "tabControl1").SelectedTab = Janelas.Controle<TabPage>(laudo, "tabFotosAplicativo");
+            Janelas.Controle<TabControl>(laudo, "tbFotos").SelectedTab = Janelas.Controle<TabPage>(laudo, "tabFotosLacre");
+            var apontamento = Janelas.Controle<ComboBox>(laudo, "cmbApontamento");
+            apontamento.SelectedIndex = apontamento.Items.Cast<SaidaApontamentoMS>().ToList().FindIndex(a => a.Codigo == "N");
+            // Leaving the field writes the choice to the report.
+            apontamento.DataBindings["SelectedValue"].WriteValue();
+            var planilha = Janelas.Controle<PlanilhaTeste>(laudo, "planilhaTeste1");
+            planilha.AprovarOutros(planilha.CondicoesMarcadas);
+            laudo.ValidateChildren();
+            Janelas.Esperar(() => Janelas.Controle<Button>(laudo, "btnCadastrar").Enabled, 5);
+            Janelas.Controle<Button>(laudo, "btnCadastrar").PerformClick();
+            if (laudo.Visible) laudo.Close();
+        }
+
         [Fact]
         public void LaudoSalvoLocalmenteAntesDaConsulta_ReabertoPelaMiniaturaComODigitado()
         {
