@@ -51,6 +51,8 @@ namespace ZALDENEX.Substituto
         // ObtemPrazoLimite: minutes for [fixed, mobile] drafts.
         public int MinutosPrazoMovel = 120;
         public int MinutosPrazoFixa = 60;
+        // The MS analysis desk analyses a report sent to it after this many seconds.
+        public int SegundosAnaliseMS = 20;
 
         public static DadosServidor Carregar(string arquivo)
         {
@@ -318,6 +320,9 @@ namespace ZALDENEX.Substituto
         public bool Emitido, Cancelado, Assinado;
         public string MotivoCancelamento, ResponsavelCancelamento;
         public int? CodigoBinario;         // picture shown on the MS panel
+        public DateTime EnviadoMesaMS;     // MS: when it was last sent to the analysis desk
+        public SaidaAnaliseFoto[] AnalisesMS;                        // MS: the desk's notes once analysed (null until then)
+        public List<InspecaoMovelFotoItemAnalise> AnalisesPneusMS;   // MS: its notes on the tyres (item 35)
         public EntradaGravarLaudoExpress Entrada;     // SP, MS (EntradaGravarLaudoMSExpress), MG (EntradaGravarLaudoExpressMG)
         public EntradaGravarLaudoES EntradaES;        // ES
         public byte[] PdfGerado, PdfAssinado, PdfCancelado;

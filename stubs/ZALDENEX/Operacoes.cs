@@ -326,14 +326,14 @@ namespace ZALDENEX.Substituto
             return Ok(new SaidaOfSaidaMovimento { Valor = ParaSaida(m, true) });
         }
 
-        // MS panel: the company's MS reports not yet emitted (no analysis desk here: "2" = released for emission).
+        // MS panel: the company's MS reports not yet emitted, in the analysis desk's situation (SituacaoMS).
         public SaidaOfListOfSaidaPainelMS ListarSituacaoPainelMS(EntradaOfInt32 e)
         {
             int empresa = e.Valor != 0 ? e.Valor : Empresa(e).Codigo;
             var lista = estado.Laudos.Where(l => l.UF == "MS" && l.CodigoEmpresa == empresa && !l.Emitido && !l.Cancelado)
                 .Select(l => new SaidaPainelMS
                 {
-                    CodSituacao = "2", Codigo = l.Codigo.ToString(CultureInfo.InvariantCulture), NumeroPlaca = l.Placa,
+                    CodSituacao = SituacaoMS(l), Codigo = l.Codigo.ToString(CultureInfo.InvariantCulture), NumeroPlaca = l.Placa,
                     DataInspecao = l.DataVistoria, Conforme = l.Conforme, AprovadoComRestricao = false, CodigoBinario = l.CodigoBinario,
                 }).ToList();
             return Ok(new SaidaOfListOfSaidaPainelMS { Valor = lista });
@@ -346,11 +346,14 @@ namespace ZALDENEX.Substituto
             return Ok();
         }
 
-        // The analysis desk's notes on an MS inspection's photos (the tyres, item 35): this server
-        // has no analysis desk, so an inspection has none.
+        // The analysis desk's notes on the photos of an MS report's item (the tyres, item 35); none
+        // until it is analysed.
         public SaidaOfListOfInspecaoMovelFotoItemAnalise ListarInspecaoMovelFotoItemAnalise(EntradaListarItemAnalise e)
         {
-            return Ok(new SaidaOfListOfInspecaoMovelFotoItemAnalise { Valor = new List<InspecaoMovelFotoItemAnalise>() });
+            var l = LaudoPorCodigo("MS", e.CodigoInspecao);
+            if (l != null) SituacaoMS(l);
+            var notas = l == null || l.AnalisesPneusMS == null ? new List<InspecaoMovelFotoItemAnalise>() : l.AnalisesPneusMS.Where(a => a.CodItemAnaliseFotoInspecao == e.CodigoItem).ToList();
+            return Ok(new SaidaOfListOfInspecaoMovelFotoItemAnalise { Valor = notas });
         }
 
         public SaidaOfArrayOfByte ObterBinario(EntradaOfInt32 e)
@@ -823,6 +826,48 @@ namespace ZALDENEX.Substituto
 
         // ---------------------------------------------------------------- MS
 
+        // The MS analysis desk, simulated as the Occhio stand-in's analyst: a report sent to it is "1"
+        // (awaiting the desk) for SegundosAnaliseMS seconds; then it is analysed once, from the photos
+        // of its mobile inspection, and is "2" (released for emission), or "3" (needs correction) with
+        // the desk's notes when a photo the report needs is missing, unreadable or repeated. Sent
+        // again, it awaits the desk again. "4" is emitted.
+        string SituacaoMS(LaudoGuardado l)
+        {
+            if (l.Emitido) return "4";
+            if (l.AnalisesMS == null)
+            {
+                if (DateTime.Now < l.EnviadoMesaMS.AddSeconds(dados.SegundosAnaliseMS)) return "1";
+                AnalisarMS(l);
+            }
+            return l.AnalisesMS.Length + l.AnalisesPneusMS.Count == 0 ? "2" : "3";
+        }
+
+        // The photos an MS report needs, by category, and their names in the desk's notes.
+        static readonly int[] CategoriasMS = { 11, 12, 13, 30, 36, 39, 40, 200, 201, 205 };
+        static readonly string[] FotosMS = { "Traseira", "Dianteira", "Chassi", "Hodômetro", "CRLV", "Etiqueta", "Lacre", "Motor", "Nº Motor", "Triângulo/Chave de Roda" };
+
+        // Notes on each of those photos, and on each tyre that came (samples 1 to 4, the spare 5).
+        void AnalisarMS(LaudoGuardado l)
+        {
+            var movel = InspecaoMovel(l.CodInspecaoMovel);
+            var fotos = movel == null ? new List<SaidaInspecaoMovelFoto>() : movel.Fotos;
+            Func<SaidaInspecaoMovelFoto, byte[]> bytes = f => f.FotoEditada ?? f.Foto;
+            Func<SaidaInspecaoMovelFoto, string> avaliar = f => f == null || bytes(f) == null || bytes(f).Length == 0 ? "Foto não enviada"
+                : !EhImagem(bytes(f)) ? "Foto ilegível"
+                : fotos.Any(o => o != f && bytes(o) != null && bytes(o).SequenceEqual(bytes(f))) ? "Foto repetida" : null;
+            l.AnalisesMS = CategoriasMS.Select((c, n) => new SaidaAnaliseFoto { Foto = FotosMS[n], Avaliacao = avaliar(fotos.FirstOrDefault(f => f.CodigoCategoriaFoto == c)) })
+                .Where(a => a.Avaliacao != null).ToArray();
+            l.AnalisesPneusMS = fotos.Where(f => f.CodigoCategoriaFoto == 202 || f.CodigoCategoriaFoto == 203)
+                .Select(f => new InspecaoMovelFotoItemAnalise { CodInspecaoMovelFoto = f.Codigo, CodItemAnaliseFotoInspecao = 35, NumeroAmostra = f.CodigoCategoriaFoto == 203 ? 5 : f.NumeroAmostra, Descricao = avaliar(f) })
+                .Where(a => a.Descricao != null).ToList();
+        }
+
+        static bool EhImagem(byte[] b)
+        {
+            return b.Length > 4 && ((b[0] == 0xFF && b[1] == 0xD8) || (b[0] == 0x89 && b[1] == 'P' && b[2] == 'N' && b[3] == 'G')
+                || (b[0] == 'B' && b[1] == 'M') || (b[0] == 'G' && b[1] == 'I' && b[2] == 'F'));
+        }
+
         public SaidaGravarLaudoMS GravarLaudoMS(EntradaGravarLaudoMSExpress e)
         {
             string erro;
@@ -832,6 +877,10 @@ namespace ZALDENEX.Substituto
             var m = estado.Movimentos.FirstOrDefault(x => x.Codigo == e.CodigoMovimento);
             var foto = m != null ? (m.Panoramica ?? m.Dianteira) : (e.FotoChassi ?? e.FotoCRLV ?? e.Direito ?? e.Esquerdo);
             l.CodigoBinario = foto == null ? (int?)null : estado.GuardarBinario(foto);
+            // To the analysis desk, again if it was there before.
+            l.EnviadoMesaMS = DateTime.Now;
+            l.AnalisesMS = null;
+            l.AnalisesPneusMS = null;
             return Ok(new SaidaGravarLaudoMS { CodigoInspecao = l.Codigo });
         }
 
@@ -860,9 +909,12 @@ namespace ZALDENEX.Substituto
             var s = new SaidaLaudoMSExpress();
             CopiarPropriedades(l.Entrada, s);
             s.CodigoInspecao = l.Codigo;
-            s.CodSituacao = l.Emitido ? "4" : "2";
-            s.PodeEmitir = !l.Emitido && !l.Cancelado;
-            s.Analises = new SaidaAnaliseFoto[0];
+            s.CodSituacao = SituacaoMS(l);
+            s.PodeEmitir = s.CodSituacao == "2" && !l.Cancelado;
+            s.Analises = l.AnalisesMS ?? new SaidaAnaliseFoto[0];
+            // The modality is the type of the report's mobile inspection.
+            var movel = InspecaoMovel(l.CodInspecaoMovel);
+            if (movel != null) s.CodigoTipoInspecaoMovel = movel.Inspecao.CodTipoInspecaoMovel ?? 0;
             var todas = (dados.DadosBasicos.GruposVistoria ?? new SaidaGrupoVistoria[0])
                 .SelectMany(g => g.Itens ?? new SaidaItemVistoria[0]).SelectMany(i => i.Condicoes ?? new SaidaCondicaoVistoria[0]).ToList();
             s.Condicoes = (l.Entrada.Condicoes ?? new CondicaoVistoriaCodigo[0])
@@ -881,7 +933,7 @@ namespace ZALDENEX.Substituto
                     Codigo = l.Codigo, NumeroLaudo = l.NumeroLaudo, Placa = l.Placa, Situacao = l.Situacao,
                     DataVistoria = l.DataVistoria, DataEmissao = l.DataEmissao ?? default(DateTime),
                     Vistoriador = l.NomeVistoriador, CPFVistoriador = l.CPFVistoriador,
-                    PodeEmitir = !l.Emitido && !l.Cancelado, Emitido = l.Emitido,
+                    PodeEmitir = SituacaoMS(l) == "2" && !l.Cancelado, Emitido = l.Emitido,
                 });
             return Ok(new SaidaOfArrayOfSaidaLaudoMS { Valor = lista.ToArray() });
         }
