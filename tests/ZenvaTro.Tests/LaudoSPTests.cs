@@ -110,6 +110,8 @@ namespace ZenvaTro.Tests
             Assert.Equal(new[] { "LaudoSP-" + numero + ".pdf", "LaudoSP" + numero + "-Anexo.pdf" }, exportados);
             Assert.All(exportados, f => Assert.StartsWith("%PDF", File.ReadAllText(Path.Combine(pasta, f)).Substring(0, 4)));
             Assert.Contains("1 laudo exportado com sucesso.", mensagens);
+            // The desk was told of the emission: the plate's inspection has its DENATRAN status.
+            Assert.Matches(Placa + ": [^\n]*DENATRAN 1 em", new System.Net.WebClient().DownloadString("http://127.0.0.1:8096/"));
         }
 
         [Fact]
@@ -119,7 +121,7 @@ namespace ZenvaTro.Tests
             Ambiente.Logar();
             int enviados = TratadorLaudoSP.Listar(Placa, null, null, DateTime.Today.AddDays(-1), DateTime.Today.AddDays(1)).Length;
             var mensagens = new List<string>();
-            string erroLacre = null, aba = null;
+            string erroLacre = null, erroChassi = null, aba = null;
             using (var painel = NovoPainel(dispositivo))
             {
                 painel.Show();
@@ -131,6 +133,7 @@ namespace ZenvaTro.Tests
                     Janelas.Controle<Button>(laudo, "btnCadastrar").PerformClick();
                     var erros = (ErrorProvider)Janelas.Campo(laudo, "errorProvider1");
                     erroLacre = erros.GetError(Janelas.Controle<PictureBox>(laudo, "picLacre"));
+                    erroChassi = erros.GetError(Janelas.Controle<PictureBox>(laudo, "picChassi"));
                     aba = Janelas.Controle<TabControl>(laudo, "tabControl1").SelectedTab.Name;
                     laudo.Close();
                 });
@@ -141,6 +144,7 @@ namespace ZenvaTro.Tests
 
             Assert.Contains("Verifique o preenchimento do formulário!", mensagens);
             Assert.False(string.IsNullOrEmpty(erroLacre));
+            Assert.Equal("Anexe a foto do chassi.", erroChassi);
             Assert.Equal("tabFotosAplicativo", aba);
             Assert.Equal(enviados, TratadorLaudoSP.Listar(Placa, null, null, DateTime.Today.AddDays(-1), DateTime.Today.AddDays(1)).Length);
         }

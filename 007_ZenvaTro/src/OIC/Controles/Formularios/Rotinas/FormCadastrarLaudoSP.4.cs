@@ -378,12 +378,14 @@ namespace ZenvaTro.OIC.Controles.Formularios.Rotinas
                                         _inspecaoSP.SituacaoLaudoSP = ConverterParaLaudoSP(PopularSituacaoPlanilha());
                                         _inspecaoSP.Laudo.CodigoMesaAnalise = _mesaAnalise?.Id;
                                         // The returned bytes are the report PDF. The form closes
-                                        // only after the save and local storage succeed.
+                                        // only after the save and local storage succeed, and after
+                                        // the desk is told, since closing clears _vistoria.
                                         byte[] arquivo = ((InspecaoLaudo)_inspecaoSP).SalvarZALDENEXComAnaliseProcede(_analiseProcede, true, null);
                                         DebitarSaldo(((InspecaoLaudo)_inspecaoSP).Laudo.CPFVistoriador);
 
                                         SalvarLaudo(arquivo);
 
+                                        FinalizarAnalise();
                                         Close();
                                     }
                                     catch (NegocioException ex)
@@ -414,7 +416,8 @@ namespace ZenvaTro.OIC.Controles.Formularios.Rotinas
                                     }
                                 });
                                 // This runs after the send step even when the send reported a
-                                // business error, since that error is caught inside the step.
+                                // business error, since that error is caught inside the step;
+                                // after a sent report the closed form has no _vistoria left.
                                 FinalizarAnalise();
                             }
                         }

@@ -1,5 +1,7 @@
 using System;
+using System.Linq;
 using System.Windows.Forms;
+using ZenvaTro.OIC.Negocio.Util;
 using ZenvaTro.OIC.Negocio.Controle.Tmp;
 using ZenvaTro.OIC.Negocio.Dominio;
 using ZALDENEX.Comum.Negocio.Dominio;
@@ -30,11 +32,12 @@ namespace ZenvaTro.OIC.Controles.Formularios.Rotinas
         /// <summary>
         /// The flag is passed through and handed back, so once false it stays false. Each tab calls
         /// this for every item instead of stopping at the first failure, so every missing item gets
-        /// its own error mark in one pass. Only null fails.
+        /// its own error mark in one pass. Null fails, and so does the "not applicable" picture
+        /// that the form's ObterImagem gives when no app inspection is loaded.
         /// </summary>
         public bool ValidarDado(bool retorno, object dado, ErrorProvider provedorDeErro, Control campo, string mensagemErro)
         {
-            if (dado == null)
+            if (dado == null || dado is System.Drawing.Image && ((System.Drawing.Image)dado).ImageToBytes().SequenceEqual(Properties.Resources.nao_aplicavel.ImageToBytes()))
             {
                 retorno = false;
                 provedorDeErro.SetError(campo, mensagemErro);
