@@ -277,7 +277,8 @@ namespace ZenvaTro.OIC.Controles.Formularios.Rotinas
 
         protected override void DesabilitaAnexar()
         {
-            List<Button> btnsAnexarImagem = new List<Button> { btnAnexarChassi, btnAnexarMotor, btnAnexarLacre, btnAnexarHodometro, btnAnexarEtiqueta, btnAnexarCNH, btnAnexarCRLV, btnSemEtiqueta, btnSemHodometro, btnSemMotor, btnTrocarChassiMotor};
+            // The base's attach and "Sem ..." buttons have no handler here, so they stay hidden.
+            List<Button> btnsAnexarImagem = new List<Button> { btnTrocarChassiMotor };
             List<Button> btnsExibirFotoLaudoApp = new List<Button> { btnEditarChassi, btnEditarMotor, btnEditarLacre, btnEditarHodometro, btnEditarTraseiraApp, btnEditarDianteiraApp };
 
             // When app photos are required, or the report is tied to a mobile inspection (code not

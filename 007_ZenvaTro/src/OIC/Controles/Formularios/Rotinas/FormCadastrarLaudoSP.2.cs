@@ -185,7 +185,8 @@ namespace ZenvaTro.OIC.Controles.Formularios.Rotinas
         protected override void DesabilitaAnexar()
         {
 
-            List<Button> botoesAnexarAcolhidosNaVistoria = new List<Button>() { btnAnexarChassi, btnAnexarMotor, btnAnexarLacre, btnAnexarHodometro, btnAnexarEtiqueta, btnAnexarCNH, btnAnexarCRLV, btnSemEtiqueta, btnSemHodometro, btnSemMotor, btnTrocarChassiMotor };
+            // The base's attach and "Sem ..." buttons have no handler here, so they stay hidden.
+            List<Button> botoesAnexarAcolhidosNaVistoria = new List<Button>() { btnTrocarChassiMotor };
             List<Button> botoesAplicativoAcolhidosNaVistoria = new List<Button>() { btnEditarChassi, btnEditarMotor, btnEditarLacre, btnEditarHodometro, btnEditarTraseiraApp, btnEditarDianteiraApp };
 
 
