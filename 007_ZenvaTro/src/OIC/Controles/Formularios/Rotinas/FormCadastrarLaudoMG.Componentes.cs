@@ -584,6 +584,8 @@ namespace ZenvaTro.OIC.Controles.Formularios.Rotinas
             this.tabVeiculo.Controls.Add(this.grpProprietario);
             this.grpProprietario.Controls.Add(this.txtMunicipioProprietario);
             this.tabVistoria.Controls.AddRange(new Control[] { this.grpAgendamento, this.chkChassiRemarcado, this.chkMotorDivergente, this.chkObservacaoECV, this.lblObservacaoECV, this.txtObservacaoECV });
+            // Added after the base's groups, these would lie behind the "Veículo" and "Inspeção" groups.
+            foreach (Control c in new Control[] { this.grpProprietario, this.grpAgendamento, this.btnMarcaModelo, this.lblMarcaModelo }) c.BringToFront();
             this.rbtTransferenciaEstadual.Parent.Controls.Add(this.rbtInfracaoTransito);
             this.tabFotosChassiMotor.Controls.AddRange(new Control[] { this.picChassiIntacto, this.picChassiDescaracterizado, this.btnVerificarPadrao });
             this.tabFotosLacre.Controls.AddRange(new Control[] { this.picLacreCortado, this.lblBlankDianteiro, this.txtBlankDianteiro, this.lblBlankTraseiro, this.txtBlankTraseiro,
