@@ -40,6 +40,8 @@ namespace ZALDENEX.Substituto
         // Report credits each company starts with, and the fee per report.
         public int SaldoLaudosInicial = 50;
         public decimal Taxa = 0m;
+        // How each company (CodigoEmpresa) is billed by ZALDENEX and by its head office.
+        public CobrancaCadastrada[] Cobrancas = new CobrancaCadastrada[0];
         // MG: the photo tabs of each modality, the appointments, the companies allowed to issue
         // damage reports, the damage items of each vehicle group and the app's damage inspections.
         public AgendamentoCadastrado[] Agendamentos = new AgendamentoCadastrado[0];
@@ -235,6 +237,15 @@ namespace ZALDENEX.Substituto
         public int CodigoTOM;
         public int Hora = 9;
         public int Situacao = 1;
+    }
+
+    // A company's billing, as ObterSaldoEmpresaLaudo reports it with the balance.
+    [XmlType(Namespace = DadosServidor.Ns)]
+    public class CobrancaCadastrada
+    {
+        public int CodigoEmpresa;
+        public TipoCobranca TipoCobrancaZALDENEX;
+        public PlanoCobrancaMatriz TipoCobrancaMatriz;
     }
 
     // A report issued DiasAtras days before the server started, kept without its file.

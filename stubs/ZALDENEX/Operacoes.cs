@@ -465,11 +465,13 @@ namespace ZALDENEX.Substituto
         public SaidaOfSaldoEmpresa ObterSaldoEmpresaLaudo(EntradaObterSaldoEmpresa e)
         {
             int saldo = Saldo(e);
+            var cobranca = dados.Cobrancas.FirstOrDefault(c => c.CodigoEmpresa == Empresa(e).Codigo);
+            if (cobranca == null) return Erro<SaidaOfSaldoEmpresa>("Cobrança da empresa " + Empresa(e).Codigo + " não cadastrada.");
             return Ok(new SaidaOfSaldoEmpresa
             {
                 Valor = new SaldoEmpresa
                 {
-                    TipoCobrancaZALDENEX = TipoCobranca.PrePago, TipoCobrancaMatriz = PlanoCobrancaMatriz.PrePago,
+                    TipoCobrancaZALDENEX = cobranca.TipoCobrancaZALDENEX, TipoCobrancaMatriz = cobranca.TipoCobrancaMatriz,
                     QuantidadeDisponivel = saldo, SaldoMatriz = saldo * dados.Taxa,
                 },
             });

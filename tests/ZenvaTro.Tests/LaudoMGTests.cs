@@ -127,13 +127,22 @@ namespace ZenvaTro.Tests
         {
             var mensagens = new List<string>();
             string pastaLaudo = NovaPasta(), pastaConsulta = NovaPasta();
-            string placa = null, previa = null;
+            string placa = null, previa = null, abas = null, creditos = null;
+            int fotos = 0;
             using (var painel = Painel())
             using (Janelas.ResponderTodas(DialogResult.OK, mensagens))
             {
                 painel.Show();
                 Importar(painel, laudo =>
                 {
+                    // The tabs of the inspection's service (Delivery) show its photos; the company
+                    // tops up its credits.
+                    var extras = C<TabPage>(laudo, "tabFotosExtra");
+                    Func<int> naAba = () => extras.Controls.Cast<Control>().Sum(c => c.Controls.Count);
+                    Janelas.Esperar(() => naAba() > 0 && C<Label>(laudo, "lblCreditos").Text.Length > 0, 10);
+                    abas = string.Join(",", C<TabControl>(laudo, "tbFotos").TabPages.Cast<TabPage>().Select(t => t.Name));
+                    fotos = naAba();
+                    creditos = C<Label>(laudo, "lblCreditos").Text;
                     Preencher(laudo);
                     C<TabControl>(laudo, "tabControl1").SelectedTab = C<TabPage>(laudo, "tabVisualizacao");
                     previa = File.ReadAllText(Path.Combine(TratadorConfiguracao.ObterPastaVisualizacao(), "laudoMg_index.html"), System.Text.Encoding.GetEncoding(1252));
@@ -171,6 +180,9 @@ namespace ZenvaTro.Tests
                 painel.Close();
             }
             Assert.Equal("HONDA/CG 160 FAN", placa);
+            Assert.Equal("tabFotosExtra", abas);
+            Assert.Equal(4, fotos);
+            Assert.Matches(@"^Créditos ZALDENEX: \d+ Saldo Matriz R\$: [\d.,]+ - \d+ Laudos Restantes\.$", creditos);
             Assert.Contains("SOMENTE CONFER", previa);
             Assert.Contains("HONDA/CG 160 FAN", previa);
             // The report and, as the parameters ask, its annex.
