@@ -7,6 +7,7 @@ using System.Linq;
 using System.Windows.Forms;
 using Xunit;
 using ZenvaTro.OIC.Controles.Controles;
+using ZenvaTro.OIC.Controles.Formularios.Autenticacao;
 using ZenvaTro.OIC.Controles.Formularios.Paineis;
 using ZenvaTro.OIC.Controles.Formularios.Relatorios;
 using ZenvaTro.OIC.Controles.Formularios.Rotinas;
@@ -77,6 +78,40 @@ namespace ZenvaTro.Tests
                 Assert.True(File.Exists(Path.Combine(exportados, string.Format("LaudoES{0}-{1}.pdf", enviado.Codigo, enviado.NumeroLaudo))));
                 painel.Close();
             }
+        }
+
+        [Fact]
+        public void NovoLaudoBuscaAInspecaoMovelComADigitalDoVistoriador_EEnviado()
+        {
+            string pasta = NovaPasta();
+            var antes = Laudos().Select(l => l.Codigo).ToList();
+            using (var painel = Painel())
+            using (Janelas.ResponderTodas(DialogResult.OK, mensagens))
+            {
+                Janelas.Quando<FormCadastrarLaudoES>(laudo =>
+                {
+                    Janelas.Quando<FormCorrigirPlaca>(placa =>
+                    {
+                        Janelas.Controle<MaskedTextBox>(placa, "mskPlaca").Text = Placa;
+                        Janelas.Controle<Button>(placa, "btnSalvar").PerformClick();
+                    });
+                    Janelas.Controle<Button>(laudo, "btnCorrigirPlaca").PerformClick();
+                    Janelas.Quando<FormRelatorioInspecaoMovel>(f => InspecaoMovelTests.Escolher(f, Placa));
+                    // A finger refused is read again and again: the window is closed after a while.
+                    Janelas.Quando<FormBiometria>(f => { if (!Janelas.Esperar(() => !f.Visible, 10)) f.Close(); });
+                    Aba(laudo, "tabFotosAplicativo");
+                    Janelas.Controle<Button>(laudo, "btnBuscarInspecaoMovel").PerformClick();
+                    Completar(laudo);
+                    Marcar(laudo, 1011, 1021, 2011, 3011);
+                    ResponderPasta(pasta);
+                    Janelas.Controle<Button>(laudo, "btnCadastrar").PerformClick();
+                    if (laudo.Visible) laudo.Close();
+                });
+                Menu(painel, "mnuNovoLaudo").PerformClick();
+                painel.Close();
+            }
+            SaidaLaudoES enviado = Laudos().Single(l => !antes.Contains(l.Codigo));
+            Assert.Equal(TratadorInspecaoMovel.ListarInspecaoMovel(DateTime.Now.AddDays(-1), DateTime.Now, 30, Placa).First().Codigo, enviado.CodInspecaoMovel);
         }
 
         [Fact]
@@ -236,8 +271,12 @@ namespace ZenvaTro.Tests
                 passo(consulta, Janelas.Controle<DataGridView>(consulta, "gridMestre"));
                 consulta.Close();
             });
-            painel.menuStripEx1.Items.Cast<ToolStripMenuItem>().SelectMany(m => m.DropDownItems.Cast<ToolStripItem>())
-                .Single(i => i.Name == "mnuConsultarLaudo").PerformClick();
+            Menu(painel, "mnuConsultarLaudo").PerformClick();
+        }
+
+        static ToolStripItem Menu(FormPainel painel, string nome)
+        {
+            return painel.menuStripEx1.Items.Cast<ToolStripMenuItem>().SelectMany(m => m.DropDownItems.Cast<ToolStripItem>()).Single(i => i.Name == nome);
         }
 
         static int Linha(DataGridView grade, int codigo)
@@ -265,6 +304,7 @@ namespace ZenvaTro.Tests
         /// </summary>
         static void Completar(FormCadastrarLaudoES laudo)
         {
+            Aba(laudo, "tabVeiculo");
             Janelas.Controle<Button>(laudo, "btnConsultarBIN").PerformClick();
             Aba(laudo, "tabVistoria");
             Janelas.Controle<ComboBox>(laudo, "cmbTipoInteressado").SelectedIndex = 0;

@@ -1696,11 +1696,11 @@ namespace ZenvaTro.OIC.Controles.Formularios.Rotinas
 
             if (form.ShowDialog() == DialogResult.OK)
             {
-                // Same biometric gate as in the constructor. The user is cleared again after a
-                // successful check.
+                // Same biometric gate as in the constructor: the inspector of the inspection picked.
+                // The user is cleared again after a successful check.
                 if (_usuarioBiometria == null)
                 {
-                    FormBiometria formBiometria = FormBiometria.CompararBiometria(_inspecao.LoginUsuario);
+                    FormBiometria formBiometria = FormBiometria.CompararBiometria(form.Inspecao.LoginUsuario);
                     formBiometria.ShowDialog();
                     _usuarioBiometria = formBiometria.Usuario;
                     formBiometria.Close();
@@ -1711,6 +1711,11 @@ namespace ZenvaTro.OIC.Controles.Formularios.Rotinas
                     _usuarioBiometria = null;
 
                     _inspecaoES.SelecionarInspecaoMovel(form.Inspecao, Resources.vistoria_movel, _dadosBasicosES, null, null);
+                    // As in the panel's import, a capture time the report does not keep is the
+                    // inspection's; the time and the inspector's e-Docs are checked again at once.
+                    _inspecao.DataHoraCaptura = _inspecao.DataHoraCaptura ?? form.Inspecao.DataHora;
+                    VerificaTempoExcedido();
+                    VerificarUsuarioAutenticadoEDocs();
 
                     ResetarBindings();
                     ExibirCameraFixa();
