@@ -85,6 +85,8 @@ namespace ZenvaTro.Tests
         {
             string pasta = NovaPasta();
             var antes = Laudos().Select(l => l.Codigo).ToList();
+            // As right after the start: no import has left its capture time to the panel.
+            FormPainelECVES.DataHora = null;
             using (var painel = Painel())
             using (Janelas.ResponderTodas(DialogResult.OK, mensagens))
             {
@@ -112,6 +114,41 @@ namespace ZenvaTro.Tests
             }
             SaidaLaudoES enviado = Laudos().Single(l => !antes.Contains(l.Codigo));
             Assert.Equal(TratadorInspecaoMovel.ListarInspecaoMovel(DateTime.Now.AddDays(-1), DateTime.Now, 30, Placa).First().Codigo, enviado.CodInspecaoMovel);
+        }
+
+        [Fact]
+        public void RascunhoReabrePeloPainelComOChecklistOMunicipioEOTipoDeInteressado()
+        {
+            string codigo = null, municipio = null, tipo = null;
+            int[] itens = null;
+            using (var painel = Painel())
+            using (Janelas.ResponderTodas(DialogResult.OK, mensagens))
+            {
+                AbrirImportado(painel, laudo =>
+                {
+                    Aba(laudo, "tabVistoria");
+                    Janelas.Controle<ComboBox>(laudo, "cmbTipoInteressado").SelectedValue = 3;
+                    Janelas.Controle<ComboBox>(laudo, "cmbMunicipioDestino").SelectedValue = "Vila Velha";
+                    Marcar(laudo, 1012, 2011);
+                    Janelas.Controle<Button>(laudo, "btnSalvarLocalmente").PerformClick();
+                    codigo = laudo._inspecaoES.Codigo;
+                });
+                Assert.True(Janelas.Esperar(() => painel.listaMovimentos.Items.ContainsKey(codigo)), string.Join(" | ", mensagens));
+                painel.listaMovimentos.Items[codigo].Selected = true;
+                Janelas.Quando<FormCadastrarLaudoES>(laudo =>
+                {
+                    itens = Janelas.Controle<ListagemChecklist>(laudo, "listagemChecklist").ItensMarcados.Select(i => i.CodItem).ToArray();
+                    municipio = Janelas.Controle<ComboBox>(laudo, "cmbMunicipioDestino").Text;
+                    tipo = Janelas.Controle<ComboBox>(laudo, "cmbTipoInteressado").Text;
+                    laudo.Close();
+                });
+                painel.Cadastrar();
+                painel.Close();
+            }
+            new TratadorMovimentosPainel().Excluir(new ZenvaTro.OIC.Negocio.Dominio.MovimentoPainel { Codigo = codigo });
+            Assert.Equal(new[] { 1012, 2011 }, itens);
+            Assert.Equal("Vila Velha", municipio);
+            Assert.Equal("Despachante", tipo);
         }
 
         [Fact]
@@ -151,6 +188,8 @@ namespace ZenvaTro.Tests
                 {
                     Janelas.Controle<Button>(laudo, "btnConsultarBIN").PerformClick();
                     Assert.False(File.Exists(pagina));
+                    Aba(laudo, "tabVistoria");
+                    Janelas.Controle<ComboBox>(laudo, "cmbTipoInteressado").SelectedValue = 3;
                     Aba(laudo, "tabVisualizacao");
                     laudo.Close();
                 });
@@ -158,6 +197,7 @@ namespace ZenvaTro.Tests
             }
             Assert.Empty(mensagens);
             Assert.Contains(Placa, File.ReadAllText(pagina));
+            Assert.Contains("<th>Tipo</th><td>Despachante</td>", File.ReadAllText(pagina));
         }
 
         [Fact]

@@ -199,9 +199,11 @@ namespace ZenvaTro.OIC.Controles.Formularios.Rotinas
             CarregaVistoriador();
             CarregaComboObservação();
 
-            // Empty UF entries are dropped and the rest sorted.
+            // Empty UF entries are dropped and the rest sorted. Binding them reloads the towns and
+            // clears the chosen one, so the town the report keeps is taken before.
+            SaidaCidade cidadeDestino = _inspecaoES.Laudo.CidadeDestino;
             cmbUFDestino.DataSource = _dadosBasicosES.UFs.Where(x => x != string.Empty).OrderBy(x => x).ToList();
-            InicializarMunicipio(_inspecaoES.Laudo.CidadeDestino, cmbUFDestino, cmbMunicipioDestino);
+            InicializarMunicipio(cidadeDestino, cmbUFDestino, cmbMunicipioDestino);
 
             // With no destination yet, it defaults to the company's city.
             if (_inspecaoES.Laudo.CidadeDestino == null)
@@ -281,13 +283,16 @@ namespace ZenvaTro.OIC.Controles.Formularios.Rotinas
         }
         private void CarregaDadosDoInteressado()
         {
+            // Binding the list can write its first type through the combo's handler, so the type the
+            // report keeps is taken before.
+            int? tipoInteressado = _inspecaoES.Laudo.Interessado?.tipoInteressado;
             cmbTipoInteressado.DataSource = TratadorDadosBasicos.ObterDadosBasicosES(false, _dispositivo.CodigoDadosBasicos).TiposInteressado;
             cmbTipoInteressado.DisplayMember = "Nome";
             cmbTipoInteressado.ValueMember = "Codigo";
             // The combo's SelectedIndexChanged creates the party when the list is bound; Mono raises
             // it only once the combo has a window, so a new report creates it here.
             if (_inspecaoES.Laudo.Interessado == null) _inspecaoES.Laudo.Interessado = new InteressadoES();
-            cmbTipoInteressado.SelectedValue = _inspecaoES.Laudo.Interessado.tipoInteressado;
+            cmbTipoInteressado.SelectedValue = _inspecaoES.Laudo.Interessado.tipoInteressado = tipoInteressado ?? _inspecaoES.Laudo.Interessado.tipoInteressado;
             txtNomeInteressado.Text = _inspecaoES.Laudo.Interessado.nome;
             // Mono's MaskedTextBox takes no null text.
             txtTelefoneInteressado.Text = _inspecaoES.Laudo.Interessado.celular ?? string.Empty;
@@ -748,8 +753,8 @@ namespace ZenvaTro.OIC.Controles.Formularios.Rotinas
             entrada.Vistoria.Latitude = FormatadorRelatorio.FormataTextoEspaco("0.0000");
             entrada.Vistoria.Longitude = FormatadorRelatorio.FormataTextoEspaco("0.0000");
 
-            string tipoInteressado = laudo.Interessado.tipoInteressado == 0 ? "Despachante"
-                : laudo.Interessado.tipoInteressado == 1 ? "Procurador" : "Proprietário";
+            // The interested party's type is kept by its catalog code.
+            string tipoInteressado = _dadosBasicosES.TiposInteressado.FirstOrDefault(t => t.Codigo == laudo.Interessado.tipoInteressado)?.Nome;
 
             entrada.Interessado = new GeradorLaudoECVESDominio.Interessado();
             entrada.Interessado.Tipo = FormatadorRelatorio.FormataTextoEspaco(tipoInteressado);
@@ -1141,7 +1146,8 @@ namespace ZenvaTro.OIC.Controles.Formularios.Rotinas
                 _inspecaoES.Laudo.Interessado = new InteressadoES();
 
             _inspecaoES.Laudo.Interessado.nome = txtNomeInteressado.Text;
-            _inspecaoES.Laudo.Interessado.tipoInteressado = cmbTipoInteressado.SelectedIndex;
+            // The catalog code, as the combo's handler keeps it; -1 with no type selected.
+            _inspecaoES.Laudo.Interessado.tipoInteressado = (int?)cmbTipoInteressado.SelectedValue ?? -1;
             _inspecaoES.Laudo.Interessado.docPrincipal = txtCpfCnpjInteressado.Text;
             _inspecaoES.Laudo.Interessado.celular = txtTelefoneInteressado.Text;
         }
@@ -1161,6 +1167,7 @@ namespace ZenvaTro.OIC.Controles.Formularios.Rotinas
         {
             PopularInteressado();
             PopularMunicipioDestino();
+            _inspecaoES.Laudo.ItensMarcados = listagemChecklist.BuscarItensMarcados();
             base.SalvarLocalmente();
         }
 
