@@ -313,6 +313,7 @@ namespace ZALDENEX.Substituto
         public int CodigoMovimento;
         public string Placa, Chassi, RENAVAM, Proprietario, MarcaModelo, CPFVistoriador, NomeVistoriador;
         public bool Conforme;
+        public string ResultadoES;         // ES: the checklist's result the report sends
         public DateTime DataVistoria;
         public DateTime? DataEmissao;
         public bool Emitido, Cancelado, Assinado;
@@ -323,7 +324,7 @@ namespace ZALDENEX.Substituto
         public byte[] PdfGerado, PdfAssinado, PdfCancelado;
         public byte[] PdfAutorizacaoMotor;         // ES: made by GravarMotor
 
-        public string Resultado { get { return Conforme ? "APROVADO" : "REPROVADO"; } }
+        public string Resultado { get { return ResultadoES ?? (Conforme ? "APROVADO" : "REPROVADO"); } }
         public string Situacao
         {
             get { return Cancelado ? "Cancelado" : Emitido ? "Emitido" : "Aguardando emissão"; }

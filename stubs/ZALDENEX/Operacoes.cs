@@ -948,6 +948,8 @@ namespace ZALDENEX.Substituto
             var l = NovoLaudo(e, "ES", e.CodigoInspecao, e.CodigoConsulta, e.Placa, e.Chassi, out erro);
             if (l == null) return Erro<SaidaGravarLaudoES>(erro);
             l.EntradaES = e;
+            // The ES report sends the checklist's result (EnResultado's name, "AprovadoComApontamento"): in words.
+            l.ResultadoES = Vazio(e.Resultado) ? null : System.Text.RegularExpressions.Regex.Replace(e.Resultado, "(?<=[a-z])(?=[A-Z])", " ").ToUpperInvariant();
             if (!Vazio(e.RENAVAM)) l.RENAVAM = e.RENAVAM;
             if (!Vazio(e.Proprietario)) l.Proprietario = e.Proprietario;
             if (e.MarcaModelo != null && !Vazio(e.MarcaModelo.Nome)) l.MarcaModelo = e.MarcaModelo.Nome;

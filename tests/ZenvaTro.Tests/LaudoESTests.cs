@@ -57,7 +57,7 @@ namespace ZenvaTro.Tests
                 AbrirImportado(painel, laudo =>
                 {
                     Completar(laudo);
-                    Marcar(laudo, 1011, 1021, 2011, 3011);
+                    Marcar(laudo, 1012, 1021, 2011, 3011);
                     ResponderPasta(pasta);
                     Janelas.Controle<Button>(laudo, "btnCadastrar").PerformClick();
                     fechou = !laudo.Visible;
@@ -67,7 +67,8 @@ namespace ZenvaTro.Tests
                 SaidaLaudoES enviado = Laudos().Single(l => !antes.Contains(l.Codigo));
                 Assert.Equal("Emitido", enviado.Situacao);
                 Assert.Equal(Ambiente.Cpf, enviado.Vistoriador.CPF);
-                Assert.True(File.Exists(Path.Combine(pasta, string.Format("Laudo{0}-{1}.pdf", enviado.Codigo, enviado.NumeroLaudo))));
+                // The server's PDF gives the checklist's result: one item with a remark.
+                Assert.Contains("Resultado: APROVADO COM APONTAMENTO", File.ReadAllText(Path.Combine(pasta, string.Format("Laudo{0}-{1}.pdf", enviado.Codigo, enviado.NumeroLaudo)), System.Text.Encoding.GetEncoding("ISO-8859-1")));
 
                 Consultar(painel, (consulta, grade) =>
                 {
