@@ -1723,11 +1723,14 @@ namespace ZenvaTro.OIC.Controles.Formularios.Rotinas
                     _inspecao.DataHoraCaptura = _inspecao.DataHoraCaptura ?? form.Inspecao.DataHora;
                     VerificaTempoExcedido();
                     VerificarUsuarioAutenticadoEDocs();
+                    VerificarLabelTempoExcedido();
 
                     ResetarBindings();
                     ExibirCameraFixa();
                     DesabilitaAnexar();
                     EscreveVistoriadorApp();
+                    // The picked inspection's inspector beside "Vistoriador", as when the form opens.
+                    CarregaVistoriador();
                     InicializarImagensReconhecimento();
                     // After selection, the rear QR code is shown as the seal image.
                     TrocarImagemLacre(_inspecaoES.Laudo.FotoQRCodeTraseiro, "QRCode Traseiro", false);
@@ -2267,6 +2270,8 @@ namespace ZenvaTro.OIC.Controles.Formularios.Rotinas
             // lblIdentificacao
             // 
             this.lblIdentificacao.AutoSize = false;
+            // The base's 16 pt is higher than this row: Mono draws no line that does not fit.
+            this.lblIdentificacao.Font = new Font("Segoe UI", 11.25F, FontStyle.Bold, GraphicsUnit.Point, ((byte)(0)));
             this.lblIdentificacao.Location = new Point(156, 19);
             this.lblIdentificacao.Size = new Size(247, 20);
             this.lblIdentificacao.Text = "[PLACA_OU_CHASSI]";
@@ -3463,6 +3468,12 @@ namespace ZenvaTro.OIC.Controles.Formularios.Rotinas
             // the other states hidden, and the app's photo button sits in the import panel
             // 
             this.grpVeiculo.Controls.Add(this.lblRenavam);
+            // The base's vehicle captions are as wide as its boxes (it puts them above): beside the
+            // boxes they cover them. Each takes its text's width, and a box ends before the right
+            // captions or the group's edge.
+            foreach (Control controle in this.grpVeiculo.Controls)
+                if (controle is Label) controle.AutoSize = true;
+                else if (controle is TextBox) controle.Width = controle.Left < 335 ? 150 : 220;
             this.pnlImportarFotosApp.Controls.Add(this.btnBuscarInspecaoMovel);
             foreach (Control controle in new Control[] { this.rbtTransferenciaFixa, this.lblPlaca, this.lblRenavam, this.txtRenavam,
                 this.lblCambio, this.txtCambio, this.label4lblEixos, this.txtEixos, this.lblUF, this.txtUF, this.lblRTB, this.txtRTB,
