@@ -134,8 +134,8 @@ namespace ZenvaTro.OIC.Controles.Formularios.Relatorios
                     // Swapping in text cells removes the links on cancelled rows. The click
                     // handler still fires on them, so it also checks the Situação text and the
                     // "Assinar" text.
-                    gridMestre[colCancelar.Index, index] = new DataGridViewTextBoxCell { Value = "Cancelado" };
-                    gridMestre[colAssinar.Index, index] = new DataGridViewTextBoxCell { Value = string.Empty };
+                    TrocarPorTexto(colCancelar.Index, index, "Cancelado");
+                    TrocarPorTexto(colAssinar.Index, index, string.Empty);
                 }
                 else
                 {
@@ -143,7 +143,7 @@ namespace ZenvaTro.OIC.Controles.Formularios.Relatorios
                     if (parametro.AssinarECPFLaudoES)
                     {
                         if (inspecao.Assinado)
-                            gridMestre[colAssinar.Index, index] = new DataGridViewTextBoxCell { Value = "Assinado" };
+                            TrocarPorTexto(colAssinar.Index, index, "Assinado");
                         else
                             gridMestre[colAssinar.Index, index].Value = "Assinar";
                     }
@@ -152,6 +152,18 @@ namespace ZenvaTro.OIC.Controles.Formularios.Relatorios
             }
             gridMestre.AutoSize = true;
             #endregion
+        }
+
+        /// <summary>
+        /// A text cell in place of the row's link cell of the column. Mono's cell collection inserts
+        /// the cell it is given instead of replacing the one there, which then sits, with the cells
+        /// after it, one column on: that one goes.
+        /// </summary>
+        private void TrocarPorTexto(int coluna, int linha, string texto)
+        {
+            DataGridViewCellCollection celulas = gridMestre.Rows[linha].Cells;
+            celulas[coluna] = new DataGridViewTextBoxCell { Value = texto };
+            if (celulas.Count > gridMestre.ColumnCount) celulas.RemoveAt(coluna + 1);
         }
 
         protected override void LimpaFormulario()
