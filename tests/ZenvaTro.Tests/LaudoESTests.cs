@@ -7,6 +7,7 @@ using System.Linq;
 using System.Windows.Forms;
 using Xunit;
 using ZenvaTro.OIC.Controles.Controles;
+using ZenvaTro.OIC.Controles.Formularios.Autenticacao;
 using ZenvaTro.OIC.Controles.Formularios.Paineis;
 using ZenvaTro.OIC.Controles.Formularios.Relatorios;
 using ZenvaTro.OIC.Controles.Formularios.Rotinas;
@@ -56,7 +57,7 @@ namespace ZenvaTro.Tests
                 AbrirImportado(painel, laudo =>
                 {
                     Completar(laudo);
-                    Marcar(laudo, 1011, 1021, 2011, 3011);
+                    Marcar(laudo, 1012, 1021, 2011, 3011);
                     ResponderPasta(pasta);
                     Janelas.Controle<Button>(laudo, "btnCadastrar").PerformClick();
                     fechou = !laudo.Visible;
@@ -66,7 +67,8 @@ namespace ZenvaTro.Tests
                 SaidaLaudoES enviado = Laudos().Single(l => !antes.Contains(l.Codigo));
                 Assert.Equal("Emitido", enviado.Situacao);
                 Assert.Equal(Ambiente.Cpf, enviado.Vistoriador.CPF);
-                Assert.True(File.Exists(Path.Combine(pasta, string.Format("Laudo{0}-{1}.pdf", enviado.Codigo, enviado.NumeroLaudo))));
+                // The server's PDF gives the checklist's result: one item with a remark.
+                Assert.Contains("Resultado: APROVADO COM APONTAMENTO", File.ReadAllText(Path.Combine(pasta, string.Format("Laudo{0}-{1}.pdf", enviado.Codigo, enviado.NumeroLaudo)), System.Text.Encoding.GetEncoding("ISO-8859-1")));
 
                 Consultar(painel, (consulta, grade) =>
                 {
@@ -77,6 +79,77 @@ namespace ZenvaTro.Tests
                 Assert.True(File.Exists(Path.Combine(exportados, string.Format("LaudoES{0}-{1}.pdf", enviado.Codigo, enviado.NumeroLaudo))));
                 painel.Close();
             }
+        }
+
+        [Fact]
+        public void NovoLaudoBuscaAInspecaoMovelComADigitalDoVistoriador_EEnviado()
+        {
+            string pasta = NovaPasta();
+            var antes = Laudos().Select(l => l.Codigo).ToList();
+            // As right after the start: no import has left its capture time to the panel.
+            FormPainelECVES.DataHora = null;
+            using (var painel = Painel())
+            using (Janelas.ResponderTodas(DialogResult.OK, mensagens))
+            {
+                Janelas.Quando<FormCadastrarLaudoES>(laudo =>
+                {
+                    Janelas.Quando<FormCorrigirPlaca>(placa =>
+                    {
+                        Janelas.Controle<MaskedTextBox>(placa, "mskPlaca").Text = Placa;
+                        Janelas.Controle<Button>(placa, "btnSalvar").PerformClick();
+                    });
+                    Janelas.Controle<Button>(laudo, "btnCorrigirPlaca").PerformClick();
+                    Janelas.Quando<FormRelatorioInspecaoMovel>(f => InspecaoMovelTests.Escolher(f, Placa));
+                    // A finger refused is read again and again: the window is closed after a while.
+                    Janelas.Quando<FormBiometria>(f => { if (!Janelas.Esperar(() => !f.Visible, 10)) f.Close(); });
+                    Aba(laudo, "tabFotosAplicativo");
+                    Janelas.Controle<Button>(laudo, "btnBuscarInspecaoMovel").PerformClick();
+                    Completar(laudo);
+                    Marcar(laudo, 1011, 1021, 2011, 3011);
+                    ResponderPasta(pasta);
+                    Janelas.Controle<Button>(laudo, "btnCadastrar").PerformClick();
+                    if (laudo.Visible) laudo.Close();
+                });
+                Menu(painel, "mnuNovoLaudo").PerformClick();
+                painel.Close();
+            }
+            SaidaLaudoES enviado = Laudos().Single(l => !antes.Contains(l.Codigo));
+            Assert.Equal(TratadorInspecaoMovel.ListarInspecaoMovel(DateTime.Now.AddDays(-1), DateTime.Now, 30, Placa).First().Codigo, enviado.CodInspecaoMovel);
+        }
+
+        [Fact]
+        public void RascunhoReabrePeloPainelComOChecklistOMunicipioEOTipoDeInteressado()
+        {
+            string codigo = null, municipio = null, tipo = null;
+            int[] itens = null;
+            using (var painel = Painel())
+            using (Janelas.ResponderTodas(DialogResult.OK, mensagens))
+            {
+                AbrirImportado(painel, laudo =>
+                {
+                    Aba(laudo, "tabVistoria");
+                    Janelas.Controle<ComboBox>(laudo, "cmbTipoInteressado").SelectedValue = 3;
+                    Janelas.Controle<ComboBox>(laudo, "cmbMunicipioDestino").SelectedValue = "Vila Velha";
+                    Marcar(laudo, 1012, 2011);
+                    Janelas.Controle<Button>(laudo, "btnSalvarLocalmente").PerformClick();
+                    codigo = laudo._inspecaoES.Codigo;
+                });
+                Assert.True(Janelas.Esperar(() => painel.listaMovimentos.Items.ContainsKey(codigo)), string.Join(" | ", mensagens));
+                painel.listaMovimentos.Items[codigo].Selected = true;
+                Janelas.Quando<FormCadastrarLaudoES>(laudo =>
+                {
+                    itens = Janelas.Controle<ListagemChecklist>(laudo, "listagemChecklist").ItensMarcados.Select(i => i.CodItem).ToArray();
+                    municipio = Janelas.Controle<ComboBox>(laudo, "cmbMunicipioDestino").Text;
+                    tipo = Janelas.Controle<ComboBox>(laudo, "cmbTipoInteressado").Text;
+                    laudo.Close();
+                });
+                painel.Cadastrar();
+                painel.Close();
+            }
+            new TratadorMovimentosPainel().Excluir(new ZenvaTro.OIC.Negocio.Dominio.MovimentoPainel { Codigo = codigo });
+            Assert.Equal(new[] { 1012, 2011 }, itens);
+            Assert.Equal("Vila Velha", municipio);
+            Assert.Equal("Despachante", tipo);
         }
 
         [Fact]
@@ -116,6 +189,8 @@ namespace ZenvaTro.Tests
                 {
                     Janelas.Controle<Button>(laudo, "btnConsultarBIN").PerformClick();
                     Assert.False(File.Exists(pagina));
+                    Aba(laudo, "tabVistoria");
+                    Janelas.Controle<ComboBox>(laudo, "cmbTipoInteressado").SelectedValue = 3;
                     Aba(laudo, "tabVisualizacao");
                     laudo.Close();
                 });
@@ -123,6 +198,7 @@ namespace ZenvaTro.Tests
             }
             Assert.Empty(mensagens);
             Assert.Contains(Placa, File.ReadAllText(pagina));
+            Assert.Contains("<th>Tipo</th><td>Despachante</td>", File.ReadAllText(pagina));
         }
 
         [Fact]
@@ -236,8 +312,12 @@ namespace ZenvaTro.Tests
                 passo(consulta, Janelas.Controle<DataGridView>(consulta, "gridMestre"));
                 consulta.Close();
             });
-            painel.menuStripEx1.Items.Cast<ToolStripMenuItem>().SelectMany(m => m.DropDownItems.Cast<ToolStripItem>())
-                .Single(i => i.Name == "mnuConsultarLaudo").PerformClick();
+            Menu(painel, "mnuConsultarLaudo").PerformClick();
+        }
+
+        static ToolStripItem Menu(FormPainel painel, string nome)
+        {
+            return painel.menuStripEx1.Items.Cast<ToolStripMenuItem>().SelectMany(m => m.DropDownItems.Cast<ToolStripItem>()).Single(i => i.Name == nome);
         }
 
         static int Linha(DataGridView grade, int codigo)
@@ -265,6 +345,7 @@ namespace ZenvaTro.Tests
         /// </summary>
         static void Completar(FormCadastrarLaudoES laudo)
         {
+            Aba(laudo, "tabVeiculo");
             Janelas.Controle<Button>(laudo, "btnConsultarBIN").PerformClick();
             Aba(laudo, "tabVistoria");
             Janelas.Controle<ComboBox>(laudo, "cmbTipoInteressado").SelectedIndex = 0;

@@ -199,9 +199,11 @@ namespace ZenvaTro.OIC.Controles.Formularios.Rotinas
             CarregaVistoriador();
             CarregaComboObservação();
 
-            // Empty UF entries are dropped and the rest sorted.
+            // Empty UF entries are dropped and the rest sorted. Binding them reloads the towns and
+            // clears the chosen one, so the town the report keeps is taken before.
+            SaidaCidade cidadeDestino = _inspecaoES.Laudo.CidadeDestino;
             cmbUFDestino.DataSource = _dadosBasicosES.UFs.Where(x => x != string.Empty).OrderBy(x => x).ToList();
-            InicializarMunicipio(_inspecaoES.Laudo.CidadeDestino, cmbUFDestino, cmbMunicipioDestino);
+            InicializarMunicipio(cidadeDestino, cmbUFDestino, cmbMunicipioDestino);
 
             // With no destination yet, it defaults to the company's city.
             if (_inspecaoES.Laudo.CidadeDestino == null)
@@ -281,13 +283,16 @@ namespace ZenvaTro.OIC.Controles.Formularios.Rotinas
         }
         private void CarregaDadosDoInteressado()
         {
+            // Binding the list can write its first type through the combo's handler, so the type the
+            // report keeps is taken before.
+            int? tipoInteressado = _inspecaoES.Laudo.Interessado?.tipoInteressado;
             cmbTipoInteressado.DataSource = TratadorDadosBasicos.ObterDadosBasicosES(false, _dispositivo.CodigoDadosBasicos).TiposInteressado;
             cmbTipoInteressado.DisplayMember = "Nome";
             cmbTipoInteressado.ValueMember = "Codigo";
             // The combo's SelectedIndexChanged creates the party when the list is bound; Mono raises
             // it only once the combo has a window, so a new report creates it here.
             if (_inspecaoES.Laudo.Interessado == null) _inspecaoES.Laudo.Interessado = new InteressadoES();
-            cmbTipoInteressado.SelectedValue = _inspecaoES.Laudo.Interessado.tipoInteressado;
+            cmbTipoInteressado.SelectedValue = _inspecaoES.Laudo.Interessado.tipoInteressado = tipoInteressado ?? _inspecaoES.Laudo.Interessado.tipoInteressado;
             txtNomeInteressado.Text = _inspecaoES.Laudo.Interessado.nome;
             // Mono's MaskedTextBox takes no null text.
             txtTelefoneInteressado.Text = _inspecaoES.Laudo.Interessado.celular ?? string.Empty;
@@ -748,8 +753,8 @@ namespace ZenvaTro.OIC.Controles.Formularios.Rotinas
             entrada.Vistoria.Latitude = FormatadorRelatorio.FormataTextoEspaco("0.0000");
             entrada.Vistoria.Longitude = FormatadorRelatorio.FormataTextoEspaco("0.0000");
 
-            string tipoInteressado = laudo.Interessado.tipoInteressado == 0 ? "Despachante"
-                : laudo.Interessado.tipoInteressado == 1 ? "Procurador" : "Proprietário";
+            // The interested party's type is kept by its catalog code.
+            string tipoInteressado = _dadosBasicosES.TiposInteressado.FirstOrDefault(t => t.Codigo == laudo.Interessado.tipoInteressado)?.Nome;
 
             entrada.Interessado = new GeradorLaudoECVESDominio.Interessado();
             entrada.Interessado.Tipo = FormatadorRelatorio.FormataTextoEspaco(tipoInteressado);
@@ -1141,7 +1146,8 @@ namespace ZenvaTro.OIC.Controles.Formularios.Rotinas
                 _inspecaoES.Laudo.Interessado = new InteressadoES();
 
             _inspecaoES.Laudo.Interessado.nome = txtNomeInteressado.Text;
-            _inspecaoES.Laudo.Interessado.tipoInteressado = cmbTipoInteressado.SelectedIndex;
+            // The catalog code, as the combo's handler keeps it; -1 with no type selected.
+            _inspecaoES.Laudo.Interessado.tipoInteressado = (int?)cmbTipoInteressado.SelectedValue ?? -1;
             _inspecaoES.Laudo.Interessado.docPrincipal = txtCpfCnpjInteressado.Text;
             _inspecaoES.Laudo.Interessado.celular = txtTelefoneInteressado.Text;
         }
@@ -1161,6 +1167,7 @@ namespace ZenvaTro.OIC.Controles.Formularios.Rotinas
         {
             PopularInteressado();
             PopularMunicipioDestino();
+            _inspecaoES.Laudo.ItensMarcados = listagemChecklist.BuscarItensMarcados();
             base.SalvarLocalmente();
         }
 
@@ -1696,11 +1703,11 @@ namespace ZenvaTro.OIC.Controles.Formularios.Rotinas
 
             if (form.ShowDialog() == DialogResult.OK)
             {
-                // Same biometric gate as in the constructor. The user is cleared again after a
-                // successful check.
+                // Same biometric gate as in the constructor: the inspector of the inspection picked.
+                // The user is cleared again after a successful check.
                 if (_usuarioBiometria == null)
                 {
-                    FormBiometria formBiometria = FormBiometria.CompararBiometria(_inspecao.LoginUsuario);
+                    FormBiometria formBiometria = FormBiometria.CompararBiometria(form.Inspecao.LoginUsuario);
                     formBiometria.ShowDialog();
                     _usuarioBiometria = formBiometria.Usuario;
                     formBiometria.Close();
@@ -1711,11 +1718,19 @@ namespace ZenvaTro.OIC.Controles.Formularios.Rotinas
                     _usuarioBiometria = null;
 
                     _inspecaoES.SelecionarInspecaoMovel(form.Inspecao, Resources.vistoria_movel, _dadosBasicosES, null, null);
+                    // As in the panel's import, a capture time the report does not keep is the
+                    // inspection's; the time and the inspector's e-Docs are checked again at once.
+                    _inspecao.DataHoraCaptura = _inspecao.DataHoraCaptura ?? form.Inspecao.DataHora;
+                    VerificaTempoExcedido();
+                    VerificarUsuarioAutenticadoEDocs();
+                    VerificarLabelTempoExcedido();
 
                     ResetarBindings();
                     ExibirCameraFixa();
                     DesabilitaAnexar();
                     EscreveVistoriadorApp();
+                    // The picked inspection's inspector beside "Vistoriador", as when the form opens.
+                    CarregaVistoriador();
                     InicializarImagensReconhecimento();
                     // After selection, the rear QR code is shown as the seal image.
                     TrocarImagemLacre(_inspecaoES.Laudo.FotoQRCodeTraseiro, "QRCode Traseiro", false);
@@ -2255,6 +2270,8 @@ namespace ZenvaTro.OIC.Controles.Formularios.Rotinas
             // lblIdentificacao
             // 
             this.lblIdentificacao.AutoSize = false;
+            // The base's 16 pt is higher than this row: Mono draws no line that does not fit.
+            this.lblIdentificacao.Font = new Font("Segoe UI", 11.25F, FontStyle.Bold, GraphicsUnit.Point, ((byte)(0)));
             this.lblIdentificacao.Location = new Point(156, 19);
             this.lblIdentificacao.Size = new Size(247, 20);
             this.lblIdentificacao.Text = "[PLACA_OU_CHASSI]";
@@ -3451,6 +3468,12 @@ namespace ZenvaTro.OIC.Controles.Formularios.Rotinas
             // the other states hidden, and the app's photo button sits in the import panel
             // 
             this.grpVeiculo.Controls.Add(this.lblRenavam);
+            // The base's vehicle captions are as wide as its boxes (it puts them above): beside the
+            // boxes they cover them. Each takes its text's width, and a box ends before the right
+            // captions or the group's edge.
+            foreach (Control controle in this.grpVeiculo.Controls)
+                if (controle is Label) controle.AutoSize = true;
+                else if (controle is TextBox) controle.Width = controle.Left < 335 ? 150 : 220;
             this.pnlImportarFotosApp.Controls.Add(this.btnBuscarInspecaoMovel);
             foreach (Control controle in new Control[] { this.rbtTransferenciaFixa, this.lblPlaca, this.lblRenavam, this.txtRenavam,
                 this.lblCambio, this.txtCambio, this.label4lblEixos, this.txtEixos, this.lblUF, this.txtUF, this.lblRTB, this.txtRTB,
