@@ -451,11 +451,11 @@ namespace ZALDENEX.Substituto
 
         // ---------------------------------------------------------------- deadlines and balance
 
-        // Extra minutes for a plate: 0, except for a plate with a report cancelled today (30 more).
+        // Extra minutes for a plate: 0, except for a plate with a report cancelled today (30 more);
+        // a report not yet given its plate has none cancelled.
         public SaidaOfInt32 ObterMinutosPrazoEmissao(EntradaOfString e)
         {
             string placa = NormalizarPlaca(e.Valor);
-            if (placa.Length == 0) return Erro<SaidaOfInt32>("Placa não informada.");
             int extra = estado.Laudos.Any(l => l.Placa == placa && l.Cancelado && l.DataVistoria.Date == DateTime.Today) ? 30 : 0;
             return Ok(new SaidaOfInt32 { Valor = extra });
         }

@@ -54,7 +54,7 @@ namespace ZenvaTro.Tests
             }
         }
 
-        static void Mouse(Control controle, string evento, int x, int y)
+        internal static void Mouse(Control controle, string evento, int x, int y)
         {
             typeof(Control).GetMethod(evento, BindingFlags.Instance | BindingFlags.NonPublic)
                 .Invoke(controle, new object[] { new MouseEventArgs(MouseButtons.Left, 1, x, y, 0) });

@@ -11,6 +11,7 @@ using ZenvaTro.OIC.Controles.Controles;
 using ZenvaTro.OIC.Controles.Formularios.Paineis;
 using ZenvaTro.OIC.Controles.Formularios.Relatorios;
 using ZenvaTro.OIC.Controles.Formularios.Rotinas;
+using ZenvaTro.OIC.Controles.Formularios.Util;
 using ZenvaTro.OIC.Negocio.Controle;
 using ZenvaTro.OIC.Negocio.Controle.Tmp;
 using ZenvaTro.OIC.Negocio.RefZALDENEX;
@@ -20,8 +21,9 @@ namespace ZenvaTro.Tests
     /// <summary>
     /// The SP company's jobs from its panel, under Xvfb against the stand-ins: a new report (BIN
     /// lookup, the app's photos and video, the checklist) analysed on the Occhio desk by the
-    /// stand-in's analyst, sent with the fingerprint and listed with its PDF in "Consultar Laudo";
-    /// and a report sent without the app's photos, which the form's check stops.
+    /// stand-in's analyst, its repeated photos cropped with Editar and analysed again, sent with the
+    /// fingerprint and listed with its PDF in "Consultar Laudo"; a report opened by the panel's
+    /// import; and a report sent without the app's photos, which the form's check stops.
     /// </summary>
     [Collection("Servidor")]
     public class LaudoSPTests : IDisposable
@@ -47,7 +49,7 @@ namespace ZenvaTro.Tests
             Ambiente.Logar();
             int saldo = InspecaoLaudo.ObterSaldoPrePago(0).QuantidadeDisponivel;
             var mensagens = new List<string>();
-            string video = null, analise = null;
+            string video = null, analise = null, chat = null;
             string pasta = Directory.CreateDirectory(Path.GetFullPath("laudos-sp-" + Guid.NewGuid().ToString("N"))).FullName;
             string[] exportados = null;
             using (var painel = NovoPainel(dispositivo))
@@ -72,6 +74,15 @@ namespace ZenvaTro.Tests
                     var resultado = Janelas.Controle<Label>(laudo, "lblResultado");
                     Janelas.Esperar(() => !string.IsNullOrEmpty(resultado.Text), 60);
                     analise = resultado.Text;
+
+                    // The app's photos are blank alike: the chassis and engine ones, cropped apart
+                    // with Editar, go to the desk again.
+                    Editar(laudo, "btnEditarChassi", 200, 150);
+                    Editar(laudo, "btnEditarMotor", 120, 90);
+                    Janelas.Esperar(() => Janelas.Controle<Button>(laudo, "btnAnalisar").Enabled, 10);
+                    Janelas.Controle<Button>(laudo, "btnAnalisar").PerformClick();
+                    Janelas.Esperar(() => resultado.Text == "Aprovado", 60);
+                    chat = Janelas.Controle<TextBox>(laudo, "txtChat").Text;
 
                     Janelas.Esperar(() => Janelas.Controle<Button>(laudo, "btnCadastrar").Enabled, 10);
                     using (Pastas(null))
@@ -103,6 +114,8 @@ namespace ZenvaTro.Tests
             }
 
             Assert.Equal("Com Restrição", analise);
+            Assert.Contains("FotoChassi: Foto repetida", chat);
+            Assert.Contains("analisado: aprovado.", chat);
             Assert.Equal(saldo - 1, InspecaoLaudo.ObterSaldoPrePago(0).QuantidadeDisponivel);
             SaidaLaudoSP enviado = TratadorLaudoSP.Listar(Placa, null, null, DateTime.Today.AddDays(-1), DateTime.Today.AddDays(1)).Single();
             Assert.EndsWith(".mp4", video);
@@ -189,6 +202,68 @@ namespace ZenvaTro.Tests
             Assert.Contains("Laudo salvo localmente com sucesso!", mensagens);
             Assert.Equal("VW/GOL 1.0", marcaModelo);
             Assert.Equal(18, fotos);
+        }
+
+        /// <summary>
+        /// "Importar Aplicativo – Internet" of the panel: the picked app inspection opens a new
+        /// report with its plate, RENAVAM, data and photos, timed from when it was taken.
+        /// </summary>
+        [Fact]
+        public void ImportarAplicativo_AbreOLaudoDaVistoriaEscolhida()
+        {
+            SaidaDispositivo dispositivo = Ambiente.Usar(Ambiente.SP);
+            Ambiente.Logar();
+            SaidaInspecaoMovel escolhida = null;
+            InspecaoLaudoSP inspecao = null;
+            string placa = null, renavam = null, tempo = null;
+            using (var painel = NovoPainel(dispositivo))
+            {
+                painel.Show();
+                Janelas.Quando<FormRelatorioInspecaoMovel>(f =>
+                {
+                    InspecaoMovelTests.Escolher(f, Placa);
+                    escolhida = f.Inspecao;
+                });
+                Janelas.Quando<FormCadastrarLaudoSP>(laudo =>
+                {
+                    // The clock, as its minute timer sets it, of a report taken when the picked inspection was.
+                    var relogio = Janelas.Controle<Label>(laudo, "lblTempoRestante");
+                    Janelas.Invocar(laudo, "timerAlertaLento_Tick", null, EventArgs.Empty);
+                    Janelas.Esperar(() => !string.IsNullOrEmpty(relogio.Text), 10);
+                    tempo = relogio.Text == laudo._inspecaoSP.TempoRestante(TratadorParametro.ObterParametro(false)) ? relogio.Text : null;
+                    placa = Janelas.Controle<Label>(laudo, "lblIdentificacao").Text;
+                    renavam = Janelas.Controle<TextBox>(laudo, "mskRenavam").Text;
+                    inspecao = laudo._inspecaoSP;
+                    laudo.Close();
+                });
+                ((ToolStripItem)Janelas.Campo(painel, "btnImportar")).PerformClick();
+                painel.Close();
+            }
+
+            Assert.Contains(Placa, placa);
+            Assert.Equal("00123456789", renavam);
+            Assert.Equal("9BWZZZ377VT004251", inspecao.Laudo.Chassi);
+            Assert.Equal(18, inspecao.FotosInspecaoMovel.Length);
+            Assert.Equal(escolhida.DataHora, inspecao.DataHoraCaptura);
+            Assert.NotNull(tempo);
+        }
+
+        /// <summary>
+        /// "Editar" of an app photo: the editor's crop of the given size becomes the photo.
+        /// </summary>
+        static void Editar(FormCadastrarLaudoSP laudo, string botao, int largura, int altura)
+        {
+            Aba(laudo, "tabFotosAplicativo");
+            Janelas.Controle<TabControl>(laudo, "tbFotos").SelectedTab = Janelas.Controle<TabPage>(laudo, "tabFotosChassiMotor");
+            Janelas.Quando<ImageCropForm>(f =>
+            {
+                var imagem = Janelas.Controle<PictureBox>(f, "picImagem");
+                ImageCropFormTests.Mouse(imagem, "OnMouseDown", 10, 10);
+                ImageCropFormTests.Mouse(imagem, "OnMouseMove", 20, 20);
+                ImageCropFormTests.Mouse(imagem, "OnMouseUp", 10 + largura, 10 + altura);
+                Janelas.Controle<Button>(f, "btnConfirmar").PerformClick();
+            });
+            Janelas.Controle<Button>(laudo, botao).PerformClick();
         }
 
         static FormPainelECVSP NovoPainel(SaidaDispositivo dispositivo)

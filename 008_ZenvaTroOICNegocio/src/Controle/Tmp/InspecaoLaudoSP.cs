@@ -862,6 +862,9 @@ namespace ZenvaTro.OIC.Negocio.Controle.Tmp
         {
             Laudo.Fotos.Where(w => w?.Nome == categoria.ToString()).FirstOrDefault().Binario = binario;
             Imagens.Where(w => w?.Nome == categoria.ToString()).FirstOrDefault().Imagem = imagem;
+            // The pre-report sends the report's chassis and engine photos, as loaded from the app.
+            if (categoria == CategoriaInspecaoMovelFoto.Chassi) Laudo.FotoChassi = binario;
+            if (categoria == CategoriaInspecaoMovelFoto.Motor) Laudo.FotoMotor = binario;
             // The edited photo is also saved on the server, but only for reports linked to a
             // mobile inspection.
             if (Laudo.CodigoInspecaoMovel > 0) TratadorInspecaoMovel.GravarFotoInspecaoMovel(Laudo.CodigoInspecaoMovel, codigoFoto, binario);

@@ -4,8 +4,12 @@ using System.Drawing;
 using System.Windows.Forms;
 using ZenvaTro.OIC.Controles.Formularios.Relatorios;
 using ZenvaTro.OIC.Controles.Formularios.Rotinas;
+using ZenvaTro.OIC.Controles.Properties;
+using ZenvaTro.OIC.Negocio.Controle.Tmp;
 using ZenvaTro.OIC.Negocio.Dominio;
 using ZenvaTro.OIC.Negocio.Util;
+using NumeroPlaca = ZenvaTro.ZALDENEX.Negocio.Dominio.NumeroPlaca.NumeroPlaca;
+using NumeroRENAVAM = ZALDENEX.Comum.Negocio.Dominio.NumeroRENAVAM;
 
 namespace ZenvaTro.OIC.Controles.Formularios.Paineis
 {
@@ -64,6 +68,48 @@ namespace ZenvaTro.OIC.Controles.Formularios.Paineis
                 formInspecao.ShowDialog();
             // A report saved locally appears, and one sent leaves the panel, at once.
             AtualizaMovimentos();
+        }
+
+        /// <summary>
+        /// Opens a new report from the picked mobile inspection, which takes its capture time.
+        /// </summary>
+        protected override void ImportarAplicativo()
+        {
+            var formRelatorioInspecaoMovel = new FormRelatorioInspecaoMovel(null);
+            if (formRelatorioInspecaoMovel.ShowDialog() == DialogResult.OK)
+            {
+                var inspecao = new InspecaoLaudoSP();
+
+                if (NumeroPlaca.Validar(formRelatorioInspecaoMovel.Inspecao.Placa.ToUpper()))
+                    inspecao.CorrigePlaca((NumeroPlaca)formRelatorioInspecaoMovel.Inspecao.Placa.ToUpper());
+
+                if (NumeroRENAVAM.Validar(formRelatorioInspecaoMovel.Inspecao.RENAVAM))
+                    inspecao.Laudo.RENAVAM = formRelatorioInspecaoMovel.Inspecao.RENAVAM;
+
+                inspecao.SelecionarInspecaoMovel(formRelatorioInspecaoMovel.Inspecao, Resources.vistoria_movel, DadosBasicos, formRelatorioInspecaoMovel.Inspecao.Condicoes);
+
+                ImportarConsulta(inspecao, formRelatorioInspecaoMovel.Inspecao.CodConsultaVeiculo);
+
+                DataHora = formRelatorioInspecaoMovel.Inspecao.DataHora;
+
+                using (var formInspecao = new FormCadastrarLaudoSP(null, inspecao, DadosBasicos, Dispositivo, Parametro, OffLine))
+                    formInspecao.ShowDialog();
+                AtualizaMovimentos();
+            }
+            formRelatorioInspecaoMovel.Close();
+        }
+
+        private void ImportarConsulta(InspecaoLaudoSP inspecao, int? codConsultaVeiculo)
+        {
+            try
+            {
+                if (codConsultaVeiculo.HasValue)
+                    inspecao.BuscarBIN(DadosBasicos, codConsultaVeiculo.Value);
+            }
+            catch (Exception)
+            {
+                // A lookup that fails leaves the report to be looked up in the form.
+            }
         }
 
         protected override void Dispose(bool disposing)

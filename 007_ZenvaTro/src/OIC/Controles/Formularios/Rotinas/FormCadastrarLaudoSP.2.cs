@@ -228,25 +228,25 @@ namespace ZenvaTro.OIC.Controles.Formularios.Rotinas
         {
             // Only the first visible chassis picture is edited, checked in this order.
             if (picChassi.Visible)
-                EditarFotoCategoria(CategoriaInspecaoMovelFoto.ChassiEFR, picChassi, _inspecaoSP.EditarFotoLaudo);
+                EditarFotoCategoria(CategoriaInspecaoMovelFoto.Chassi, picChassi, _inspecaoSP.EditarFotoLaudo);
             else if (picChassiIntacto.Visible)
-                EditarFotoCategoria(CategoriaInspecaoMovelFoto.ChassiEFRIntacto, picChassiIntacto, _inspecaoSP.EditarFotoLaudo);
+                EditarFotoCategoria(CategoriaInspecaoMovelFoto.ChassiIntacto, picChassiIntacto, _inspecaoSP.EditarFotoLaudo);
             else if (picChassiDescaracterizado.Visible)
-                EditarFotoCategoria(CategoriaInspecaoMovelFoto.ChassiEFRDescaracterizado, picChassiDescaracterizado, _inspecaoSP.EditarFotoLaudo);
+                EditarFotoCategoria(CategoriaInspecaoMovelFoto.ChassiDescaracterizado, picChassiDescaracterizado, _inspecaoSP.EditarFotoLaudo);
 
         }
 
         protected override void btnEditarMotor_Click(object sender, EventArgs e)
         {
-            EditarFotoCategoria(CategoriaInspecaoMovelFoto.MotorEFR, picMotor, _inspecaoSP.EditarFotoLaudo);
+            EditarFotoCategoria(CategoriaInspecaoMovelFoto.Motor, picMotor, _inspecaoSP.EditarFotoLaudo);
         }
 
         protected override void btnEditarHodometro_Click(object sender, EventArgs e)
         {
             if (picHodometro.Visible)
-                EditarFotoCategoria(CategoriaInspecaoMovelFoto.HodometroEFR, picHodometro, _inspecaoSP.EditarFotoLaudo);
+                EditarFotoCategoria(CategoriaInspecaoMovelFoto.Hodometro, picHodometro, _inspecaoSP.EditarFotoLaudo);
             else if (picFotoHodometro.Visible)
-                EditarFotoCategoria(CategoriaInspecaoMovelFoto.HodometroEFR, picFotoHodometro, _inspecaoSP.EditarFotoLaudo);
+                EditarFotoCategoria(CategoriaInspecaoMovelFoto.Hodometro, picFotoHodometro, _inspecaoSP.EditarFotoLaudo);
 
             ResetarBindingsDelivery();
         }
@@ -267,12 +267,12 @@ namespace ZenvaTro.OIC.Controles.Formularios.Rotinas
             if (picLacre.Visible)
             {
                 // Mercosul plates store the seal photo under their own category.
-                CategoriaInspecaoMovelFoto categoria = VerificarPlacaMercosul() ? CategoriaInspecaoMovelFoto.LacreEFRMercosul : CategoriaInspecaoMovelFoto.LacreEFR;
+                CategoriaInspecaoMovelFoto categoria = VerificarPlacaMercosul() ? CategoriaInspecaoMovelFoto.LacreDianteiroMercosul : CategoriaInspecaoMovelFoto.Lacre;
                 EditarFotoCategoria(categoria, picLacre, _inspecaoSP.EditarFotoLaudo);
             }
             else if (picFotoLacre.Visible)
             {
-                EditarFotoCategoria(CategoriaInspecaoMovelFoto.LacreEFR, picFotoLacre, _inspecaoSP.EditarFotoLaudo);
+                EditarFotoCategoria(CategoriaInspecaoMovelFoto.Lacre, picFotoLacre, _inspecaoSP.EditarFotoLaudo);
             }
             else if (picLacreCortado.Visible)
             {
@@ -282,7 +282,7 @@ namespace ZenvaTro.OIC.Controles.Formularios.Rotinas
             {
                 // fotoQRCodeDianteiro decides whether the front or rear QR code category is
                 // edited.
-                CategoriaInspecaoMovelFoto categoria = fotoQRCodeDianteiro ? CategoriaInspecaoMovelFoto.QRCodeDianteiroEFR : CategoriaInspecaoMovelFoto.QRCodeTraseiroEFR;
+                CategoriaInspecaoMovelFoto categoria = fotoQRCodeDianteiro ? CategoriaInspecaoMovelFoto.QRCodeDianteiro : CategoriaInspecaoMovelFoto.QRCodeTraseiro;
                 EditarFotoCategoria(categoria, picQRCode, _inspecaoSP.EditarFotoLaudo);
             }
             ResetarBindingsDelivery();
