@@ -36,6 +36,8 @@ namespace ZenvaTro.Tests
             var mensagens = new System.Collections.Generic.List<string>();
             string placa = null;
             int fotos = -1, codigo = 0;
+            var antes = TratadorMS.ListarSituacaoPainelMS(dispositivo.Empresa.Codigo).Select(s => s.Codigo).ToList();
+            SaidaPainelMS enviado = null;
             using (var painel = new FormPainelECVMS
             {
                 Dispositivo = dispositivo,
@@ -64,9 +66,15 @@ namespace ZenvaTro.Tests
             Assert.Equal("DEF4567", placa);
             Assert.Equal(12, fotos);
             Assert.Equal(new[] { "Laudo enviado para a Mesa de Análise com sucesso!" }, mensagens);
+            // The desk finds no photo repeated: it releases the report.
+            Janelas.Esperar(() => (enviado = TratadorMS.ListarSituacaoPainelMS(dispositivo.Empresa.Codigo).SingleOrDefault(s => !antes.Contains(s.Codigo)))?.CodSituacao == "2");
+            Assert.Equal("2", enviado?.CodSituacao);
 
             // The stand-in keeps what was sent: the inspection with its photos and video, under the code now in the folder.
-            Assert.Equal(12, TratadorInspecaoMovel.ListarInspecaoMovelFoto(codigo).Length);
+            var enviadas = TratadorInspecaoMovel.ListarInspecaoMovelFoto(codigo);
+            Assert.Equal(12, enviadas.Length);
+            // The engine-number photo is numeromotor.jpg, not motor.jpg, whose name ends its path too.
+            Assert.Equal(ImagemHelper.ImageToBytes(Image.FromFile(Path.Combine(pasta, "numeromotor.jpg"))), enviadas.Single(f => f.CodigoCategoriaFoto == 201).Foto);
             var guardada = TratadorInspecaoMovel.ListarInspecaoMovel(DateTime.Now.AddHours(-1), DateTime.Now, 30, "DEF4567").Single(i => i.Codigo == codigo);
             Assert.Equal(new byte[] { 1, 2, 3 }, guardada.Video);
             Assert.Contains("<codInspecaoMovel>" + codigo + "</codInspecaoMovel>", File.ReadAllText(Path.Combine(pasta, "DadosVistoria1.xml")));
@@ -143,6 +151,7 @@ namespace ZenvaTro.Tests
         {
             string pasta = Directory.CreateDirectory(Path.Combine(raiz, "Vistoria" + id)).FullName;
             var fotos = new StringBuilder();
+            int n = 0;
             // The photos an MS report needs, by category: rear, front, chassis with its number, odometer with the km, CRLV,
             // label, seal with its number, engine, engine number, a tyre, the spare and the warning triangle.
             foreach (var foto in new[] { new[] { "traseira.jpg", "11", "Traseira", "" }, new[] { "dianteira.jpg", "12", "Dianteira", "" }, new[] { "chassi.jpg", "13", "Chassi", "9BD15822786035911" },
@@ -150,8 +159,13 @@ namespace ZenvaTro.Tests
                 new[] { "lacre.jpg", "40", "Lacre", "SP0067890" }, new[] { "motor.jpg", "200", "Motor", "" }, new[] { "numeromotor.jpg", "201", "Número do motor", "" },
                 new[] { "pneu.jpg", "202", "Pneu", "" }, new[] { "estepe.jpg", "203", "Estepe", "" }, new[] { "triangulo.jpg", "205", "Triângulo", "" } })
             {
+                // Each photo with a bar of its own, as photos of different things differ.
                 var jpeg = new MemoryStream();
-                using (var imagem = new Bitmap(64, 48)) imagem.Save(jpeg, ImageFormat.Jpeg);
+                using (var imagem = new Bitmap(64, 48))
+                {
+                    using (Graphics g = Graphics.FromImage(imagem)) g.FillRectangle(Brushes.White, 5 * n++, 0, 5, 48);
+                    imagem.Save(jpeg, ImageFormat.Jpeg);
+                }
                 File.WriteAllBytes(Path.Combine(pasta, foto[0]), jpeg.ToArray());
                 string md5 = BitConverter.ToString(MD5.Create().ComputeHash(jpeg.ToArray())).Replace("-", "");
                 fotos.Append($"<foto caminho=\"/sdcard/vistoria/{foto[0]}\" hash_arquivo=\"{md5}\" informacaoAdicional=\"{foto[3]}\"><categoriaFoto id=\"{foto[1]}\" descricao=\"{foto[2]}\" /></foto>");

@@ -86,8 +86,8 @@ namespace ZenvaTro.Tests
         {
             string pasta = NovaPasta();
             var antes = Laudos().Select(l => l.Codigo).ToList();
-            // As right after the start: no import has left its capture time to the panel.
-            FormPainelECVES.DataHora = null;
+            // As after an import: the panel keeps the imported inspection's capture time.
+            FormPainelECVES.DataHora = TratadorInspecaoMovel.ListarInspecaoMovel(DateTime.Now.AddDays(-1), DateTime.Now, 30, Placa).First().DataHora;
             using (var painel = Painel())
             using (Janelas.ResponderTodas(DialogResult.OK, mensagens))
             {

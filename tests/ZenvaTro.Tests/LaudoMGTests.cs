@@ -10,6 +10,7 @@ using ZenvaTro.OIC.Controles.Formularios.Relatorios;
 using ZenvaTro.OIC.Controles.Formularios.Rotinas;
 using ZenvaTro.OIC.Controles.Formularios.Util;
 using ZenvaTro.OIC.Negocio.Controle;
+using ZenvaTro.OIC.Negocio.Controle.Tmp;
 using ZenvaTro.OIC.Negocio.RefZALDENEX;
 
 namespace ZenvaTro.Tests
@@ -128,7 +129,7 @@ namespace ZenvaTro.Tests
             var mensagens = new List<string>();
             string pastaLaudo = NovaPasta(), pastaConsulta = NovaPasta();
             string placa = null, previa = null, abas = null, creditos = null;
-            int fotos = 0;
+            int fotos = 0, saldo;
             using (var painel = Painel())
             using (Janelas.ResponderTodas(DialogResult.OK, mensagens))
             {
@@ -159,7 +160,10 @@ namespace ZenvaTro.Tests
                     if (laudo.Visible) laudo.Close();
                 });
                 painel.listaMovimentos.Items[0].Selected = true;
+                saldo = InspecaoLaudo.ObterSaldoPrePago(0).QuantidadeDisponivel;
                 painel.Cadastrar();
+                // The emission took one credit off the balance the form shows.
+                Assert.Equal(saldo - 1, InspecaoLaudo.ObterSaldoPrePago(0).QuantidadeDisponivel);
                 Janelas.Quando<FormRelatorioLaudoMG>(f =>
                 {
                     Janelas.Controle<Button>(f, "btnLimpar").PerformClick();

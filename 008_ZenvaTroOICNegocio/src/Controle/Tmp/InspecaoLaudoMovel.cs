@@ -371,10 +371,9 @@ namespace ZenvaTro.OIC.Negocio.Controle.Tmp
             {
                 foreach (Foto foto in Vistoria.RegistroFotografico.Fotos)
                 {
-                    // A listed photo is matched to a file on disk when its recorded path ends with
-                    // that file's name; the first match wins, and a listed photo with no file on
-                    // disk is left out of SaidaFotos.
-                    var caminhoFoto = caminhosFotos.FirstOrDefault(x => foto.Caminho.EndsWith(new FileInfo(x).Name));
+                    // A listed photo is matched to the file on disk named as the last part of its
+                    // recorded path; a listed photo with no file on disk is left out of SaidaFotos.
+                    var caminhoFoto = caminhosFotos.FirstOrDefault(x => new FileInfo(x).Name == foto.Caminho.Split('/').Last());
                     if (caminhoFoto != null)
                     {
                         SaidaInspecaoMovelFoto saida = new SaidaInspecaoMovelFoto();

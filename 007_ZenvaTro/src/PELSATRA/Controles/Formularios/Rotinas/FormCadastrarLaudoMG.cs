@@ -448,6 +448,7 @@ namespace ZenvaTro.OIC.Controles.Formularios.Rotinas
                                     }
                                 }
                                 var retorno = _inspecaoMG.SalvarZALDENEXComAnaliseProcede(_analiseProcede, true);
+                                DebitarSaldo(_inspecaoMG.Laudo.CPFVistoriador);
                                 // An empty binary means the service returned no PDF. The message
                                 // is shown, and the form still closes.
                                 if (retorno.Binario == null || retorno.Binario.Length == 0)
