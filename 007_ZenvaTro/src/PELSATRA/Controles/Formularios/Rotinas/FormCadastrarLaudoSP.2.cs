@@ -572,6 +572,7 @@ namespace ZenvaTro.OIC.Controles.Formularios.Rotinas {
             label2.Text = "Envio DETRAN - SP";
             toolTip2.SetToolTip(btnConsultarOS, "Consultar as ordens de serviço abertas para o veículo ou gerar uma nova para o veículo.");
             toolTip2.SetToolTip(btnAnexarCRLV, "Anexar a foto do CRLV do veículo");
+            lblIdentificacao.Font = new System.Drawing.Font("Segoe UI", 9.75F, System.Drawing.FontStyle.Bold);
             lblIdentificacao.Size = new System.Drawing.Size(68, 20);
             lblIdentificacao.Text = "ABC1234";
             toolTip2.SetToolTip(lblIdentificacao, "Placa que identifica o veículo");
