@@ -1,4 +1,5 @@
 using System.Collections.Generic;
+using System.Linq;
 using System.Drawing;
 using System.Reflection;
 using System.Windows.Forms;
@@ -17,12 +18,15 @@ namespace ZenvaTro.Tests
         [Fact]
         public void ConfirmarDevolveASelecaoComATarja_CancelarNaoDevolveNada()
         {
-            var foto = new Bitmap(400, 300);
-            using (Graphics g = Graphics.FromImage(foto))
+            var desenho = new Bitmap(400, 300);
+            using (Graphics g = Graphics.FromImage(desenho))
             {
                 g.Clear(Color.Blue);
                 g.FillRectangle(Brushes.Red, 50, 40, 200, 150);
             }
+            // As the report forms hand it over: JPEG bytes read back.
+            Image foto = ImagemHelper.BytesToImage(ImagemHelper.ImageToBytes(desenho));
+            var tela = new Bitmap(400, 300);
             var linhas = new List<string> { "ECV: 123 - TESTE", "01/01/2024 10:00" };
 
             using (var form = new ImageCropForm(foto, true, false, linhas))
@@ -33,15 +37,24 @@ namespace ZenvaTro.Tests
                     Mouse(imagem, "OnMouseDown", 50, 40);
                     Mouse(imagem, "OnMouseMove", 150, 100);
                     Mouse(imagem, "OnMouseUp", 250, 190);
+                    Application.DoEvents();
+                    using (Graphics g = Graphics.FromImage(tela))
+                    {
+                        g.CopyFromScreen(imagem.PointToScreen(Point.Empty), Point.Empty, tela.Size);
+                    }
                     Janelas.Controle<Button>(f, "btnConfirmar").PerformClick();
                 });
                 Assert.Equal(DialogResult.OK, form.ShowDialog());
+                // On the screen: the photo, and the selection's dashed red edge over its blue.
+                Assert.True(Vermelho(tela.GetPixel(150, 100)) && !Vermelho(tela.GetPixel(20, 20)));
+                Assert.Contains(Enumerable.Range(40, 150), y => Vermelho(tela.GetPixel(250, y)));
 
                 // The red 200 x 150 selection, with the stripe (a seventh of its height) under it.
                 var retorno = (Bitmap)form.Retorno;
                 Assert.Equal(new Size(200, 150 + 150 / 7), retorno.Size);
-                Assert.Equal(Color.Red.ToArgb(), retorno.GetPixel(0, 0).ToArgb());
-                Assert.Equal(Color.Red.ToArgb(), retorno.GetPixel(199, 149).ToArgb());
+                var original = new Bitmap(foto);
+                Assert.Equal(original.GetPixel(50, 40), retorno.GetPixel(0, 0));
+                Assert.Equal(original.GetPixel(249, 189), retorno.GetPixel(199, 149));
                 Assert.Equal(Color.White.ToArgb(), retorno.GetPixel(199, 150).ToArgb());
                 Assert.Equal(retorno.Size, ImagemHelper.BytesToImage(form.ImgRetorno).Size);
             }
@@ -52,6 +65,11 @@ namespace ZenvaTro.Tests
                 Assert.Equal(DialogResult.Cancel, form.ShowDialog());
                 Assert.Null(form.ImgRetorno);
             }
+        }
+
+        private static bool Vermelho(Color cor)
+        {
+            return cor.R > 200 && cor.B < 50;
         }
 
         internal static void Mouse(Control controle, string evento, int x, int y)

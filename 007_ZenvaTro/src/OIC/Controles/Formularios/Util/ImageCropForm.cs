@@ -47,7 +47,9 @@ namespace ZenvaTro.OIC.Controles.Formularios.Util
             this.colocarTarja = colocarTarja;
             this.manterProporcao = manterProporcao;
             this.linhasTarja = linhasTarja;
-            picImagem.Image = imagem;
+            // Mono's picture box draws nothing (neither the photo nor the selection) from a JPEG read
+            // from a stream, as every report photo is; it draws a Bitmap copy of it.
+            picImagem.Image = new Bitmap(imagem);
             selecao = new Rectangle(Point.Empty, imagem.Size);
         }
 
