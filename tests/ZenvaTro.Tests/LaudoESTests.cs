@@ -86,13 +86,15 @@ namespace ZenvaTro.Tests
         {
             string pasta = NovaPasta();
             var antes = Laudos().Select(l => l.Codigo).ToList();
-            // As after an import: the panel keeps the imported inspection's capture time.
-            FormPainelECVES.DataHora = TratadorInspecaoMovel.ListarInspecaoMovel(DateTime.Now.AddDays(-1), DateTime.Now, 30, Placa).First().DataHora;
+            DateTime? capturaAoAbrir = DateTime.MinValue, capturaDaBusca = null;
             using (var painel = Painel())
             using (Janelas.ResponderTodas(DialogResult.OK, mensagens))
             {
+                // An import before: its capture time is not the next report's.
+                AbrirImportado(painel, laudo => laudo.Close());
                 Janelas.Quando<FormCadastrarLaudoES>(laudo =>
                 {
+                    capturaAoAbrir = laudo._inspecaoES.DataHoraCaptura;
                     Janelas.Quando<FormCorrigirPlaca>(placa =>
                     {
                         Janelas.Controle<MaskedTextBox>(placa, "mskPlaca").Text = Placa;
@@ -104,6 +106,7 @@ namespace ZenvaTro.Tests
                     Janelas.Quando<FormBiometria>(f => { if (!Janelas.Esperar(() => !f.Visible, 10)) f.Close(); });
                     Aba(laudo, "tabFotosAplicativo");
                     Janelas.Controle<Button>(laudo, "btnBuscarInspecaoMovel").PerformClick();
+                    capturaDaBusca = laudo._inspecaoES.DataHoraCaptura;
                     Completar(laudo);
                     Marcar(laudo, 1011, 1021, 2011, 3011);
                     ResponderPasta(pasta);
@@ -114,7 +117,10 @@ namespace ZenvaTro.Tests
                 painel.Close();
             }
             SaidaLaudoES enviado = Laudos().Single(l => !antes.Contains(l.Codigo));
-            Assert.Equal(TratadorInspecaoMovel.ListarInspecaoMovel(DateTime.Now.AddDays(-1), DateTime.Now, 30, Placa).First().Codigo, enviado.CodInspecaoMovel);
+            var escolhida = TratadorInspecaoMovel.ListarInspecaoMovel(DateTime.Now.AddDays(-1), DateTime.Now, 30, Placa).First();
+            Assert.Equal(escolhida.Codigo, enviado.CodInspecaoMovel);
+            Assert.Null(capturaAoAbrir);
+            Assert.Equal(escolhida.DataHora, capturaDaBusca);
         }
 
         [Fact]

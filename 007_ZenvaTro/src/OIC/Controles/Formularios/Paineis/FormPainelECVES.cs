@@ -144,6 +144,8 @@ namespace ZenvaTro.OIC.Controles.Formularios.Paineis
                             frm.Close();
                         }
                     }
+                    // The report has taken the capture time; the next report that has none gets none.
+                    DataHora = null;
                 }
                 else                
                 {

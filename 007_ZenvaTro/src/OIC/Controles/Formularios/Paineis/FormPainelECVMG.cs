@@ -167,6 +167,8 @@ namespace ZenvaTro.OIC.Controles.Formularios.Paineis
                         else
                             formRetornado.Close();
                     }
+                    // The report has taken the capture time; the next report that has none gets none.
+                    DataHora = null;
                 }
                 else
                 {

@@ -94,6 +94,8 @@ namespace ZenvaTro.OIC.Controles.Formularios.Paineis
 
                 using (var formInspecao = new FormCadastrarLaudoSP(null, inspecao, DadosBasicos, Dispositivo, Parametro, OffLine))
                     formInspecao.ShowDialog();
+                // The report has taken the capture time; the next report that has none gets none.
+                DataHora = null;
                 AtualizaMovimentos();
             }
             formRelatorioInspecaoMovel.Close();
