@@ -216,9 +216,13 @@ namespace ZenvaTro.Tests
             SaidaInspecaoMovel escolhida = null;
             InspecaoLaudoSP inspecao = null;
             string placa = null, renavam = null, tempo = null;
+            bool internet, redeLocal;
             using (var painel = NovoPainel(dispositivo))
             {
                 painel.Show();
+                // SP has no local-network import: its panel shows only the Internet one.
+                internet = ((ToolStripItem)Janelas.Campo(painel, "btnImportar")).Visible;
+                redeLocal = ((ToolStripItem)Janelas.Campo(painel, "toolStripButton1")).Visible;
                 Janelas.Quando<FormRelatorioInspecaoMovel>(f =>
                 {
                     InspecaoMovelTests.Escolher(f, Placa);
@@ -240,6 +244,8 @@ namespace ZenvaTro.Tests
                 painel.Close();
             }
 
+            Assert.True(internet);
+            Assert.False(redeLocal);
             Assert.Contains(Placa, placa);
             Assert.Equal("00123456789", renavam);
             Assert.Equal("9BWZZZ377VT004251", inspecao.Laudo.Chassi);

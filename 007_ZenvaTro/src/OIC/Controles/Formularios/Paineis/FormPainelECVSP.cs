@@ -29,6 +29,7 @@ namespace ZenvaTro.OIC.Controles.Formularios.Paineis
         public FormPainelECVSP() : base()
         {
             InitializeComponent();
+            toolStripButton1.Visible = false;
         }
 
         private void FormPainelECVSP_Load(object sender, EventArgs e)
