@@ -151,11 +151,11 @@ namespace Calnonex.Biometria {
             System.Diagnostics.Trace.WriteLine("Enumerando dispositivos.");
             foreach (ManagementObject mo in MOS.Get()) {
 
-                // Fixed offsets into the object's string form are read as four hex digits each; a
-                // path of a different length gives wrong numbers or throws. Note that the first
-                // value read is stored as Pid and the second as Vid.
-                int Pid = Convert.ToInt32(mo.ToString().Substring(35, 4), 16);
-                int Vid = Convert.ToInt32(mo.ToString().Substring(44, 4), 16);
+                // The four hex digits after "VID_" and "PID_" in the DeviceID are read. Note that
+                // the first value read is stored as Pid and the second as Vid.
+                string DeviceId = mo["DeviceID"].ToString();
+                int Pid = Convert.ToInt32(DeviceId.Substring(DeviceId.IndexOf("VID_") + 4, 4), 16);
+                int Vid = Convert.ToInt32(DeviceId.Substring(DeviceId.IndexOf("PID_") + 4, 4), 16);
                 System.Diagnostics.Trace.WriteLine(String.Format("Dispositivo enumerado. {0} {1}", Pid, Vid));
 
                 // IdentificaLeitor treats its first argument as the maker and its second as the
@@ -210,15 +210,14 @@ namespace Calnonex.Biometria {
 
     #region classs Auxiliares
     /// <summary>
-    /// Contains(uint, uint) compares by List's default equality, and DeviceID does not override
-    /// Equals, so a freshly built DeviceID never matches an entry already in the list.
+    /// Contains(uint, uint) compares the vendor and product IDs of the entries in the list.
     /// </summary>
     class Devices : List<DeviceID> {
         public void Add(uint VendorID, uint ProductID) {
             this.Add(new DeviceID(VendorID, ProductID));
         }
         public bool Contains(uint VendorID, uint ProductID) {
-            return this.Contains(new DeviceID(VendorID, ProductID));
+            return this.Exists(d => d.VendorID == VendorID && d.ProductID == ProductID);
 
         }
     }
