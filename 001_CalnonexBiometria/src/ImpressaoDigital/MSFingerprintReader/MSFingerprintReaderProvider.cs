@@ -78,9 +78,10 @@ namespace Calnonex.Biometria.ImpressaoDigital.MSFingerprintReader
     /// </summary>
     public override BioAPI_RETURN Captura(ref Bitmap Leitura, int TimeOut, bool RetiradaDeEvidencia)
     {
-      // In .NET Framework a thread's Name can be set only once, so a second capture on the same
-      // thread throws InvalidOperationException.
-      System.Threading.Thread.CurrentThread.Name = "Thread de Captura "+TOrdem++;
+      // In .NET Framework a thread's Name can be set only once, so it is set only while the
+      // thread is still unnamed.
+      if (System.Threading.Thread.CurrentThread.Name == null)
+        System.Threading.Thread.CurrentThread.Name = "Thread de Captura "+TOrdem++;
       fingerprint.TimeOut = TimeOut;
 
       if (!RetiradaDeEvidencia)
