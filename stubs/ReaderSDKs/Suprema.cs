@@ -1,7 +1,7 @@
 // Stand-in for Suprema's UFScanner SDK: UFScannerManager, UFScanner, UFMatcher and UFS_STATUS, with
 // only the members 001_CalnonexBiometria calls. One scanner is attached while the environment
 // variable LEITOR_DIGITAL_IMAGEM is set; a capture reads the image file it names as 8-bit grey.
-// With the variable unset Init() throws, as the library takes any answer from Init() as a reader.
+// With the variable unset Init() answers ERROR: no scanner is attached.
 using System;
 using System.ComponentModel;
 using System.Drawing;
@@ -36,7 +36,7 @@ namespace Suprema
         {
             string file = Environment.GetEnvironmentVariable("LEITOR_DIGITAL_IMAGEM");
             if (string.IsNullOrEmpty(file))
-                throw new InvalidOperationException("Suprema stand-in: no scanner (LEITOR_DIGITAL_IMAGEM is not set).");
+                return UFS_STATUS.ERROR;
             Scanners.Attached = new UFScanner(file);
             return UFS_STATUS.OK;
         }

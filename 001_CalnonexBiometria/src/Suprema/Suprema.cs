@@ -99,7 +99,9 @@ namespace Calnonex.Biometria.Suprema
             try
             {
                 this.m_ScannerManager = new UFScannerManager(null);                
-                InitSuprema();
+                UFS_STATUS statusInit = m_ScannerManager.Init();
+                if (statusInit != UFS_STATUS.OK) err((uint)statusInit);
+                m_nType = 1;
                 ExisteLeitorConectado = true;
                 // The scanner manager is released right after the probe, so every capture must
                 // call Init again before using a scanner.
