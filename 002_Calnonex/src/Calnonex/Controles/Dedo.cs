@@ -170,7 +170,8 @@ namespace Calnonex.Controles
             grafico.FillPolygon(_brush, PontosDosDedos);
             // The picture is drawn at (0,0) to line up with the outline that was moved to the
             // origin. A new Bitmap is loaded from the resource on every paint.
-            grafico.DrawImage(ImagemDeDedo( _Dedo , EstadoDoDedo ), new Point(0, 0));
+            using (Image imagem = ImagemDeDedo( _Dedo , EstadoDoDedo ))
+                grafico.DrawImage(imagem, new Point(0, 0));
 
             //
             //para recortar a região do controle.
@@ -201,8 +202,9 @@ namespace Calnonex.Controles
         {
             //ex. 01_a.gif
             string filename = (((int)DedoEscolhido) + 1).ToString("00") + CorString[(int)CorDoDedo] + ".gif";
-            Stream s = obtemRecurso(filename);
-            return new Bitmap(s);
+            using (Stream s = obtemRecurso(filename))
+            using (Bitmap b = new Bitmap(s))
+                return new Bitmap(b);
         }
         #endregion
 
