@@ -77,8 +77,7 @@ namespace GeradorLaudoECVESHtml
             // Failed image writes are not checked. Only a failure writing the HTML page reaches
             // the caller, as null.
             SaveFile(GetBytesFromImage(Properties.Resources.DetranES), environmentPath, logoDetranESFile);
-            // A null photo skips its write, but its placeholder below is still filled with the
-            // file name.
+            // A null photo skips its write, and its placeholder below is filled with empty text.
             if (entrada.Vistoria.FotoChassi != null) SaveFile(entrada.Vistoria.FotoChassi, environmentPath, fotoChassiFile);
             if (entrada.Vistoria.FotoDianteira != null) SaveFile(entrada.Vistoria.FotoDianteira, environmentPath, fotoDianteiraFile);
             if (entrada.Vistoria.FotoHodometro != null) SaveFile(entrada.Vistoria.FotoHodometro, environmentPath, fotoHodometroFile);
@@ -149,12 +148,12 @@ namespace GeradorLaudoECVESHtml
 
             // These values are fixed file names built from the prefix, not user data, so they are
             // inserted without encoding.
-            lc = lc.Replace("[fotoDianteira]", fotoDianteiraFile);
-            lc = lc.Replace("[fotoTraseira]", fotoTraseiraFile);
-            lc = lc.Replace("[fotoHodometro]", fotoHodometroFile);
-            lc = lc.Replace("[fotoLacre]", fotoLacreFile);
-            lc = lc.Replace("[fotoChassi]", fotoChassiFile);
-            lc = lc.Replace("[fotoMotor]", fotoMotorFile);
+            lc = lc.Replace("[fotoDianteira]", entrada.Vistoria.FotoDianteira != null ? fotoDianteiraFile : String.Empty);
+            lc = lc.Replace("[fotoTraseira]", entrada.Vistoria.FotoTraseira != null ? fotoTraseiraFile : String.Empty);
+            lc = lc.Replace("[fotoHodometro]", entrada.Vistoria.FotoHodometro != null ? fotoHodometroFile : String.Empty);
+            lc = lc.Replace("[fotoLacre]", entrada.Vistoria.FotoLacre != null ? fotoLacreFile : String.Empty);
+            lc = lc.Replace("[fotoChassi]", entrada.Vistoria.FotoChassi != null ? fotoChassiFile : String.Empty);
+            lc = lc.Replace("[fotoMotor]", entrada.Vistoria.FotoMotor != null ? fotoMotorFile : String.Empty);
 
             //½½ aplica os dados finais    ½½
             lc = lc.Replace("[RazaoSocial]", WebUtility.HtmlEncode(entrada.ECV.RazaoSocial));

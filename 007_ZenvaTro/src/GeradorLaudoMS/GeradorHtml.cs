@@ -53,8 +53,7 @@ namespace GeradorLaudoMSHtml
             String fotoChassiFile = this.filePrefix + "img_foto_chassi.jpg";
             String fotoMotorFile = this.filePrefix + "img_foto_motor.jpg";
 
-            // A null photo skips its write, but its placeholder below is still filled with the
-            // file name.
+            // A null photo skips its write, and its placeholder below is filled with empty text.
             if (entrada.Vistoria.FotoChassi != null) SaveFile(entrada.Vistoria.FotoChassi, environmentPath, fotoChassiFile);
             if (entrada.Vistoria.FotoDianteira != null) SaveFile(entrada.Vistoria.FotoDianteira, environmentPath, fotoDianteiraFile);
             if (entrada.Vistoria.FotoHodometro != null) SaveFile(entrada.Vistoria.FotoHodometro, environmentPath, fotoHodometroFile);
@@ -123,12 +122,12 @@ namespace GeradorLaudoMSHtml
             lc = lc.Replace("[NroLacre]", WebUtility.HtmlEncode(entrada.Vistoria.Lacre));
 
             // Fixed file names built from the prefix, not user data, so they are not encoded.
-            lc = lc.Replace("[fotoDianteira]", fotoDianteiraFile);
-            lc = lc.Replace("[fotoTraseira]", fotoTraseiraFile);
-            lc = lc.Replace("[fotoHodometro]", fotoHodometroFile);
-            lc = lc.Replace("[fotoLacre]", fotoLacreFile);
-            lc = lc.Replace("[fotoChassi]", fotoChassiFile);
-            lc = lc.Replace("[fotoMotor]", fotoMotorFile);
+            lc = lc.Replace("[fotoDianteira]", entrada.Vistoria.FotoDianteira != null ? fotoDianteiraFile : String.Empty);
+            lc = lc.Replace("[fotoTraseira]", entrada.Vistoria.FotoTraseira != null ? fotoTraseiraFile : String.Empty);
+            lc = lc.Replace("[fotoHodometro]", entrada.Vistoria.FotoHodometro != null ? fotoHodometroFile : String.Empty);
+            lc = lc.Replace("[fotoLacre]", entrada.Vistoria.FotoLacre != null ? fotoLacreFile : String.Empty);
+            lc = lc.Replace("[fotoChassi]", entrada.Vistoria.FotoChassi != null ? fotoChassiFile : String.Empty);
+            lc = lc.Replace("[fotoMotor]", entrada.Vistoria.FotoMotor != null ? fotoMotorFile : String.Empty);
 
             lc = lc.Replace("[Observacoes]", WebUtility.HtmlEncode(entrada.Vistoria.Observacoes));
             // The failed items go in last, so no placeholder is looked for inside them.
