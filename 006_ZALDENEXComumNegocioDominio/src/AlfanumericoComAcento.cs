@@ -9,7 +9,7 @@ namespace ZALDENEX.Comum.Negocio.Dominio
     {
         /// <summary>
         /// Keeps only characters char.IsLetterOrDigit accepts, so accented letters survive here
-        /// though Validar below rejects them; null yields an empty string.
+        /// as Validar below also accepts them; null yields an empty string.
         /// </summary>
         public static string RemoveCaracteres(string str)
         {
@@ -36,8 +36,8 @@ namespace ZALDENEX.Comum.Negocio.Dominio
                 return true;
             }
 
-            // Only unaccented ASCII letters and digits pass; null or empty counts as valid.
-            var valido = Regex.IsMatch(s, @"^[a-zA-Z0-9]+$");
+            // Only letters (accented included) and decimal digits pass; null or empty counts as valid.
+            var valido = Regex.IsMatch(s, @"^[\p{L}\p{Nd}]+$");
             return valido;
         }
     }
