@@ -75,6 +75,16 @@ namespace ZenvaTro.Tests
                 Janelas.Controle<Button>(form, "btnTestarWS").PerformClick();
                 Assert.Equal("Conexão com o WebService da ZALDENEX realizada com sucesso!", mensagem);
                 Assert.Equal("http://127.0.0.1:8095/WSOIC.asmx", endereco.Text);
+
+                // The analysis desk answers for the company; a company it does not know gets the
+                // failure message.
+                Janelas.Responder(DialogResult.OK, texto => mensagem = texto);
+                Janelas.Controle<Button>(form, "btnTestaWSOcchio").PerformClick();
+                Assert.Equal("Conexão com o WebService da Occhio realizada com sucesso!", mensagem);
+                dispositivo.Empresa.CNPJ = "99888777000100";
+                Janelas.Responder(DialogResult.OK, texto => mensagem = texto);
+                Janelas.Controle<Button>(form, "btnTestaWSOcchio").PerformClick();
+                Assert.Equal("Nenhuma conexão foi estabelecida!", mensagem);
             }
         }
 

@@ -88,9 +88,16 @@ namespace ZenvaTro.OIC.Controles.Formularios
 
 		private void btnTestaWSOcchio_Click(object sender, EventArgs e)
 		{
-			// The partner check is sent with the CNPJ of the device's company.
-			Negocio.Controle.TratadorConfiguracao.EstouVivoOcchio(dispositivo.Empresa.CNPJ);
-			Dialogo.MostraInformacao("Conexão com o WebService da Occhio realizada com sucesso!");
+			try
+			{
+				// The partner check is sent with the CNPJ of the device's company.
+				Negocio.Controle.TratadorConfiguracao.EstouVivoOcchio(dispositivo.Empresa.CNPJ);
+				Dialogo.MostraInformacao("Conexão com o WebService da Occhio realizada com sucesso!");
+			}
+			catch (Exception)
+			{
+				Dialogo.MostraInformacao("Nenhuma conexão foi estabelecida!");
+			}
 		}
 
 		private void btnAbrirPasta_Click(object sender, EventArgs e)
