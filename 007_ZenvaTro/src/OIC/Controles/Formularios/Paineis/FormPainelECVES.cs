@@ -137,7 +137,7 @@ namespace ZenvaTro.OIC.Controles.Formularios.Paineis
 
                         if (frm.ShowDialog() == DialogResult.OK)
                         {
-                            frm.ShowDialog();
+                            frm.Close();
                         }
                         else
                         {
@@ -151,7 +151,7 @@ namespace ZenvaTro.OIC.Controles.Formularios.Paineis
                 {
                     FormCadastrarAvarias frmAvarias = new FormCadastrarAvarias(frmInspecaoMovel.InspecaoAvaria.CodigoInspecao);
                     if (frmAvarias.ShowDialog() == DialogResult.OK)
-                        frmAvarias.ShowDialog();
+                        frmAvarias.Close();
                 }
             }
 

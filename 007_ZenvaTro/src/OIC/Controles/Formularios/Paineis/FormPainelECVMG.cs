@@ -163,7 +163,7 @@ namespace ZenvaTro.OIC.Controles.Formularios.Paineis
                     {
                         formRetornado.Refresh();
                         if (formRetornado.ShowDialog() == DialogResult.OK)
-                            formRetornado.ShowDialog();
+                            formRetornado.Close();
                         else
                             formRetornado.Close();
                     }
@@ -174,7 +174,7 @@ namespace ZenvaTro.OIC.Controles.Formularios.Paineis
                 {
                     FormCadastrarAvarias a = new FormCadastrarAvarias(form.InspecaoAvaria.CodigoInspecao);
                     if (a.ShowDialog() == DialogResult.OK)
-                        a.ShowDialog();
+                        a.Close();
                 }
             }
             form.Close();
