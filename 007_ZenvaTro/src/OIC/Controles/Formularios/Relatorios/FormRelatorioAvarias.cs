@@ -139,9 +139,8 @@ namespace ZenvaTro.OIC.Controles.Formularios.Relatorios
                 return;
             }
 
-            // The row is acted on only when the Placa column has text; the report number itself is
-            // read from column 0.
-            if (string.IsNullOrEmpty(gridMestre[1, e.RowIndex].Value.ToString()) == false)
+            // The row is acted on only when the report number in column 0 has text.
+            if (string.IsNullOrEmpty(Convert.ToString(gridMestre[0, e.RowIndex].Value)) == false)
             {
               
                     if (e.ColumnIndex == cmnImprimir.Index)
@@ -150,8 +149,15 @@ namespace ZenvaTro.OIC.Controles.Formularios.Relatorios
                         // An empty path skips the export and the success message.
                         if (!string.IsNullOrEmpty(caminhoRaiz))
                         {
-                            ExportarLaudoPDF(gridMestre[0, e.RowIndex].Value.ToString(), caminhoRaiz, true);
-                             Dialogo.MostraInformacao("Laudo exportado com sucesso.");
+                            try
+                            {
+                                ExportarLaudoPDF(gridMestre[0, e.RowIndex].Value.ToString(), caminhoRaiz, true);
+                                Dialogo.MostraInformacao("Laudo exportado com sucesso.");
+                            }
+                            catch (Exception ex)
+                            {
+                                Dialogo.MostraAlerta("Não foi possível exportar o laudo: " + ex.Message);
+                            }
                         }
                     }
                     else if (e.ColumnIndex == cmnRetificar.Index)
@@ -186,6 +192,8 @@ namespace ZenvaTro.OIC.Controles.Formularios.Relatorios
                     string result = numeroRelatorioAvaria.Replace("/", "");
                     string novoCaminho = Path.Combine(caminhoRaiz, "LaudoSP-" + result +  ".pdf");
                     byte[] retorno = ZenvaTro.OIC.Negocio.Controle.Tmp.InspecaoAvaria.ObterLaudo(numeroRelatorioAvaria);
+                    if (retorno == null || retorno.Length == 0)
+                        throw new InvalidOperationException("O laudo não foi retornado.");
 
                     // An existing file with the same name is replaced.
                     if (File.Exists(novoCaminho))
@@ -200,6 +208,7 @@ namespace ZenvaTro.OIC.Controles.Formularios.Relatorios
                 catch (Exception ex)
                 {
                     string messagem = ex.Message;
+                    throw;
                 }
             }
         
