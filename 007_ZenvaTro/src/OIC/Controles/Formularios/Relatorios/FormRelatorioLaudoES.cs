@@ -253,7 +253,7 @@ namespace ZenvaTro.OIC.Controles.Formularios.Relatorios
                     else if (celulaClicada.ColumnIndex == colImprimir.Index) RequisitarImpressaoLaudo(celulaClicada, laudo);
                     else if (celulaClicada.ColumnIndex == colAutorizacao.Index) RequisitarImpressaoAutorizacao(laudo);
                     else if (celulaClicada.ColumnIndex == colCancelar.Index && gridMestre[colSituacao.Index, celulaClicada.RowIndex].Value.ToString() != "Cancelado") RequisitarCancelamentoLaudo(laudo);
-                    else if (celulaClicada.ColumnIndex == colAssinar.Index && gridMestre[colAssinar.Index, celulaClicada.RowIndex].Value.ToString() == "Assinar") RequisitarAssinaturaLaudo(laudo);
+                    else if (celulaClicada.ColumnIndex == colAssinar.Index && gridMestre[colAssinar.Index, celulaClicada.RowIndex].Value?.ToString() == "Assinar") RequisitarAssinaturaLaudo(laudo);
                 }
                 else
                 {
@@ -307,8 +307,8 @@ namespace ZenvaTro.OIC.Controles.Formularios.Relatorios
         private void GerarPdfAssinado(SaidaLaudoES laudo)
         {
             var pdf = new byte[0];
-            // pdf stays an empty array when the fetch throws. After the alert, execution still
-            // goes on to signing and saving.
+            // pdf stays an empty array when the fetch throws. After the alert, nothing is signed
+            // or saved.
             try
             {
                 pdf = TratadorLaudoES.ObterLaudoPDF(laudo.Codigo);
@@ -316,6 +316,7 @@ namespace ZenvaTro.OIC.Controles.Formularios.Relatorios
             catch
             {
                 Dialogo.MostraAlerta("Registro de laudo não encontrado na ZALDENEX.");
+                return;
             }
 
             SalvarLaudo(laudo, AssinarPdf(laudo.Vistoriador, pdf, laudo.Codigo));
