@@ -251,7 +251,7 @@ namespace ZenvaTro.OIC.Controles.Formularios.Relatorios
 			{
 			    // Column 2 holds the report number, and a row without one can neither be exported
 			    // nor toggled.
-			    if (!string.IsNullOrEmpty(gridMestre[2, celula.RowIndex].Value.ToString()))
+			    if (!string.IsNullOrEmpty(Convert.ToString(gridMestre[2, celula.RowIndex].Value)))
 			    {
 			        if (celula.ColumnIndex == cmnExportar.Index && textoExportar.Equals(gridMestre[cmnExportar.Index, celula.RowIndex].Value))
 			        {
