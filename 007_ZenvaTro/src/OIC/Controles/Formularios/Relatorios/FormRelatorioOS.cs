@@ -59,6 +59,8 @@ namespace ZenvaTro.OIC.Controles.Formularios.Relatorios
             gridMestre.Columns.Clear();
             gridMestre.DataSource = lista;
             gridMestre.AutoSize = true;
+            if (lista == null)
+                return;
             // Columns are removed first, so header indices 0 to 5 name the columns left after
             // removal (originally 1 to 6).
             RemoveColunas();
