@@ -264,7 +264,7 @@ namespace ZenvaTro.Tests
         }
 
         [Fact]
-        public void CepQueNaoTemOitoDigitos_MostraAMensagemDoFormulario()
+        public void CepSemOitoDigitosOuNaoEncontrado_MostraAMensagemDoFormulario()
         {
             var mensagens = new List<string>();
             string logradouro = null;
@@ -277,13 +277,16 @@ namespace ZenvaTro.Tests
                     C<MaskedTextBox>(laudo, "txtCEP").Text = "3013001";
                     Clicar(laudo, "btnBuscarCEPProprietarioAtual");
                     Janelas.Esperar(() => mensagens.Count > 0, 5);
+                    C<MaskedTextBox>(laudo, "txtCEP").Text = "30130099";
+                    Clicar(laudo, "btnBuscarCEPProprietarioAtual");
+                    Janelas.Esperar(() => mensagens.Count > 1, 5);
                     C<MaskedTextBox>(laudo, "txtCEP").Text = "30130010";
                     Clicar(laudo, "btnBuscarCEPProprietarioAtual");
                     logradouro = laudo._inspecaoMG.Laudo.LogradouroProprietario;
                 });
                 painel.Close();
             }
-            Assert.Equal(new[] { "Digite um CEP válido." }, mensagens);
+            Assert.Equal(new[] { "Digite um CEP válido.", "CEP não encontrado." }, mensagens);
             Assert.Equal("Praça Sete de Setembro", logradouro);
         }
 

@@ -193,6 +193,12 @@ namespace ZenvaTro.OIC.Controles.Formularios.Rotinas
 
             var endereco = Logradouro.BuscaPorCep(FiltrarCampo(txtCEP.Text)).FirstOrDefault();
 
+            if (endereco == null)
+            {
+                Dialogo.MostraAlerta("CEP não encontrado.");
+                return;
+            }
+
             txtLogradouro.Text = endereco.Nome;
 
             cmbUF.SelectedItem = endereco.Uf;
@@ -202,7 +208,7 @@ namespace ZenvaTro.OIC.Controles.Formularios.Rotinas
             CarregaMunicipio(endereco.Uf, cmbMunicipio);
 
             // City names are compared case-insensitively.
-            cmbMunicipio.SelectedItem = _dadosBasicos.Cidades.FirstOrDefault(c => c.Nome.ToLower().Equals(endereco.Municipio.ToLower()));
+            cmbMunicipio.SelectedItem = _dadosBasicos.Cidades.FirstOrDefault(c => c.UF == endereco.Uf && c.Nome.ToLower().Equals(endereco.Municipio.ToLower()));
 
             txtBairro.Text = endereco.Bairro;
 
