@@ -985,7 +985,7 @@ namespace ZenvaTro.OIC.Controles.Formularios.Rotinas
 
         /// <summary>
         /// AUSENTE and ILEGIVEL are not compared with the chassis from the query. When confirmation
-        /// is requested, the user's answer is returned instead of the result of the photo checks.
+        /// is requested, the user's answer is combined with the result of the photo checks.
         /// </summary>
         protected override bool ValidarFotosMotorChassi(bool exibeConfirmacaoDivergencia = false)
         {
@@ -1022,7 +1022,7 @@ namespace ZenvaTro.OIC.Controles.Formularios.Rotinas
                         _inspecao.Resultado = EnResultado.Reprovado;
                         planilhaTeste1.Resultado = EnResultado.Reprovado;
                         if (exibeConfirmacaoDivergencia)
-                            return Dialogo.MostraPergunta("Existe uma divergência entre o chassi da consulta e o chassi digitado! Enviar o laudo mesmo assim?");
+                            return Dialogo.MostraPergunta("Existe uma divergência entre o chassi da consulta e o chassi digitado! Enviar o laudo mesmo assim?") && validacaoOk;
                     }
                 }
             }
@@ -1033,7 +1033,7 @@ namespace ZenvaTro.OIC.Controles.Formularios.Rotinas
                     if (_inspecao.Laudo.ChassiConsulta != null && _inspecao.Laudo.ChassiConsulta.Trim() != _inspecao.Laudo.Chassi)
                     {
                         if (exibeConfirmacaoDivergencia)
-                            return Dialogo.MostraPergunta("Existe uma divergência entre o chassi da consulta e o chassi digitado! Enviar o laudo mesmo assim?");
+                            return Dialogo.MostraPergunta("Existe uma divergência entre o chassi da consulta e o chassi digitado! Enviar o laudo mesmo assim?") && validacaoOk;
                     }
                 }
             }
@@ -1416,10 +1416,16 @@ namespace ZenvaTro.OIC.Controles.Formularios.Rotinas
         {
             switch (categoriaVideo)
             {
-                // Only the interior category has its own player; every other category loads into
-                // wmpVideo.
+                // The interior, tyre and door categories have their own players; every other
+                // category loads into wmpVideo.
                 case "_interiorVeiculo":
                     wmpVideoInteriorVeiculo.newMedia("");
+                    break;
+                case "_pneus":
+                    wmpVideoPneus.newMedia("");
+                    break;
+                case "_portas":
+                    wmpVideoPortas.newMedia("");
                     break;
                 default:
                     wmpVideo.newMedia("");
@@ -1436,6 +1442,14 @@ namespace ZenvaTro.OIC.Controles.Formularios.Rotinas
                     // Setting URL starts playback; stop leaves the video loaded but paused at the
                     // start.
                     wmpVideoInteriorVeiculo.Ctlcontrols.stop();
+                    break;
+                case "_pneus":
+                    wmpVideoPneus.URL = strTempFile;
+                    wmpVideoPneus.Ctlcontrols.stop();
+                    break;
+                case "_portas":
+                    wmpVideoPortas.URL = strTempFile;
+                    wmpVideoPortas.Ctlcontrols.stop();
                     break;
                 default:
                     wmpVideo.URL = strTempFile;
