@@ -72,9 +72,9 @@ namespace ZenvaTro.OIC.Controles.Formularios.Rotinas
 
         private void PopularCNPJDelivery()
         {
-            // Reads _inspecaoSP.Laudo with no null check, unlike PopularCamposDeTexto. The
+            // A missing laudo counts as no yard CNPJ set. The
             // Delivery CNPJ default is only used when no yard CNPJ has been set.
-            if (_inspecaoSP.Laudo.CNPJPatio == null && ValidarServico(TipoInspecaoMovel.Delivery))
+            if (_inspecaoSP.Laudo?.CNPJPatio == null && ValidarServico(TipoInspecaoMovel.Delivery))
             {
                 txtCNPJPatio.Text = Settings.Default.CNPJDelivery;
             }
