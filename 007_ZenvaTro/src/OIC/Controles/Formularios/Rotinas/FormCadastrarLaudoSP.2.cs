@@ -103,7 +103,7 @@ namespace ZenvaTro.OIC.Controles.Formularios.Rotinas
         {
             // The configured delivery CNPJ fills the field only when the laudo has none, so a
             // stored value is never overwritten.
-            if (this._inspecaoSP.Laudo.CNPJPatio == null && this.ValidarServico(TipoInspecaoMovel.VistoriaDelivery))
+            if (this._inspecaoSP.Laudo?.CNPJPatio == null && this.ValidarServico(TipoInspecaoMovel.VistoriaDelivery))
             {
                 this.txtCNPJPatio.Text = Settings.Default.CNPJDelivery;
             }
