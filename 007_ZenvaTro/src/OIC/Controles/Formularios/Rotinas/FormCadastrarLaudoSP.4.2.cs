@@ -50,14 +50,15 @@ namespace ZenvaTro.OIC.Controles.Formularios.Rotinas
                 var qtdItens = TratadorDadosBasicos.BuscarTodosTipoVeiculoSP(_dadosBasicos, ((InspecaoLaudo)_inspecaoSP).Laudo.TipoVeiculo, tipo).Sum(g => g.Itens.Length);
                 // The checklist counts as filled only if the conditions cover every item of every
                 // group for this vehicle type and service, and the sheet was built for the same
-                // service code. Otherwise the marked conditions are cleared so a sheet from
-                // another service is never carried into the report.
+                // service code. A sheet built for another service has its marked conditions
+                // cleared so it is never carried into the report.
                 if (ValidarCondicoes(qtdItens) && planilhaTeste1.ServicoSP == tipo)
                     itensVistoria = true;
                 else
                 {
                     itensVistoria = false;
-                    planilhaTeste1.CondicoesMarcadas = null;
+                    if (planilhaTeste1.ServicoSP != tipo)
+                        planilhaTeste1.CondicoesMarcadas = null;
                 }
             }
 

@@ -87,9 +87,10 @@ namespace ZenvaTro.OIC.Controles.Formularios.Rotinas
                 if (!itensVistoria)
                 {
                     itensVistoria = false;
-                    // Clearing the marked conditions makes the user fill the checklist again, for
-                    // example after the service changed.
-                    planilhaTeste1.CondicoesMarcadas = null;
+                    // A sheet built for another service has its marked conditions cleared, so the
+                    // user fills the checklist again after the service changed.
+                    if (planilhaTeste1.ServicoSP != codigoServico)
+                        planilhaTeste1.CondicoesMarcadas = null;
                 }
             }
 

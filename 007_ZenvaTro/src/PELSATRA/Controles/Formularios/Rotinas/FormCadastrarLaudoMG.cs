@@ -62,9 +62,10 @@ namespace ZenvaTro.OIC.Controles.Formularios.Rotinas
                 else
                 {
                     validouTabPageItensVistoria = false;
-                    // Checked conditions are discarded when the count or the service code does not
-                    // match, so a stale checklist from another service is never sent.
-                    planilhaTeste1.CondicoesMarcadas = null;
+                    // Checked conditions are discarded when the service code does not match, so a
+                    // stale checklist from another service is never sent.
+                    if (planilhaTeste1.ServicoRN != codigoServicoMG)
+                        planilhaTeste1.CondicoesMarcadas = null;
                 }
             }
 
