@@ -28,10 +28,10 @@ namespace ZenvaTro.OIC.Controles.Formularios.Rotinas
     {
         private EntradaGravarLaudoExpressSp MapearDadosAnalise()
         {
-            // The inspector's login must match a CPF in the biometric portal user list. The name
-            // comes from the first match, and there must be at least one match.
+            // The inspector's login is looked up by CPF in the biometric portal user list. The name
+            // comes from the first match, or is null when there is no match.
             var nomeUser = TratadorBiometria.ListarUsuarioPortalBiometria(true).Where(u => u.CPF == _inspecao.LoginUsuario)
-               .FirstOrDefault().Nome;
+               .Select(u => u.Nome).FirstOrDefault();
 
             // VistoriaId repeats CodigoInspecaoMovel. A fixed inspection is sent as 1/"Fixa" and
             // any other as 2/"Móvel". CodigoSituacao goes through two mappings, so
