@@ -134,10 +134,10 @@ namespace ZenvaTro.OIC.Controles.Formularios.Rotinas
                 lblChassi.Text = "* Chassi Intacto:";
                 btnEditarLacre.Location = new Point(247, 3);
 
-                picChassiIntacto.Image = _inspecaoSP.Imagens.Where(w => w?.Nome == CategoriaInspecaoMovelFoto.ChassiIntacto.ToString()).FirstOrDefault()?.Imagem;
-                picChassiDescaracterizado.Image = _inspecaoSP.Imagens.Where(w => w?.Nome == CategoriaInspecaoMovelFoto.ChassiDescaracterizado.ToString()).FirstOrDefault()?.Imagem;
-                picLacreCortado.Image = _inspecaoSP.Imagens.Where(w => w?.Nome == CategoriaInspecaoMovelFoto.LacreCortado.ToString()).FirstOrDefault()?.Imagem;
-                picPlacaCortada.Image = _inspecaoSP.Imagens.Where(w => w?.Nome == CategoriaInspecaoMovelFoto.PlacaCortada.ToString()).FirstOrDefault()?.Imagem;
+                picChassiIntacto.Image = _inspecaoSP.Imagens?.Where(w => w?.Nome == CategoriaInspecaoMovelFoto.ChassiIntacto.ToString()).FirstOrDefault()?.Imagem;
+                picChassiDescaracterizado.Image = _inspecaoSP.Imagens?.Where(w => w?.Nome == CategoriaInspecaoMovelFoto.ChassiDescaracterizado.ToString()).FirstOrDefault()?.Imagem;
+                picLacreCortado.Image = _inspecaoSP.Imagens?.Where(w => w?.Nome == CategoriaInspecaoMovelFoto.LacreCortado.ToString()).FirstOrDefault()?.Imagem;
+                picPlacaCortada.Image = _inspecaoSP.Imagens?.Where(w => w?.Nome == CategoriaInspecaoMovelFoto.PlacaCortada.ToString()).FirstOrDefault()?.Imagem;
             }
         }
 
