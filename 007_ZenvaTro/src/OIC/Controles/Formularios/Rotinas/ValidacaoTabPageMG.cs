@@ -408,7 +408,7 @@ namespace ZenvaTro.OIC.Controles.Formularios.Rotinas
             bool retorno = true;
             FormCadastrarLaudoMG formCadastrarLaudoMG = formCadastrarLaudo as FormCadastrarLaudoMG;
 
-            retorno = ValidarDado(retorno, formCadastrarLaudoMG.wmpVideo, formCadastrarLaudoMG.errorProvider1, formCadastrarLaudoMG.wmpVideo, "Vídeo Inválido.");
+            retorno = ValidarDado(retorno, string.IsNullOrEmpty(formCadastrarLaudoMG.wmpVideo.URL) ? null : formCadastrarLaudoMG.wmpVideo.URL, formCadastrarLaudoMG.errorProvider1, formCadastrarLaudoMG.wmpVideo, "Vídeo Inválido.");
 
             return retorno;
         }
@@ -422,7 +422,7 @@ namespace ZenvaTro.OIC.Controles.Formularios.Rotinas
             bool retorno = true;
             FormCadastrarLaudoMG formCadastrarLaudoMG = formCadastrarLaudo as FormCadastrarLaudoMG;
 
-            retorno = ValidarDado(retorno, formCadastrarLaudoMG.wmpVideo3, formCadastrarLaudoMG.errorProvider1, formCadastrarLaudoMG.wmpVideo3, "Vídeo Inválido.");
+            retorno = ValidarDado(retorno, string.IsNullOrEmpty(formCadastrarLaudoMG.wmpVideo3.URL) ? null : formCadastrarLaudoMG.wmpVideo3.URL, formCadastrarLaudoMG.errorProvider1, formCadastrarLaudoMG.wmpVideo3, "Vídeo Inválido.");
 
             return retorno;
         }

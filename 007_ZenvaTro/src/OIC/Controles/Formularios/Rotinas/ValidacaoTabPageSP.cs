@@ -331,8 +331,8 @@ namespace ZenvaTro.OIC.Controles.Formularios.Rotinas
 
             FormCadastrarLaudoSP formCadastrarLaudoSP = formCadastrarLaudo as FormCadastrarLaudoSP;
 
-            retorno = ValidarDado(retorno, formCadastrarLaudoSP.wmpVideo, formCadastrarLaudoSP.errorProvider1, formCadastrarLaudoSP.wmpVideo, "Vídeo 1 Inválido.");
-            retorno = ValidarDado(retorno, formCadastrarLaudoSP.wmpVideo2, formCadastrarLaudoSP.errorProvider1, formCadastrarLaudoSP.wmpVideo2, "Vídeo 2 Inválido.");
+            retorno = ValidarDado(retorno, string.IsNullOrEmpty(formCadastrarLaudoSP.wmpVideo.URL) ? null : formCadastrarLaudoSP.wmpVideo.URL, formCadastrarLaudoSP.errorProvider1, formCadastrarLaudoSP.wmpVideo, "Vídeo 1 Inválido.");
+            retorno = ValidarDado(retorno, string.IsNullOrEmpty(formCadastrarLaudoSP.wmpVideo2.URL) ? null : formCadastrarLaudoSP.wmpVideo2.URL, formCadastrarLaudoSP.errorProvider1, formCadastrarLaudoSP.wmpVideo2, "Vídeo 2 Inválido.");
 
             return retorno;
         }
@@ -365,7 +365,7 @@ namespace ZenvaTro.OIC.Controles.Formularios.Rotinas
 
             FormCadastrarLaudoSP formCadastrarLaudoSP = formCadastrarLaudo as FormCadastrarLaudoSP;
 
-            retorno = ValidarDado(retorno, formCadastrarLaudoSP.wmpVideo3, formCadastrarLaudoSP.errorProvider1, formCadastrarLaudoSP.wmpVideo3, "Vídeo Inválido.");
+            retorno = ValidarDado(retorno, string.IsNullOrEmpty(formCadastrarLaudoSP.wmpVideo3.URL) ? null : formCadastrarLaudoSP.wmpVideo3.URL, formCadastrarLaudoSP.errorProvider1, formCadastrarLaudoSP.wmpVideo3, "Vídeo Inválido.");
 
             return retorno;
         }
