@@ -213,9 +213,8 @@ namespace ZenvaTro.OIC.Controles
         }
 
         /// <summary>
-        /// Promotes a pending ".tmp" file to its final name before reading. Image.FromFile keeps
-        /// the file locked while the image is alive, which is why new saves target the ".tmp" name
-        /// instead of the file in use.
+        /// Promotes a pending ".tmp" file to its final name before reading. The image is read from
+        /// a copy of the file's bytes, so the file is not locked while the image is alive.
         /// </summary>
         private Image ObterArquivo(string caminho, string arquivo)
         {
@@ -232,7 +231,7 @@ namespace ZenvaTro.OIC.Controles
 
             if (File.Exists(caminhoArquivo))
             {
-                return Image.FromFile(caminhoArquivo);
+                return Image.FromStream(new MemoryStream(File.ReadAllBytes(caminhoArquivo)));
             }
             else
                 return null;
