@@ -483,8 +483,8 @@ namespace ZenvaTro.OIC.Negocio.Controle.Tmp
 
 		/// <summary>
 		/// Swaps the photos and the typed numbers together so each image stays paired with its
-		/// text. The display images are rebuilt from the swapped bytes. The MD5 summaries are left
-		/// untouched.
+		/// text. The display images are rebuilt from the swapped bytes. The MD5 summaries are
+		/// swapped with their photos.
 		/// </summary>
 		public void TrocarChassiMotor()
 		{
@@ -492,6 +492,9 @@ namespace ZenvaTro.OIC.Negocio.Controle.Tmp
 			byte[] fotoMotor = Laudo.FotoMotor;
 			Laudo.FotoChassi = fotoMotor;
 			Laudo.FotoMotor = fotoChassi;
+			string resumoChassi = Laudo.ResumoChassi;
+			Laudo.ResumoChassi = Laudo.ResumoMotor;
+			Laudo.ResumoMotor = resumoChassi;
 			ImgChassi = (Laudo.FotoChassi == null) ? null : ImagemHelper.BytesToImage(Laudo.FotoChassi);
 			ImgMotor = (Laudo.FotoMotor == null) ? null : ImagemHelper.BytesToImage(Laudo.FotoMotor);
 			string chassi = Laudo.Chassi;
