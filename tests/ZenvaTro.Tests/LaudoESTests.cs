@@ -241,6 +241,13 @@ namespace ZenvaTro.Tests
             Assert.Equal("Cancelado", situacao);
             Assert.Contains(string.Format("Laudo {0} cancelado com sucesso!", laudo.NumeroLaudo), mensagens);
             Assert.True(File.Exists(Path.Combine(pasta, string.Format("LaudoES-{0}-{1}.pdf", laudo.CodigoInspecao, laudo.NumeroLaudo))));
+
+            // The cancelled plate's next report has the server's extra minutes on top of the ES
+            // minutes to be issued.
+            SaidaParametro parametro = TratadorParametro.ObterParametro(false);
+            var novo = new InspecaoLaudoES { TipoInspecaoMovel = (int)Ambiente.DadosBasicosES.Modalidades.Fixa.Id, DataHoraCaptura = DateTime.Now.AddMinutes(-(parametro.MinutosEmissaoLaudoES + 1)) };
+            novo.Laudo.Placa = Placa;
+            Assert.False(novo.TempoExcedido(parametro));
         }
 
         [Fact]

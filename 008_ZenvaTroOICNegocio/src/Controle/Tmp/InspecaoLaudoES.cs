@@ -97,10 +97,9 @@ namespace ZenvaTro.OIC.Negocio.Controle.Tmp
             // the three states.
             if (this.DataHoraCaptura.HasValue)
             {
-                // Uses only the base minutes, without the extra minutes for the plate that
-                // ObterLimiteTempo adds, so the two can disagree for a plate that has extra
-                // minutes.
-                int minutosEmissaoLaudo = (this.EhVistoriaMovel ? parametro.MinutosEmissaoLaudoESConcessionaria : parametro.MinutosEmissaoLaudoES);
+                // Uses the same limit as ObterLimiteTempo, including the extra minutes for the
+                // plate.
+                int minutosEmissaoLaudo = this.ObterLimiteTempo(parametro);
                 TimeSpan tempoSeguranca = DateTime.Now.Subtract(this.DataHoraCaptura.Value);
                 // Strictly greater: at exactly the limit the time is not yet exceeded. Uses local
                 // time, so it must match how DataHoraCaptura was recorded.
@@ -511,6 +510,7 @@ namespace ZenvaTro.OIC.Negocio.Controle.Tmp
                 SemKM = this.SemKM,
                 NumeroOSEmpresa = this.NumeroOSEmpresa,
                 DataCaptura = this.DataHoraCaptura,
+                Condicoes = this.Condicoes,
                 ItensMarcados = this.Laudo.ItensMarcados.ToList(),
                 FotosInspecaoMovel = this.FotosInspecaoMovel,
                 TipoInspecaoMovel = this.TipoInspecaoMovel,
