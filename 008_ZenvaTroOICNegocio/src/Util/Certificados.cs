@@ -59,7 +59,7 @@ namespace ZenvaTro.OIC.Negocio.Util
         private static void AssinarPDF(string nomeVistoriador, X509Certificate2 cert, PdfStamper pdfStamper)
         {
             MakeSignature.SignDetached(CriarRetanguloDeAssinatura(nomeVistoriador, pdfStamper),
-                                       new X509Certificate2Signature(cert, "SHA-1"),
+                                       new X509Certificate2Signature(cert, "SHA-256"),
                                        GerarChain(cert), null, null, null, 0, CryptoStandard.CMS);
         }
 
