@@ -13,7 +13,7 @@ using ZenvaTro.OIC.Negocio.Servicos;
 namespace ZenvaTro.Tests
 {
     /// <summary>
-    /// Issue 5: the panel store, the local draft, the issuing deadline and the offline cache.
+    /// The panel store, the local draft, the issuing deadline and the offline cache.
     /// </summary>
     [Collection("Servidor")]
     public class RegrasLocaisTests

@@ -11,7 +11,7 @@ using ZenvaTro.OIC.Negocio.Util.Exceptions;
 namespace ZenvaTro.Tests
 {
     /// <summary>
-    /// Issue 6: the program's jobs through the stand-in ZALDENEX server.
+    /// The program's jobs through the stand-in ZALDENEX server.
     /// </summary>
     [Collection("Servidor")]
     public class ServidorTests
