@@ -122,7 +122,7 @@ namespace Calnonex.Biometria.Suprema
                 UFScanner Scanner;  
 
                 // Returns quietly with no image and no error when no scanner is reported.
-                if (!this.GetGetCurrentScanner(out Scanner)) return;
+                if (!this.GetCurrentScanner(out Scanner)) return;
 
                 UFS_STATUS status = Scanner.CaptureSingleImage();                
 
@@ -164,7 +164,7 @@ namespace Calnonex.Biometria.Suprema
             UFS_STATUS status = m_ScannerManager.Uninit();
         }
 
-        private bool GetGetCurrentScanner(out UFScanner Scanner)
+        private bool GetCurrentScanner(out UFScanner Scanner)
         {
             // Always takes the first scanner listed; with several readers attached the others are
             // never used.
