@@ -275,7 +275,7 @@ namespace ZenvaTro.OIC.Controles.Formularios.Rotinas
         private void ExibirTabs()
         {
             EsconderTabs();
-            ExibirTabs(SelectionarTabsPorModalidade());
+            ExibirTabs(SelecionarTabsPorModalidade());
         }
 
         private void EsconderTabs()
@@ -305,7 +305,7 @@ namespace ZenvaTro.OIC.Controles.Formularios.Rotinas
         /// order. Names with no matching tab are skipped, and an unknown modality yields an empty
         /// list, so no photo tab is shown.
         /// </summary>
-        private List<TabPageComValidacao> SelectionarTabsPorModalidade()
+        private List<TabPageComValidacao> SelecionarTabsPorModalidade()
         {
             List<TabPageComValidacao> tabsDemodalidade = new List<TabPageComValidacao>();
             TabFotoModalidade tabsDeFotos = _tabsDeFotos.FirstOrDefault(e => e.Modalidade.Id == (int)TabFotoModalidade.ObtemCodigoModalidade((EnumServicoDetranSP)_inspecaoMG.Laudo.CodigoServico));

@@ -218,7 +218,7 @@ namespace ZenvaTro.OIC.Controles.Formularios.Rotinas
             // When either converted photo tab is present for the current mode, the standard front,
             // rear and seal categories are used; otherwise the MG-specific temporary categories
             // are used.
-            var tabsConvertidas = SelectionarTabsPorModalidade().Where(e => ((e.Name == "tabFotosHodometroLacre") || (e.Name == "tabFotosTraseiraDianteira"))).ToList();
+            var tabsConvertidas = SelecionarTabsPorModalidade().Where(e => ((e.Name == "tabFotosHodometroLacre") || (e.Name == "tabFotosTraseiraDianteira"))).ToList();
 
             if (tabsConvertidas.Count() > 0)
             {
@@ -281,7 +281,7 @@ namespace ZenvaTro.OIC.Controles.Formularios.Rotinas
            
             // Every tab is validated, not just up to the first failure, so each one can flag its
             // own errors; only the first invalid tab is returned, or null when all pass.
-            foreach (var f in SelectionarTabsPorModalidade())
+            foreach (var f in SelecionarTabsPorModalidade())
             {
                 if (!f.ValidarTabPage(this))
                     if (fotoInvalida == null)

@@ -292,7 +292,7 @@ namespace ZenvaTro.OIC.Controles.Formularios.Rotinas
         /// </summary>
         private void VerificacaoTabsDelivery(Entrada s)
         {
-            var tabsVeiculoEscolhida = SelectionarTabsPorModalidade();
+            var tabsVeiculoEscolhida = SelecionarTabsPorModalidade();
             var modalidade4 = tabsVeiculoEscolhida.Where(e => e.Name == "tabFotosHodometroLacre" || e.Name == "tabFotosTraseiraDianteira").ToList();
             if (modalidade4.Count() > 0)
                 AdicionarFotosVisualizacao(s, CategoriaInspecaoMovelFoto.DIANTEIRA_AVARIAS, CategoriaInspecaoMovelFoto.TRASEIRA_AVARIAS, CategoriaInspecaoMovelFoto.LACRE);
@@ -354,7 +354,7 @@ namespace ZenvaTro.OIC.Controles.Formularios.Rotinas
         public TabPage ValidarTabsFoto()
         {
             TabPage tabNaoValidada = null;
-            foreach (TabPageComValidacao item in SelectionarTabsPorModalidade())
+            foreach (TabPageComValidacao item in SelecionarTabsPorModalidade())
             {
                 if (!item.ValidarTabPage(this))
                     if (tabNaoValidada == null)

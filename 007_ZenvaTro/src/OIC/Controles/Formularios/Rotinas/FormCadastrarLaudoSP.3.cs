@@ -316,7 +316,7 @@ namespace ZenvaTro.OIC.Controles.Formularios.Rotinas
 
         private void VerificacaoTabsDelivery(Entrada laudo)
         {
-            var tabFotos = this.SelectionarTabsPorModalidade().Where(e => e.Name == "tabFotosHodometroLacre"
+            var tabFotos = this.SelecionarTabsPorModalidade().Where(e => e.Name == "tabFotosHodometroLacre"
                  || e.Name == "tabFotosTraseiraDianteira").ToList();
             // If either front/rear or odometer/seal tab is shown for the modality, the D
             // categories are used; otherwise the Defor categories.

@@ -39,7 +39,7 @@ namespace ZenvaTro.OIC.Controles.Formularios.Rotinas
         public TabPage ValidarTabsFoto()
         {
             TabPage firstTabNotValidate = null;
-            foreach (TabPageComValidacao t in SelectionarTabsPorModalidade())
+            foreach (TabPageComValidacao t in SelecionarTabsPorModalidade())
             {
                 // ValidarTabPage comes before the null check so it runs on every tab; swapping the
                 // operands would stop validating tabs after the first failure.

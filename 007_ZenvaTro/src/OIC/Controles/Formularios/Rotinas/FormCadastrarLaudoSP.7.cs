@@ -403,7 +403,7 @@ namespace ZenvaTro.OIC.Controles.Formularios.Rotinas
             // The photo tabs are removed first, then the set chosen for the report's service
             // modality is shown.
             EsconderTabs();
-            ExibirTabs(SelectionarTabsPorModalidade());
+            ExibirTabs(SelecionarTabsPorModalidade());
         }
         private void EsconderTabs()
         {
@@ -426,7 +426,7 @@ namespace ZenvaTro.OIC.Controles.Formularios.Rotinas
                     tbFotos.TabPages.Add(tab);
             }
         }
-        private List<TabPageComValidacao> SelectionarTabsPorModalidade()
+        private List<TabPageComValidacao> SelecionarTabsPorModalidade()
         {
             var tabsValida = new List<TabPageComValidacao>();
             // The report's service code is mapped to a modality. When no entry matches, the method

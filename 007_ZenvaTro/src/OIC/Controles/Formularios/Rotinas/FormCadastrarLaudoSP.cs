@@ -325,7 +325,7 @@ namespace ZenvaTro.OIC.Controles.Formularios.Rotinas
 		private void InicializarTabs()
 		{
 			// Every photo tab must be listed here. EsconderTabs only removes tabs in this list,
-			// and SelectionarTabsPorModalidade only finds tabs by Name in this list, so a tab left
+			// and SelecionarTabsPorModalidade only finds tabs by Name in this list, so a tab left
 			// out is never shown.
 			this._todasTabs = new List<TabPageComValidacao> { tabReconhecimentoFacial, tabFotosChassiMotor,
                 tabFotosCompartimentoENumeroMotor, tabFotosChassiEtiqueta, tabFotosLacre, tabFotosVeiculo,
@@ -388,7 +388,7 @@ namespace ZenvaTro.OIC.Controles.Formularios.Rotinas
 			// ExibirTabs(list) clears tbFotos itself, so any page in tbFotos is removed, including
 			// pages not listed in _todasTabs.
 			EsconderTabs();
-			ExibirTabs(SelectionarTabsPorModalidade());
+			ExibirTabs(SelecionarTabsPorModalidade());
 		}
 		private void EsconderTabs()
 		{
@@ -409,7 +409,7 @@ namespace ZenvaTro.OIC.Controles.Formularios.Rotinas
 				tbFotos.TabPages.Add(tab);
 			}
 		}
-		private List<TabPageComValidacao> SelectionarTabsPorModalidade()
+		private List<TabPageComValidacao> SelecionarTabsPorModalidade()
 		{
 			List<TabPageComValidacao> tabsExibir = new List<TabPageComValidacao>();
 			// The laudo's CodigoServico is cast to EnumServicoDetranSP and mapped to a modality.
