@@ -39,7 +39,7 @@ namespace ZenvaTro.OIC.Controles.Formularios.Rotinas
         protected internal TextBox txtRenavam;
         protected internal Label lblCambio;
         protected internal TextBox txtCambio;
-        protected internal Label label4lblEixos;
+        protected internal Label lblEixos;
         protected internal TextBox txtEixos;
         protected internal Label lblUF;
         protected internal TextBox txtUF;
@@ -62,7 +62,7 @@ namespace ZenvaTro.OIC.Controles.Formularios.Rotinas
             txtRenavam = Campo("txtRenavam");
             lblCambio = Rotulo("lblCambio", "Câmbio:", Point.Empty);
             txtCambio = Campo("txtCambio");
-            label4lblEixos = Rotulo("label4lblEixos", "Eixos:", Point.Empty);
+            lblEixos = Rotulo("lblEixos", "Eixos:", Point.Empty);
             txtEixos = Campo("txtEixos");
             lblUF = Rotulo("lblUF", "UF:", Point.Empty);
             txtUF = Campo("txtUF");
@@ -82,7 +82,7 @@ namespace ZenvaTro.OIC.Controles.Formularios.Rotinas
             listagemChecklist = new ListagemChecklist { Name = "listagemChecklist", Location = new Point(3, 3), Size = new Size(723, 385), Visible = false };
 
             grpInspecao.Controls.Add(rbtTransferenciaFixa);
-            grpVeiculo.Controls.AddRange(new Control[] { txtRenavam, lblCambio, txtCambio, label4lblEixos, txtEixos, lblUF, txtUF, lblRTB, txtRTB });
+            grpVeiculo.Controls.AddRange(new Control[] { txtRenavam, lblCambio, txtCambio, lblEixos, txtEixos, lblUF, txtUF, lblRTB, txtRTB });
             tabFotosLacre.Controls.Add(lblLacre);
             grpOrdemServico.Controls.Add(lblOS);
             pnlRequisitos.Controls.AddRange(new Control[] { lblAutenticadoEdocs, lblEnvioDETRAN, lblEnviadoVistoriaDetran, lblEnviadoEdocs, lblEnviadoDetranNet });

@@ -2774,7 +2774,7 @@ namespace ZenvaTro.OIC.Controles.Formularios.Rotinas
             this.txtEixos.BackColor = SystemColors.Window;
             this.txtEixos.DataBindings.Add(new Binding("Text", this.bsLaudo, "QuantidadeEixos", true));
             this.txtEixos.Location = new Point(179, 216);
-            this.label4lblEixos.Location = new Point(23, 216);
+            this.lblEixos.Location = new Point(23, 216);
             // 
             // txtUF
             // 
@@ -3476,7 +3476,7 @@ namespace ZenvaTro.OIC.Controles.Formularios.Rotinas
                 else if (controle is TextBox) controle.Width = controle.Left < 335 ? 150 : 220;
             this.pnlImportarFotosApp.Controls.Add(this.btnBuscarInspecaoMovel);
             foreach (Control controle in new Control[] { this.rbtTransferenciaFixa, this.lblPlaca, this.lblRenavam, this.txtRenavam,
-                this.lblCambio, this.txtCambio, this.label4lblEixos, this.txtEixos, this.lblUF, this.txtUF, this.lblRTB, this.txtRTB,
+                this.lblCambio, this.txtCambio, this.lblEixos, this.txtEixos, this.lblUF, this.txtUF, this.lblRTB, this.txtRTB,
                 this.lblLacre, this.lblOS, this.lblAutenticadoEdocs, this.pnlImportarFotosApp })
                 controle.Visible = true;
             foreach (Control controle in new Control[] { this.lblProprietario, this.txtProprietario, this.lblCPFCNPJProprietario,
