@@ -60,7 +60,7 @@ namespace ZenvaTro.Tests
                     LaudoMSTests.Enviar(laudo);
                 });
                 using (Janelas.ResponderTodas(DialogResult.OK, mensagens))
-                    ((ToolStripItem)Janelas.Campo(painel, "toolStripButton1")).PerformClick();
+                    ((ToolStripItem)Janelas.Campo(painel, "btnImportarRedeLocal")).PerformClick();
                 painel.Close();
             }
             Assert.Equal("DEF4567", placa);

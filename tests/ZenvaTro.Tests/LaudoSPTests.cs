@@ -222,7 +222,7 @@ namespace ZenvaTro.Tests
                 painel.Show();
                 // SP has no local-network import: its panel shows only the Internet one.
                 internet = ((ToolStripItem)Janelas.Campo(painel, "btnImportar")).Visible;
-                redeLocal = ((ToolStripItem)Janelas.Campo(painel, "toolStripButton1")).Visible;
+                redeLocal = ((ToolStripItem)Janelas.Campo(painel, "btnImportarRedeLocal")).Visible;
                 Janelas.Quando<FormRelatorioInspecaoMovel>(f =>
                 {
                     InspecaoMovelTests.Escolher(f, Placa);

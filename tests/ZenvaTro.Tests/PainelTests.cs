@@ -125,7 +125,7 @@ namespace ZenvaTro.Tests
                 });
                 try
                 {
-                    ((ToolStripItem)Janelas.Campo(painel, "toolStripButton1")).PerformClick();
+                    ((ToolStripItem)Janelas.Campo(painel, "btnImportarRedeLocal")).PerformClick();
                 }
                 catch (Exception ex)
                 {

@@ -959,7 +959,7 @@ namespace ZenvaTro.OIC.Controles.Formularios.Paineis
         public System.Windows.Forms.ToolStrip tslBotoes;
         private System.Windows.Forms.ToolStripButton btnImportar;
         private System.Windows.Forms.ToolStripMenuItem mnuTestarECPF;
-        protected System.Windows.Forms.ToolStripButton toolStripButton1;
+        protected System.Windows.Forms.ToolStripButton btnImportarRedeLocal;
         private System.Windows.Forms.ToolStripMenuItem mnuTestarConexao;
         private System.Windows.Forms.TabControl tabControl1;
         private System.Windows.Forms.TabPage tabComunicado;
@@ -990,7 +990,7 @@ namespace ZenvaTro.OIC.Controles.Formularios.Paineis
             this.listaImagens = new System.Windows.Forms.ImageList(this.components);
             this.tslBotoes = new System.Windows.Forms.ToolStrip();
             this.btnImportar = new System.Windows.Forms.ToolStripButton();
-            this.toolStripButton1 = new System.Windows.Forms.ToolStripButton();
+            this.btnImportarRedeLocal = new System.Windows.Forms.ToolStripButton();
             this.btnCadastrar = new System.Windows.Forms.ToolStripButton();
             this.btnDescartar = new System.Windows.Forms.ToolStripButton();
             this.txtPesquisaPlaca = new System.Windows.Forms.ToolStripTextBox();
@@ -1097,7 +1097,7 @@ namespace ZenvaTro.OIC.Controles.Formularios.Paineis
             this.tslBotoes.GripStyle = System.Windows.Forms.ToolStripGripStyle.Hidden;
             this.tslBotoes.Items.AddRange(new System.Windows.Forms.ToolStripItem[] {
             this.btnImportar,
-            this.toolStripButton1,
+            this.btnImportarRedeLocal,
             this.btnCadastrar,
             this.btnDescartar,
             this.txtPesquisaPlaca,
@@ -1126,18 +1126,18 @@ namespace ZenvaTro.OIC.Controles.Formularios.Paineis
             this.btnImportar.ToolTipText = "Importar fotos do apliativo";
             this.btnImportar.Click += new System.EventHandler(this.btnImportar_Click);
             // 
-            // toolStripButton1
+            // btnImportarRedeLocal
             // 
-            this.toolStripButton1.Font = new System.Drawing.Font("Segoe UI", 8.25F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
-            this.toolStripButton1.ForeColor = System.Drawing.SystemColors.ControlLight;
-            this.toolStripButton1.Image = global::ZenvaTro.OIC.Controles.Properties.Resources.botao_novo;
-            this.toolStripButton1.ImageScaling = System.Windows.Forms.ToolStripItemImageScaling.None;
-            this.toolStripButton1.ImageTransparentColor = System.Drawing.Color.Magenta;
-            this.toolStripButton1.Name = "toolStripButton1";
-            this.toolStripButton1.Size = new System.Drawing.Size(193, 20);
-            this.toolStripButton1.Text = "Importar Aplicativo - Rede Local";
-            this.toolStripButton1.ToolTipText = "Importar fotos do apliativo";
-            this.toolStripButton1.Click += new System.EventHandler(this.btnImportarUSB_Click);
+            this.btnImportarRedeLocal.Font = new System.Drawing.Font("Segoe UI", 8.25F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+            this.btnImportarRedeLocal.ForeColor = System.Drawing.SystemColors.ControlLight;
+            this.btnImportarRedeLocal.Image = global::ZenvaTro.OIC.Controles.Properties.Resources.botao_novo;
+            this.btnImportarRedeLocal.ImageScaling = System.Windows.Forms.ToolStripItemImageScaling.None;
+            this.btnImportarRedeLocal.ImageTransparentColor = System.Drawing.Color.Magenta;
+            this.btnImportarRedeLocal.Name = "btnImportarRedeLocal";
+            this.btnImportarRedeLocal.Size = new System.Drawing.Size(193, 20);
+            this.btnImportarRedeLocal.Text = "Importar Aplicativo - Rede Local";
+            this.btnImportarRedeLocal.ToolTipText = "Importar fotos do apliativo";
+            this.btnImportarRedeLocal.Click += new System.EventHandler(this.btnImportarUSB_Click);
             // 
             // btnCadastrar
             // 

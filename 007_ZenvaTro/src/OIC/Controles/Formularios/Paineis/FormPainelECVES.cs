@@ -50,7 +50,7 @@ namespace ZenvaTro.OIC.Controles.Formularios.Paineis
         {
             
             InitializeComponent();
-            toolStripButton1.Visible = false;
+            btnImportarRedeLocal.Visible = false;
         }
         #endregion
         #region Eventos

@@ -85,7 +85,7 @@ namespace ZenvaTro.OIC.Controles.Formularios.Paineis
             {
                 this.RemoverTipoAvaria = true;
             }
-            this.toolStripButton1.Visible = false;
+            this.btnImportarRedeLocal.Visible = false;
             this.btnCadastrar.Visible = false;
         }
 

@@ -29,7 +29,7 @@ namespace ZenvaTro.OIC.Controles.Formularios.Paineis
         public FormPainelECVSP() : base()
         {
             InitializeComponent();
-            toolStripButton1.Visible = false;
+            btnImportarRedeLocal.Visible = false;
         }
 
         private void FormPainelECVSP_Load(object sender, EventArgs e)
