@@ -40,7 +40,7 @@ namespace ZenvaTro.Tests
                 Assert.Equal(EnResultado.Reprovado, planilha.Resultado);
                 Assert.Equal(Color.Red, remarcado.Parent.ForeColor);
 
-                // As SP.3 and MG.4 do with their one-shot approval.
+                // As the SP and MG forms do with their one-shot approval (GeraPlanilhaTeste).
                 planilha.AprovarOutros(planilha.CondicoesMarcadas);
                 var marcadas = planilha.CondicoesMarcadas;
                 int itens = planilha.Grupos.Sum(g => g.Itens.Length);

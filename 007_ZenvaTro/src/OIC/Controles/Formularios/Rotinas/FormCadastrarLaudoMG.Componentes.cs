@@ -5,7 +5,8 @@ namespace ZenvaTro.OIC.Controles.Formularios.Rotinas
 {
     /// <summary>
     /// Part 1 of the MG form's designer code: it creates the controls that parts 2 to 5 configure
-    /// (FormCadastrarLaudoMG.Designer.cs, .10.cs, .11.cs and the PELSATRA piece .2.cs) and calls them.
+    /// (FormCadastrarLaudoMG.Designer.cs, .ComponentesFotosVeiculo.cs, .ComponentesLacreDocumentos.cs
+    /// and the PELSATRA piece .ComponentesProprietario.cs) and calls them.
     /// </summary>
     public partial class FormCadastrarLaudoMG
     {
