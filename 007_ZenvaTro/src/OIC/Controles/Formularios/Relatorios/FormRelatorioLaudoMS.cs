@@ -205,7 +205,7 @@ namespace ZenvaTro.OIC.Controles.Formularios.Relatorios
                         .Where(item => (bool) gridMestre[0, item.Index].Value)
                         .Select(
                             item =>
-                                (string) gridMestre[1, item.Index].Value.ToString()).ToList();
+                                gridMestre[1, item.Index].Value.ToString()).ToList();
 
                 return
                     numeros.Where(
@@ -231,7 +231,7 @@ namespace ZenvaTro.OIC.Controles.Formularios.Relatorios
                         .Where(item => (bool) gridMestre[0, item.Index].Value)
                         .Select(
                             item =>
-                                (string) gridMestre[1, item.Index].Value.ToString()).ToList();
+                                gridMestre[1, item.Index].Value.ToString()).ToList();
 
                 return
                     numeros.Where(
