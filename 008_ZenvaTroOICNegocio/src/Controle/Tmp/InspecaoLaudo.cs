@@ -306,19 +306,19 @@ namespace ZenvaTro.OIC.Negocio.Controle.Tmp
 		{
 			if (DataHoraCaptura != null)
 			{
-				int num = ObterLimiteTempo(parametro);
-				TimeSpan timeSpan = DateTime.Now.Subtract(DataHoraCaptura.Value);
+				int limiteTempo = ObterLimiteTempo(parametro);
+				TimeSpan decorrido = DateTime.Now.Subtract(DataHoraCaptura.Value);
 				// Elapsed minutes are truncated to whole minutes before subtracting, and a
 				// negative result is clamped to 0, so an overdue inspection shows "0:00" rather
 				// than a negative time.
-				int num2 = num - (int) timeSpan.TotalMinutes;
-				if (num2 < 0) num2 = 0;
-				TimeSpan timeSpan2 = TimeSpan.FromMinutes(num2);
-				string text = $"{timeSpan2.Hours}:{timeSpan2.Minutes:00}";
+				int minutosRestantes = limiteTempo - (int) decorrido.TotalMinutes;
+				if (minutosRestantes < 0) minutosRestantes = 0;
+				TimeSpan restante = TimeSpan.FromMinutes(minutosRestantes);
+				string tempo = $"{restante.Hours}:{restante.Minutes:00}";
 
-				if (timeSpan2.Days > 0) text = $"{timeSpan2.Days} d\n{text}";
+				if (restante.Days > 0) tempo = $"{restante.Days} d\n{tempo}";
 
-				return text;
+				return tempo;
 			}
 			return string.Empty;
 		}
@@ -332,9 +332,9 @@ namespace ZenvaTro.OIC.Negocio.Controle.Tmp
 		{
 			if (DataHoraCaptura != null)
 			{
-				int num = ObterLimiteTempo(parametro);
-				TimeSpan timeSpan = DateTime.Now.Subtract(DataHoraCaptura.Value);
-				return timeSpan.TotalMinutes > num;
+				int limiteTempo = ObterLimiteTempo(parametro);
+				TimeSpan decorrido = DateTime.Now.Subtract(DataHoraCaptura.Value);
+				return decorrido.TotalMinutes > limiteTempo;
 			}
 			return null;
 		}
@@ -734,13 +734,13 @@ namespace ZenvaTro.OIC.Negocio.Controle.Tmp
 				// Category 25 is the panoramic photo. Any existing entry in that category is
 				// replaced, so the list holds at most one. FotosInspecaoMovel must not be null at
 				// this point.
-				int num = TratadorInspecaoMovel.GravarFotoPanoramicaInspecaoMovel(Laudo.CodigoInspecaoMovel, captura.Panoramica);
+				int codigoFoto = TratadorInspecaoMovel.GravarFotoPanoramicaInspecaoMovel(Laudo.CodigoInspecaoMovel, captura.Panoramica);
 				List<SaidaInspecaoMovelFoto> list = FotosInspecaoMovel.ToList();
 				SaidaInspecaoMovelFoto saidaInspecaoMovelFoto = list.FirstOrDefault(x => x.CodigoCategoriaFoto == 25);
 				if (saidaInspecaoMovelFoto != null) list.Remove(saidaInspecaoMovelFoto);
 				SaidaInspecaoMovelFoto item = new SaidaInspecaoMovelFoto
 				{
-					Codigo = num,
+					Codigo = codigoFoto,
 					CodigoCategoriaFoto = 25,
 					Foto = captura.Panoramica,
 					FotoEditada = captura.Panoramica
