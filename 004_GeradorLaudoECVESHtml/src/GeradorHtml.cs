@@ -118,10 +118,11 @@ namespace GeradorLaudoECVESHtml
             lc = lc.Replace("[Validade]", WebUtility.HtmlEncode(entrada.Documento.Validade));
 
             //½½ aplica os dados do interessado    ½½
-            lc = lc.Replace("[Tipo]", WebUtility.HtmlEncode(entrada.Interessado.Tipo));
-            lc = lc.Replace("[Nome]", WebUtility.HtmlEncode(entrada.Interessado.Nome));
-            lc = lc.Replace("[Documento]", WebUtility.HtmlEncode(entrada.Interessado.Documento));
-            lc = lc.Replace("[Telefone]", WebUtility.HtmlEncode(entrada.Interessado.Telefone));
+            // With no interested party set, its four fields are left empty like a null field.
+            lc = lc.Replace("[Tipo]", WebUtility.HtmlEncode(entrada.Interessado?.Tipo));
+            lc = lc.Replace("[Nome]", WebUtility.HtmlEncode(entrada.Interessado?.Nome));
+            lc = lc.Replace("[Documento]", WebUtility.HtmlEncode(entrada.Interessado?.Documento));
+            lc = lc.Replace("[Telefone]", WebUtility.HtmlEncode(entrada.Interessado?.Telefone));
 
             //½½ aplica os dados do veículo   ½½
             lc = lc.Replace("[Placa]", WebUtility.HtmlEncode(entrada.Veiculo.Placa));

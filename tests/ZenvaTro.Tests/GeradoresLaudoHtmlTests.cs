@@ -39,6 +39,10 @@ namespace ZenvaTro.Tests
             foreach (string valor in new[] { "REPROVADO", "ES-000123", "Maria Souza", "MTA1234", "Vistoria Capixaba", "3. Luzes", "5. Pneus", "9. Pneu careca", "laudoES_laudoES_css.css" })
                 Assert.Contains(valor, html);
             Assert.True(File.Exists(Path.Combine(pasta, "laudoES_Detran_ES_Logo.jpg")));
+
+            // A report with no interested party is written with those fields empty.
+            entrada.Interessado = null;
+            Assert.DoesNotContain("Maria Souza", File.ReadAllText(new GeradorHtml().GeraHtml(entrada, NovaPasta()), Encoding.GetEncoding(1252)));
         }
 
         [Fact]
