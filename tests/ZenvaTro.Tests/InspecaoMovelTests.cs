@@ -100,12 +100,15 @@ namespace ZenvaTro.Tests
         }
 
         [Fact]
-        public void RedeLocalRecusaFotoAlteradaEVistoriaDeOutraEmpresa()
+        public void RedeLocalFiltraPelaPlaca_RecusaFotoAlteradaEVistoriaDeOutraEmpresa()
         {
             SaidaDispositivo dispositivo = Ambiente.Usar(Ambiente.MS);
             string raiz = TratadorConfiguracao.CaminhoImportarRedeLocal = NovaPasta();
             File.AppendAllText(Path.Combine(CriarVistoria(raiz, 2, "QWE1R24", dispositivo.Empresa.Codigo), "chassi.jpg"), "x");
             string outra = CriarVistoria(raiz, 3, "QWE1R25", dispositivo.Empresa.Codigo + 1);
+            // A plate in the filter lists only its inspections of the period.
+            using (var form = new FormRelatorioInspecaoMovelRedeLocal("QWE1R24", dispositivo))
+                Assert.Equal(new[] { "QWE1R24" }, Janelas.Controle<ListView>(form, "listView1").Items.Cast<ListViewItem>().Select(i => i.Text.Split('\n')[1]));
 
             var alterada = EscolherNaRedeLocal(dispositivo, "QWE1R24");
             Assert.True(alterada.ValidaHash);

@@ -73,7 +73,8 @@ namespace ZenvaTro.OIC.Controles.Formularios.Relatorios
         private void BindList(DateTime dataIni, DateTime dataFim, int limite, string placa)
         {
             this.listView1.Clear();
-            var _remoto = inspecoes.Where(w => w.Placa.Equals(placa) ||
+            // An empty or incomplete plate lists every inspection of the period; a plate narrows it.
+            var _remoto = inspecoes.Where(w => (!NumeroPlaca.Validar(placa) || w.Placa.Equals(placa)) &&
                                                w.DataInicio >= dataIni && w.DataFim <= dataFim).Take(limite).ToList();
             foreach (var remoto in _remoto)
             {
