@@ -323,7 +323,7 @@ namespace ZenvaTro.OIC.Controles.Formularios.Rotinas
             if (tabFotos.Count() > 0)
                 AdicionarFotosVisualizacao(laudo, CategoriaInspecaoMovelFoto.DEtiqueta, CategoriaInspecaoMovelFoto.DPlaca, CategoriaInspecaoMovelFoto.MDLacreHodometro);
             else
-                AdicionarFotosVisualizacao(laudo, CategoriaInspecaoMovelFoto.TraseiraDefor, CategoriaInspecaoMovelFoto.DianteiraDefor, CategoriaInspecaoMovelFoto.RecanoChassiDefor);
+                AdicionarFotosVisualizacao(laudo, CategoriaInspecaoMovelFoto.DianteiraDefor, CategoriaInspecaoMovelFoto.TraseiraDefor, CategoriaInspecaoMovelFoto.RecanoChassiDefor);
         }
 
         private void AdicionarFotosVisualizacao(Entrada laudo, CategoriaInspecaoMovelFoto dianteira, CategoriaInspecaoMovelFoto traseira, CategoriaInspecaoMovelFoto lacre)
