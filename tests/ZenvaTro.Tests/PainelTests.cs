@@ -95,6 +95,12 @@ namespace ZenvaTro.Tests
                 placa.Text = "ZZZ9Z99";
                 pesquisar.PerformClick();
                 Assert.Equal("Nenhuma vistoria na base de dados do sistema,  corresponde a placa informada.", mensagem);
+                // Enter in the box, its KeyDown and then its KeyPress, searches once.
+                var alertas = new System.Collections.Generic.List<string>();
+                using (Janelas.ResponderTodas(DialogResult.OK, alertas))
+                    foreach (var tecla in new[] { Message.Create(placa.TextBox.Handle, 0x100, (IntPtr)Keys.Return, IntPtr.Zero), Message.Create(placa.TextBox.Handle, 0x102, (IntPtr)'\r', IntPtr.Zero) })
+                        Janelas.Invocar(placa.TextBox, "ProcessKeyMessage", tecla);
+                Assert.Equal(new[] { mensagem }, alertas);
 
                 Janelas.Responder(DialogResult.Yes, texto => mensagem = texto);
                 ((ToolStripItem)Janelas.Campo(painel, "btnDescartar")).PerformClick();

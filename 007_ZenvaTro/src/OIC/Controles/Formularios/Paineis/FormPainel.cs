@@ -661,9 +661,11 @@ namespace ZenvaTro.OIC.Controles.Formularios.Paineis
                 txtPesquisaPlaca.SelectedText = Char.ToUpper(e.KeyChar).ToString();
                 e.Handled = true;
             }
+            // Enter is searched by KeyDown; its KeyPress, which may come while KeyDown's alert
+            // is still open, only ends here.
             if (e.KeyChar == '\r')
             {
-                PesquisarPlaca();
+                e.Handled = true;
             }
         }
 
