@@ -546,19 +546,19 @@ namespace ZenvaTro.OIC.Controles.Formularios.Rotinas
         private void btnAlterarFotoPlaca_Click(object sender, EventArgs e)
         {
             // The button text holds the side it will switch to. Clicking "Dianteira" loads the
-            // rear photo and the opposite loads the front one, and the label is set to the side
+            // front photo and the opposite loads the rear one, and the label is set to the side
             // named on the button before the click.
             if (btnAlterarFotoPlaca.Text.Contains("Dianteira"))
             {
                 btnAlterarFotoPlaca.Text = "Placa Traseira";
                 lblPlacaTraseira.Text = "Placa Dianteira";
-                picPlacaTraseira.Image = ObterImagem(CategoriaInspecaoMovelFoto.FotoPlacaTraseira);
+                picPlacaTraseira.Image = ObterImagem(CategoriaInspecaoMovelFoto.FotoPlacaDianteira);
             }
             else
             {
                 btnAlterarFotoPlaca.Text = "Placa Dianteira";
                 lblPlacaTraseira.Text = "Placa Traseira";
-                picPlacaTraseira.Image = ObterImagem(CategoriaInspecaoMovelFoto.FotoPlacaDianteira);
+                picPlacaTraseira.Image = ObterImagem(CategoriaInspecaoMovelFoto.FotoPlacaTraseira);
             }
         }
 
