@@ -220,12 +220,18 @@ namespace ZenvaTro.Tests
 
             string pasta = NovaPasta();
             string situacao = null;
+            string rascunho = Rascunho(DateTime.Now, laudo.Laudo.CodigoInspecaoMovel);
+            bool guardadoAposFechar = false;
             using (var painel = Painel())
             using (Janelas.ResponderTodas(DialogResult.OK, mensagens))
             {
                 Consultar(painel, (consulta, grade) =>
                 {
                     int linha = Linha(grade, laudo.CodigoInspecao);
+                    // The dialog closed without cancelling keeps the report's local capture.
+                    Janelas.Quando<FormCancelarLaudoES>(cancelar => cancelar.Close());
+                    Clicar(grade, "Cancelar", linha);
+                    guardadoAposFechar = new TratadorMovimentosPainel().Listar(null).Any(m => m.Codigo == rascunho);
                     Janelas.Quando<FormCancelarLaudoES>(cancelar =>
                     {
                         Janelas.Controle<ComboBox>(cancelar, "cmbUsuario").SelectedValue = Ambiente.Cpf;
@@ -239,6 +245,7 @@ namespace ZenvaTro.Tests
                 painel.Close();
             }
             Assert.Equal("Cancelado", situacao);
+            Assert.True(guardadoAposFechar);
             Assert.Contains(string.Format("Laudo {0} cancelado com sucesso!", laudo.NumeroLaudo), mensagens);
             Assert.True(File.Exists(Path.Combine(pasta, string.Format("LaudoES-{0}-{1}.pdf", laudo.CodigoInspecao, laudo.NumeroLaudo))));
 
@@ -272,10 +279,11 @@ namespace ZenvaTro.Tests
         /// A draft as "Salvar Localmente" leaves it: the report in the drafts folder and its capture
         /// for the panel.
         /// </summary>
-        string Rascunho(DateTime captura)
+        string Rascunho(DateTime captura, int inspecaoMovel = 0)
         {
             var laudo = new InspecaoLaudoES { TipoInspecaoMovel = (int)Ambiente.DadosBasicosES.Modalidades.Fixa.Id, DataHoraCaptura = captura };
             laudo.Laudo.Placa = Placa;
+            laudo.Laudo.CodigoInspecaoMovel = inspecaoMovel;
             laudo.Laudo.DataInspecao = captura;
             laudo.Laudo.ItensMarcados = new ItemChecklistES[0];
             laudo.SalvarLocalmente();

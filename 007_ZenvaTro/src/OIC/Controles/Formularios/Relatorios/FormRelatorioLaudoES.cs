@@ -280,11 +280,10 @@ namespace ZenvaTro.OIC.Controles.Formularios.Relatorios
         private void RequisitarCancelamentoLaudo(SaidaLaudoES laudo)
         {
             var formCancelarLaudo = new FormCancelarLaudoES(laudo);
-            formCancelarLaudo.ShowDialog();
 
-            // Runs whatever the dialog result was: the grid is reloaded and the local movement
-            // removed either way.
-            FinalizarAcao(laudo);
+            // Only a cancelled report reloads the grid and loses its local movement.
+            if (formCancelarLaudo.ShowDialog() == DialogResult.OK)
+                FinalizarAcao(laudo);
         }
 
         private void RequisitarAssinaturaLaudo(SaidaLaudoES laudo)

@@ -48,6 +48,7 @@ namespace ZenvaTro.OIC.Controles.Formularios.Rotinas
                     if(dialogResult == DialogResult.OK)
                     {
                         GerarPDFLaudoCancelado(entradaCancelarLaudo);
+                        this.DialogResult = DialogResult.OK;
                         this.Close();
                     }
                     else
