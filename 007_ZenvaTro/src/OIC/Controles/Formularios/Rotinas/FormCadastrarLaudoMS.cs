@@ -1144,11 +1144,11 @@ namespace ZenvaTro.OIC.Controles.Formularios.Rotinas
                         // mismatch, is kept.
                         if (!_inspecaoMS.Resultado.HasValue)
                         {
-                            // A conforming laudo becomes Condicional only when the apontamento is
-                            // not "N" and relacração is required. Otherwise it takes the sheet's
-                            // result. A non-conforming laudo is Reprovado.
+                            // A conforming laudo becomes Condicional when the apontamento is not
+                            // "N" or relacração is required, as the preview marks it. Otherwise it
+                            // takes the sheet's result. A non-conforming laudo is Reprovado.
                             _inspecaoMS.Resultado = _inspecaoMS.LaudoMS.Conforme
-                                                        ? (_inspecaoMS.LaudoMS.CodigoApontamentoMS != "N" && _inspecaoMS.Laudo.ExigirRelacracao)
+                                                        ? (_inspecaoMS.LaudoMS.CodigoApontamentoMS != "N" || _inspecaoMS.Laudo.ExigirRelacracao)
                                                               ? EnResultado.Condicional
                                                               : planilhaTeste1.Resultado
                                                         : EnResultado.Reprovado;
